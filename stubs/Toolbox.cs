@@ -1,0 +1,10 @@
+// Stand-in for the host vendor's managed library (NationalInstruments.SignalExpress.Plugins): the Toolbox control.
+using System;
+using System.Windows.Forms;
+
+namespace NationalInstruments.SignalExpress.Plugins
+{
+    public partial class Toolbox : UserControl
+    {
+    }
+}

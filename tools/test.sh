@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Installs what is needed, builds the plugin and its tests, and runs the tests under the 32-bit Mono.
+set -euo pipefail
+top=$(cd "$(dirname "$0")/.." && pwd)
+bash "$top/tools/install-runtime.sh"
+dotnet build "$top/tests/DotNetPlugin.Tests.csproj" -v q -nologo
+bash "$top/tools/run.sh" tests "$@"
