@@ -66,6 +66,14 @@
 
         internal static unsafe void RefreshEvents(CmxwBaseEventViewer* viewer, [MarshalAs(UnmanagedType.U1)] bool getAll)
         {
+            CmxwEventView* view = *(CmxwEventView**)((byte*)viewer + BaseViewerEventViewOffset);
+            if (IsViewerReady(viewer))
+            {
+                foreach (HostEvent hostEvent in Host.Implementation<HostEventLog>((void*)*(int*)((byte*)view + EventViewOwnerOffset)).GetEvents(getAll))
+                {
+                    ((EventViewer)GetViewControl(view)).Add(new EventItem(ConvertEventType(view, hostEvent.Type), hostEvent.Message, hostEvent.Source));
+                }
+            }
         }
 
         internal static unsafe int IsEnabled(CmxwBaseEventViewer* viewer)

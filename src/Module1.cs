@@ -7,8 +7,8 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Pvector;
-		*(int*)((nint)b + 4) = _Ptr;
+		*(int*)b = (int)_Pvector;
+		*(int*)((nint)b + 4) = (int)_Ptr;
 		return b;
 	}
 
@@ -19,8 +19,8 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Pvector;
-		*(int*)((nint)b + 4) = _Ptr;
+		*(int*)b = (int)_Pvector;
+		*(int*)((nint)b + 4) = (int)_Ptr;
 		return b;
 	}
 
@@ -32,14 +32,14 @@ internal partial class Module1
 
 	internal static unsafe std.ae* lej(std.agp* b, std.ae* d)
 	{
-		cd* e = *(int*)((nint)b + 4);
+		cd* e = (cd*)*(int*)((nint)b + 4);
 		*(int*)d = 0;
 		if (!((nuint)(nint)e <= (uint)(*(int*)((nint)b + 8))))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = b;
-		*(int*)((nint)d + 4) = e;
+		*(int*)d = (int)b;
+		*(int*)((nint)d + 4) = (int)e;
 		return d;
 	}
 
@@ -127,7 +127,7 @@ internal partial class Module1
 
 	internal static unsafe void lgd(CmxwDataViewToolView* b)
 	{
-		Microsoft.VisualC.MFC.CWinFormsControlSite* d = *(int*)((nint)b + 140);
+		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 140);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
@@ -138,7 +138,7 @@ internal partial class Module1
 
 	internal static unsafe void lge(CmxwDataViewToolView* b, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 why)
 	{
-		Microsoft.VisualC.MFC.CWinFormsControlSite* d = *(int*)((nint)b + 140);
+		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 140);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
@@ -149,7 +149,7 @@ internal partial class Module1
 
 	internal static unsafe int lgf(CmxwDataViewToolView* b)
 	{
-		Microsoft.VisualC.MFC.CWinFormsControlSite* d = *(int*)((nint)b + 140);
+		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 140);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
@@ -169,41 +169,41 @@ internal partial class Module1
 
 	internal static unsafe std.awe* lgm(std.awl* b, std.awe* d)
 	{
-		awo** e = *(int*)((nint)b + 4);
+		awo** e = (awo**)*(int*)((nint)b + 4);
 		*(int*)d = 0;
 		if (!((nuint)(nint)e <= (uint)(*(int*)((nint)b + 8))))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = b;
-		*(int*)((nint)d + 4) = e;
+		*(int*)d = (int)b;
+		*(int*)((nint)d + 4) = (int)e;
 		return d;
 	}
 
 	internal static unsafe std.awe* lgn(std.awl* b, std.awe* d)
 	{
-		awo** e = *(int*)((nint)b + 8);
+		awo** e = (awo**)*(int*)((nint)b + 8);
 		*(int*)d = 0;
 		if (!((uint)(*(int*)((nint)b + 4)) <= (nuint)(nint)e))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = b;
-		*(int*)((nint)d + 4) = e;
+		*(int*)d = (int)b;
+		*(int*)((nint)d + 4) = (int)e;
 		return d;
 	}
 
 	internal static unsafe std.awf.iterator* lgr(std.awf* b, std.awf.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
 	internal static unsafe std.awg.iterator* lgv(std.awg* b, std.awg.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
-		*(int*)d = b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -352,18 +352,18 @@ internal partial class Module1
 	{
 		std.awu._Node* e = lje(b, _Keyval);
 		*(int*)d = 0;
-		*(int*)((nint)d + 4) = e;
+		*(int*)((nint)d + 4) = (int)e;
 		if (b == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
 	internal static unsafe std.awu._Node** lia(std.awf* b)
 	{
-		return *(int*)((nint)b + 4);
+		return (std.awu._Node**)*(int*)((nint)b + 4);
 	}
 
 	internal static unsafe std.awv* lic(std.awv* b)
@@ -380,12 +380,12 @@ internal partial class Module1
 	{
 		std.axb._Node* e = ljq(b, _Keyval);
 		*(int*)d = 0;
-		*(int*)((nint)d + 4) = e;
+		*(int*)((nint)d + 4) = (int)e;
 		if (b == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)d = b;
+		*(int*)d = (int)b;
 		return d;
 	}
 
@@ -397,12 +397,12 @@ internal partial class Module1
 	internal static unsafe std.awf.iterator* lgx(std.awf.iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = _Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -425,7 +425,7 @@ internal partial class Module1
 
 	internal static unsafe std.awu._Node* lij(std.awf.const_iterator* b)
 	{
-		return *(int*)((nint)b + 4);
+		return (std.awu._Node*)*(int*)((nint)b + 4);
 	}
 
 	internal static unsafe std.awe* lhe(std.awe* b, awo** _Ptr, std._Container_base* _Pvector)
@@ -435,8 +435,8 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Pvector;
-		*(int*)((nint)b + 4) = _Ptr;
+		*(int*)b = (int)_Pvector;
+		*(int*)((nint)b + 4) = (int)_Ptr;
 		return b;
 	}
 
@@ -461,12 +461,12 @@ internal partial class Module1
 	internal static unsafe std.awg.iterator* lhi(std.awg.iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = _Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -490,7 +490,7 @@ internal partial class Module1
 
 	internal static unsafe std.axb._Node* lir(std.awg.const_iterator* b)
 	{
-		return *(int*)((nint)b + 4);
+		return (std.axb._Node*)*(int*)((nint)b + 4);
 	}
 
 	internal static unsafe std.axi* lis(std.axi* b)
@@ -520,8 +520,8 @@ internal partial class Module1
 			lht();
 		}
 		awo** d = lhv((std.aws*)b, _Capacity);
-		*(int*)((nint)b + 4) = d;
-		*(int*)((nint)b + 8) = d;
+		*(int*)((nint)b + 4) = (int)d;
+		*(int*)((nint)b + 8) = (int)d;
 		*(int*)((nint)b + 12) = (int)((int)_Capacity * 4 + (nint)d);
 		return true;
 	}
@@ -649,12 +649,12 @@ internal partial class Module1
 	internal static unsafe std.awf.const_iterator* lgz(std.awf.const_iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = _Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -665,20 +665,20 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Pvector;
-		*(int*)((nint)b + 4) = _Ptr;
+		*(int*)b = (int)_Pvector;
+		*(int*)((nint)b + 4) = (int)_Ptr;
 		return b;
 	}
 
 	internal static unsafe std.awg.const_iterator* lio(std.awg.const_iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
 	{
 		*(int*)b = 0;
-		*(int*)((nint)b + 4) = _Pnode;
+		*(int*)((nint)b + 4) = (int)_Pnode;
 		if (_Plist == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(int*)b = _Plist;
+		*(int*)b = (int)_Plist;
 		return b;
 	}
 
@@ -689,12 +689,12 @@ internal partial class Module1
 
 	internal static unsafe std.awu._Node** ljz(std.awf* b)
 	{
-		return *(int*)((nint)b + 4) + 8;
+		return (std.awu._Node**)(*(int*)((nint)b + 4) + 8);
 	}
 
 	internal static unsafe std.awu._Node** lka(std.awf* b)
 	{
-		return *(int*)((nint)b + 4) + 4;
+		return (std.awu._Node**)(*(int*)((nint)b + 4) + 4);
 	}
 
 	internal static unsafe std.axt* lkc(std.axt* b, std.bp* _Parg, std.awv* _Al)
@@ -710,17 +710,17 @@ internal partial class Module1
 
 	internal static unsafe std.axb._Node** lkf(std.awg* b)
 	{
-		return *(int*)((nint)b + 4);
+		return (std.axb._Node**)*(int*)((nint)b + 4);
 	}
 
 	internal static unsafe std.axb._Node** lkg(std.awg* b)
 	{
-		return *(int*)((nint)b + 4) + 8;
+		return (std.axb._Node**)(*(int*)((nint)b + 4) + 8);
 	}
 
 	internal static unsafe std.axb._Node** lkh(std.awg* b)
 	{
-		return *(int*)((nint)b + 4) + 4;
+		return (std.axb._Node**)(*(int*)((nint)b + 4) + 4);
 	}
 
 	internal static unsafe std.axu* lkj(std.axu* b, std.bp* _Parg, std.axc* _Al)
@@ -760,8 +760,8 @@ internal partial class Module1
 		{
 			do
 			{
-				lkw(b, *(int*)((nint)d + 8));
-				d = *(int*)d;
+				lkw(b, (std.axb._Node*)*(int*)((nint)d + 8));
+				d = (std.axb._Node*)*(int*)d;
 				delete((void*)_Rootnode);
 				_Rootnode = d;
 			}
@@ -823,7 +823,7 @@ internal partial class Module1
 
 	internal static unsafe cd* lln(cd** _It)
 	{
-		return *(int*)_It;
+		return (cd*)*(int*)_It;
 	}
 
 	internal static unsafe void llo(cd* _First, cd* _Last, cd* _Val)
@@ -852,24 +852,24 @@ internal partial class Module1
 
 	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView llt(Microsoft.VisualC.MFC.awj* b)
 	{
-		Microsoft.VisualC.MFC.CWinFormsControlSite* d = *(int*)((nint)b + 80);
+		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 80);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
 			e = jhl(d);
 		}
-		return e;
+		return (NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e;
 	}
 
 	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView llu(Microsoft.VisualC.MFC.awj* b)
 	{
-		Microsoft.VisualC.MFC.CWinFormsControlSite* d = *(int*)((nint)b + 80);
+		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 80);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
 			e = jhl(d);
 		}
-		return e;
+		return (NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e;
 	}
 
 	internal static unsafe axv* llw(axv* b)
@@ -880,12 +880,12 @@ internal partial class Module1
 
 	internal static unsafe CmxwChooseDataDropTarget* llz(axv* b)
 	{
-		return *(int*)b;
+		return (CmxwChooseDataDropTarget*)*(int*)b;
 	}
 
 	internal static unsafe CmxwChooseDataDropTarget* lma(axv* b)
 	{
-		return *(int*)b;
+		return (CmxwChooseDataDropTarget*)*(int*)b;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -896,7 +896,7 @@ internal partial class Module1
 
 	internal static unsafe ImxwEData7* lmf(axw* b)
 	{
-		return *(int*)b;
+		return (ImxwEData7*)*(int*)b;
 	}
 
 	internal static unsafe void lmj(awo** _First, awo** _Last, std.aws* _Al)
@@ -958,7 +958,7 @@ internal partial class Module1
 
 	internal static unsafe cd* lln(cd** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
-		return *(int*)_It;
+		return (cd*)*(int*)_It;
 	}
 
 	internal static unsafe std._Scalar_ptr_iterator_tag lns(awo*** b, awo*** d)
@@ -979,7 +979,7 @@ internal partial class Module1
 
 	internal static unsafe awo** loa(std.awe* _It)
 	{
-		return *(int*)((nint)_It + 4);
+		return (awo**)*(int*)((nint)_It + 4);
 	}
 
 	internal static unsafe std._Undefined_move_tag lob(awo*** b)
@@ -1003,7 +1003,7 @@ internal partial class Module1
 
 	internal static unsafe awo** lof(std.awe* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
 	{
-		return *(int*)((nint)_It + 4);
+		return (awo**)*(int*)((nint)_It + 4);
 	}
 
 	internal static unsafe awo** log(awo** _First, awo** _Last, awo** _Dest, std.aws* _Al)
@@ -1021,12 +1021,12 @@ internal partial class Module1
 
 	internal static unsafe awo** loh(std.awe* b)
 	{
-		return *(int*)((nint)b + 4);
+		return (awo**)*(int*)((nint)b + 4);
 	}
 
 	internal static unsafe awo** loj(awo*** _It)
 	{
-		return *(int*)_It;
+		return (awo**)*(int*)_It;
 	}
 
 	internal static unsafe awo** lok(awo** _First, awo** _Last, awo** _Dest, std.aws* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -1044,7 +1044,7 @@ internal partial class Module1
 
 	internal static unsafe awo** loj(awo*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
-		return *(int*)_It;
+		return (awo**)*(int*)_It;
 	}
 
 	internal static unsafe uint lon(std.agp* b)

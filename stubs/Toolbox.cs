@@ -6,5 +6,12 @@ namespace NationalInstruments.SignalExpress.Plugins
 {
     public partial class Toolbox : UserControl
     {
+        public event EventHandler ActivateMe;
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            ActivateMe?.Invoke(this, EventArgs.Empty);
+        }
     }
 }

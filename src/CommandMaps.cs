@@ -1,0 +1,439 @@
+// Command routing: MaxCmdKey, the command maps (std::map<MaxCmdKey, handler> trees), obq/obp and the per-file static set-up of the src/ files.
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using NationalInstruments.SignalExpress.Plugins;
+
+internal unsafe partial struct MaxCmdKey
+{
+	internal int Id;
+	internal int SubId;
+}
+
+internal partial class Module1
+{
+	// the host's command ids (afxres.h for the Edit menu, the host's own for its view menus)
+	internal const int CmdEditClear = 0xE120;
+	internal const int CmdEditCopy = 0xE122;
+	internal const int CmdEditCut = 0xE123;
+	internal const int CmdEditPaste = 0xE125;
+	internal const int CmdEditSelectAll = 0xE12A;
+	internal const int CmdEventFilter = 0x8110;
+	internal const int CmdEventProperties = 0x8111;
+	internal const int CmdEventGoToSource = 0x8112;
+	internal const int CmdTableShowView = 0x8120;
+	internal const int CmdTableAddMachine = 0x8121;
+	internal const int CmdTableRemoveMachine = 0x8122;
+	internal const int CmdTableExportToExcel = 0x8123;
+	internal const int CmdTableImportFromExcel = 0x8124;
+
+	// node: +0 left, +4 parent, +8 right, +16 pair (key, then handler at +8 and its argument at +12), colour before isnil
+	private const int CmdPairHandlerOffset = 8;
+	private const int CmdPairArgumentOffset = 12;
+	private const int CmdMap56IsnilOffset = 73;
+	private const int CmdMap64IsnilOffset = 81;
+	private const int TableViewControlSiteOffset = 228;
+
+	private static readonly Dictionary<int, int> CommandViews = new Dictionary<int, int>();
+	private static bool StaticObjectsBuilt;
+
+	private static unsafe std.awf* DataViewCommandMap;
+	private static unsafe std.awg* DataViewCheckMap;
+	private static unsafe std.bdh* ToolboxCommandMap;
+	private static unsafe std.bdi* ToolboxCheckMap;
+	private static unsafe std.bdh* EventViewCommandMap;
+	private static unsafe std.bdi* EventViewCheckMap;
+	private static unsafe std.bdh* TableViewCommandMap;
+	private static unsafe std.bdi* TableViewCheckMap;
+	internal static bool eew;
+	internal static bool evd;
+	internal static bool dyf;
+
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal static unsafe bool gfk(MaxCmdKey* _Left, MaxCmdKey* _Right)
+	{
+		if (*(int*)_Left != *(int*)_Right)
+		{
+			return *(int*)_Left < *(int*)_Right;
+		}
+		return *(int*)((byte*)_Left + 4) < *(int*)((byte*)_Right + 4);
+	}
+
+	internal static unsafe int obq(CmxItemUITearoff* view, _mxCmdID* cmd)
+	{
+		return CommandState(view, cmd, 0);
+	}
+
+	internal static unsafe int obp(CmxItemUITearoff* view, _mxCmdID* cmd)
+	{
+		return CommandState(view, cmd, 1);
+	}
+
+	private static unsafe int CommandState(CmxItemUITearoff* view, _mxCmdID* cmd, int check)
+	{
+		int state;
+		if (!CommandViews.TryGetValue((int)view, out state))
+		{
+			return 0;
+		}
+		return ((delegate*<CmxItemUITearoff*, MaxCmdKey*, int, int>)(void*)state)(view, (MaxCmdKey*)cmd, check);
+	}
+
+	private static unsafe void AddCommandView(void* view, delegate*<CmxItemUITearoff*, MaxCmdKey*, int, int> state)
+	{
+		InitializeStaticObjects();
+		CommandViews[(int)view] = (int)(void*)state;
+	}
+
+	// the CRT's module initialisation: each file's static objects, in file order
+	internal static void InitializeStaticObjects()
+	{
+		if (StaticObjectsBuilt)
+		{
+			return;
+		}
+		StaticObjectsBuilt = true;
+		RegisterFirstExitHandler();
+		RegisterSecondExitHandler();
+		InitializeStaticField();
+		leq();
+		les();
+		lev();
+		mta();
+		mtc();
+		mte();
+		EventViewStaticSetUp();
+		ltg();
+		lti();
+		ltk();
+		mib();
+		mid();
+		mif();
+		fhl();
+		fhn();
+		fhp();
+	}
+
+	internal static unsafe void* CmdMapNew(int isnil)
+	{
+		byte* map = (byte*)@new(12);
+		byte* head = (byte*)@new((uint)((isnil + 8) & ~7));
+		*(int*)head = (int)head;
+		*(int*)(head + 4) = (int)head;
+		*(int*)(head + 8) = (int)head;
+		head[isnil - 1] = 1;
+		head[isnil] = 1;
+		*(int*)(map + 4) = (int)head;
+		return map;
+	}
+
+	internal static unsafe void CmdMapAdd(void* map, int isnil, int id, int subId, delegate*<CmxItemUITearoff*, int, int> handler, int argument)
+	{
+		byte* head = (byte*)*(int*)((byte*)map + 4);
+		byte* node = (byte*)@new((uint)((isnil + 8) & ~7));
+		*(int*)node = (int)head;
+		*(int*)(node + 8) = (int)head;
+		*(int*)(node + 16) = id;
+		*(int*)(node + 20) = subId;
+		*(int*)(node + 16 + CmdPairHandlerOffset) = (int)(void*)handler;
+		*(int*)(node + 16 + CmdPairArgumentOffset) = argument;
+		node[isnil - 1] = 1;
+		byte* parent = head;
+		byte* where = (byte*)*(int*)(head + 4);
+		bool left = true;
+		while (where[isnil] == 0)
+		{
+			parent = where;
+			left = gfk((MaxCmdKey*)(node + 16), (MaxCmdKey*)(where + 16));
+			where = (byte*)*(int*)(left ? where : where + 8);
+		}
+		*(int*)(node + 4) = (int)parent;
+		if (parent == head)
+		{
+			*(int*)head = (int)node;
+			*(int*)(head + 4) = (int)node;
+			*(int*)(head + 8) = (int)node;
+		}
+		else if (left)
+		{
+			*(int*)parent = (int)node;
+			if (*(int*)head == (int)parent)
+			{
+				*(int*)head = (int)node;
+			}
+		}
+		else
+		{
+			*(int*)(parent + 8) = (int)node;
+			if (*(int*)(head + 8) == (int)parent)
+			{
+				*(int*)(head + 8) = (int)node;
+			}
+		}
+		*(int*)((byte*)map + 8) += 1;
+	}
+
+	internal static unsafe void* CmdMapLbound(void* map, MaxCmdKey* _Keyval, int isnil)
+	{
+		byte* where = (byte*)*(int*)((byte*)map + 4);
+		byte* node = (byte*)*(int*)(where + 4);
+		while (node[isnil] == 0)
+		{
+			if (gfk((MaxCmdKey*)(node + 16), _Keyval))
+			{
+				node = (byte*)*(int*)(node + 8);
+			}
+			else
+			{
+				where = node;
+				node = (byte*)*(int*)node;
+			}
+		}
+		return where;
+	}
+
+	internal static unsafe void CmdMapFree(void* map, int isnil)
+	{
+		if (map != null)
+		{
+			byte* head = (byte*)*(int*)((byte*)map + 4);
+			CmdMapErase((byte*)*(int*)(head + 4), isnil);
+			delete(head);
+			delete(map);
+		}
+	}
+
+	private static unsafe void CmdMapErase(byte* node, int isnil)
+	{
+		while (node[isnil] == 0)
+		{
+			CmdMapErase((byte*)*(int*)(node + 8), isnil);
+			byte* left = (byte*)*(int*)node;
+			delete(node);
+			node = left;
+		}
+	}
+
+	private static unsafe int CmdMapCall(void* pair, CmxItemUITearoff* view)
+	{
+		delegate*<CmxItemUITearoff*, int, int> handler = (delegate*<CmxItemUITearoff*, int, int>)(void*)*(int*)((byte*)pair + CmdPairHandlerOffset);
+		return handler(view, *(int*)((byte*)pair + CmdPairArgumentOffset));
+	}
+
+	// Module1.cs: the Data View's maps
+	internal static unsafe std.awu._Node* lje(std.awf* b, MaxCmdKey* _Keyval)
+	{
+		return (std.awu._Node*)CmdMapLbound(b, _Keyval, CmdMap56IsnilOffset);
+	}
+
+	internal static unsafe std.axb._Node* ljq(std.awg* b, MaxCmdKey* _Keyval)
+	{
+		return (std.axb._Node*)CmdMapLbound(b, _Keyval, CmdMap64IsnilOffset);
+	}
+
+	internal static unsafe void ler()
+	{
+		CmdMapFree(DataViewCommandMap, CmdMap56IsnilOffset);
+	}
+
+	internal static unsafe void leu()
+	{
+		CmdMapFree(DataViewCheckMap, CmdMap64IsnilOffset);
+	}
+
+	internal static unsafe bool lfb()
+	{
+		DataViewCommandMap = (std.awf*)CmdMapNew(CmdMap56IsnilOffset);
+		DataViewCheckMap = (std.awg*)CmdMapNew(CmdMap64IsnilOffset);
+		return true;
+	}
+
+	private static unsafe int DataViewCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
+	{
+		int* it = stackalloc int[4];
+		if (check == 0)
+		{
+			lhz(DataViewCommandMap, (std.awf.iterator*)it, key);
+			lgr(DataViewCommandMap, (std.awf.iterator*)(it + 2));
+			if (lii((std.awf.const_iterator*)it, (std.awf.const_iterator*)(it + 2)) || gfk(key, lhw(lij((std.awf.const_iterator*)it))))
+			{
+				return 0;
+			}
+			return CmdMapCall(lhx(lij((std.awf.const_iterator*)it)), view);
+		}
+		lif(DataViewCheckMap, (std.awg.iterator*)it, key);
+		lgv(DataViewCheckMap, (std.awg.iterator*)(it + 2));
+		if (liq((std.awg.const_iterator*)it, (std.awg.const_iterator*)(it + 2)) || gfk(key, lid(lir((std.awg.const_iterator*)it))))
+		{
+			return 0;
+		}
+		return CmdMapCall(ljm(lir((std.awg.const_iterator*)it)), view);
+	}
+
+	internal static unsafe void RegisterCommandView(CmxwDataViewToolView* view)
+	{
+		AddCommandView(view, &DataViewCommandState);
+	}
+
+	// Module1.2.cs: the Toolbox's maps; the event view and the hardware table view use the same map code
+	internal static unsafe std.bdw._Node* mxm(std.bdh* self, MaxCmdKey* _Keyval)
+	{
+		return (std.bdw._Node*)CmdMapLbound(self, _Keyval, CmdMap56IsnilOffset);
+	}
+
+	internal static unsafe std.bed._Node* mxy(std.bdi* self, MaxCmdKey* _Keyval)
+	{
+		return (std.bed._Node*)CmdMapLbound(self, _Keyval, CmdMap64IsnilOffset);
+	}
+
+	internal static unsafe void mtb()
+	{
+		CmdMapFree(ToolboxCommandMap, CmdMap56IsnilOffset);
+	}
+
+	internal static unsafe void mtd()
+	{
+		CmdMapFree(ToolboxCheckMap, CmdMap64IsnilOffset);
+	}
+
+	internal static unsafe bool mtk()
+	{
+		ToolboxCommandMap = (std.bdh*)CmdMapNew(CmdMap56IsnilOffset);
+		ToolboxCheckMap = (std.bdi*)CmdMapNew(CmdMap64IsnilOffset);
+		return true;
+	}
+
+	private static unsafe int BdhCommandState(std.bdh* commands, std.bdi* checks, CmxItemUITearoff* view, MaxCmdKey* key, int check)
+	{
+		int* it = stackalloc int[4];
+		if (check == 0)
+		{
+			mwh(commands, (std.bdh.iterator*)it, key);
+			mut(commands, (std.bdh.iterator*)(it + 2));
+			if (mwq((std.bdh.const_iterator*)it, (std.bdh.const_iterator*)(it + 2)) || gfk(key, mwe(mwr((std.bdh.const_iterator*)it))))
+			{
+				return 0;
+			}
+			return CmdMapCall(mwf(mwr((std.bdh.const_iterator*)it)), view);
+		}
+		mwn(checks, (std.bdi.iterator*)it, key);
+		mux(checks, (std.bdi.iterator*)(it + 2));
+		if (mwy((std.bdi.const_iterator*)it, (std.bdi.const_iterator*)(it + 2)) || gfk(key, mwl(mwz((std.bdi.const_iterator*)it))))
+		{
+			return 0;
+		}
+		return CmdMapCall(mxu(mwz((std.bdi.const_iterator*)it)), view);
+	}
+
+	private static unsafe int ToolboxCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
+	{
+		return BdhCommandState(ToolboxCommandMap, ToolboxCheckMap, view, key, check);
+	}
+
+	internal static unsafe void RegisterCommandView(CmxwToolboxToolView* view)
+	{
+		AddCommandView(view, &ToolboxCommandState);
+	}
+
+	// Module1.3.cs: the event view's maps
+	private static unsafe void EventViewFreeMaps()
+	{
+		CmdMapFree(EventViewCommandMap, CmdMap56IsnilOffset);
+		CmdMapFree(EventViewCheckMap, CmdMap64IsnilOffset);
+	}
+
+	private static unsafe void EventViewStaticSetUp()
+	{
+		_atexit_m(&EventViewFreeMaps);
+		EventViewCommandMap = (std.bdh*)CmdMapNew(CmdMap56IsnilOffset);
+		EventViewCheckMap = (std.bdi*)CmdMapNew(CmdMap64IsnilOffset);
+		EventType[] filters = { EventType.Error, EventType.Warning, EventType.Information, EventType.Message, EventType.Debug | EventType.Trace };
+		for (int i = 0; i < filters.Length; i++)
+		{
+			CmdMapAdd(EventViewCommandMap, CmdMap56IsnilOffset, CmdEventFilter, i, &EventViewHasControl, 0);
+			CmdMapAdd(EventViewCheckMap, CmdMap64IsnilOffset, CmdEventFilter, i, &EventViewShows, (int)filters[i]);
+		}
+		CmdMapAdd(EventViewCommandMap, CmdMap56IsnilOffset, CmdEventProperties, 0, &EventViewHasSelection, 0);
+		CmdMapAdd(EventViewCommandMap, CmdMap56IsnilOffset, CmdEventGoToSource, 0, &EventViewHasSelection, 0);
+	}
+
+	private static unsafe int EventViewHasControl(CmxItemUITearoff* view, int argument)
+	{
+		return GetViewControl((CmxwEventView*)view) != null ? 1 : 0;
+	}
+
+	private static unsafe int EventViewHasSelection(CmxItemUITearoff* view, int argument)
+	{
+		Control control = GetViewControl((CmxwEventView*)view);
+		return control != null && ((EventViewer)control).SelectedItem != null ? 1 : 0;
+	}
+
+	private static unsafe int EventViewShows(CmxItemUITearoff* view, int types)
+	{
+		Control control = GetViewControl((CmxwEventView*)view);
+		return control != null && (((EventViewer)control).ViewOnly & (EventType)types) == (EventType)types ? 1 : 0;
+	}
+
+	private static unsafe int EventViewCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
+	{
+		return BdhCommandState(EventViewCommandMap, EventViewCheckMap, view, key, check);
+	}
+
+	internal static unsafe void RegisterCommandView(CmxwEventView* view)
+	{
+		AddCommandView(view, &EventViewCommandState);
+	}
+
+	// alice.clrinterop-file.cs: the hardware table view's maps
+	internal static unsafe void jql()
+	{
+		CmdMapFree(TableViewCommandMap, CmdMap56IsnilOffset);
+	}
+
+	internal static unsafe void jqn()
+	{
+		CmdMapFree(TableViewCheckMap, CmdMap64IsnilOffset);
+	}
+
+	internal static unsafe bool jqu()
+	{
+		TableViewCommandMap = (std.bdh*)CmdMapNew(CmdMap56IsnilOffset);
+		TableViewCheckMap = (std.bdi*)CmdMapNew(CmdMap64IsnilOffset);
+		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.Channels, &TableViewHasControl, 0);
+		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.SharedVariables, &TableViewHasControl, 0);
+		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableAddMachine, 0, &TableViewHasControl, 0);
+		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableRemoveMachine, 0, &TableViewHasControl, 0);
+		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableExportToExcel, 0, &TableViewHasControl, 0);
+		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableImportFromExcel, 0, &TableViewHasControl, 0);
+		CmdMapAdd(TableViewCheckMap, CmdMap64IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.Channels, &TableViewShows, (int)ChannelView.ViewType.Channels);
+		CmdMapAdd(TableViewCheckMap, CmdMap64IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.SharedVariables, &TableViewShows, (int)ChannelView.ViewType.SharedVariables);
+		return true;
+	}
+
+	private static unsafe Control TableViewControl(CmxItemUITearoff* view)
+	{
+		Microsoft.VisualC.MFC.CWinFormsControlSite* site = *(Microsoft.VisualC.MFC.CWinFormsControlSite**)((byte*)view + TableViewControlSiteOffset);
+		return site != null ? jhl(site) : null;
+	}
+
+	private static unsafe int TableViewHasControl(CmxItemUITearoff* view, int argument)
+	{
+		return TableViewControl(view) != null ? 1 : 0;
+	}
+
+	private static unsafe int TableViewShows(CmxItemUITearoff* view, int viewType)
+	{
+		Control control = TableViewControl(view);
+		return control != null && ((ChannelView)control).VisibleViewType == (ChannelView.ViewType)viewType ? 1 : 0;
+	}
+
+	private static unsafe int TableViewCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
+	{
+		return BdhCommandState(TableViewCommandMap, TableViewCheckMap, view, key, check);
+	}
+
+	internal static unsafe void RegisterCommandView(CmxwTableToolView* view)
+	{
+		AddCommandView(view, &TableViewCommandState);
+	}
+}

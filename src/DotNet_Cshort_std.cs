@@ -1,0 +1,137 @@
+// The STL, CComPtr and niStream inlines DotNet_Cshort.cs calls: the CComPtr vector's storage, the wstring map's
+// lower bound and iterator steps, and CniInStream's reads of a long, an int and a double in the stream's byte order.
+using System;
+using std;
+
+internal unsafe partial class Module1
+{
+    internal static void iyt(aag* b)
+    {
+        if (*(int*)((int)b + 4) != 0)
+        {
+            jad((aak*)b, (ch*)(*(int*)((int)b + 4)), (uint)(*(int*)((int)b + 12) - *(int*)((int)b + 4)) / 4U);
+        }
+        *(int*)((int)b + 4) = 0;
+        *(int*)((int)b + 8) = 0;
+        *(int*)((int)b + 12) = 0;
+    }
+
+    internal static void jac()
+    {
+        throw new InvalidOperationException("vector<T> too long");
+    }
+
+    internal static ch* jae(aak* b, uint count)
+    {
+        if (count > 1073741823U)
+        {
+            throw new OutOfMemoryException();
+        }
+        return (ch*)@new(count * 4U);
+    }
+
+    // CComPtr<T>::operator==(T*)
+    internal static bool jds(ch* b, int p)
+    {
+        return *(int*)b == p;
+    }
+
+    // _Tree::_Lbound: the first node whose key is not less than the key, or the head
+    internal static aan._Node* jai(aac* b, br* _Keyval)
+    {
+        aan._Node* _Wherenode = (aan._Node*)(*(int*)((int)b + 4));
+        aan._Node* _Pnode = *iza(_Wherenode);
+        while (*iyx(_Pnode) == 0)
+        {
+            if (nyg(iyy(_Pnode), _Keyval))
+            {
+                _Pnode = *izb(_Pnode);
+            }
+            else
+            {
+                _Wherenode = _Pnode;
+                _Pnode = *iyz(_Pnode);
+            }
+        }
+        return _Wherenode;
+    }
+
+    // const_iterator::_Inc
+    internal static void jap(aac.const_iterator* b)
+    {
+        TreeIteratorInc((byte*)b, 49);
+    }
+
+    // const_iterator::_Dec: end() steps to the rightmost node; begin() can't step back
+    internal static void jav(aac.const_iterator* b)
+    {
+        if (*(int*)b == 0)
+        {
+            _invalid_parameter_noinfo();
+        }
+        aan._Node* _Ptr = (aan._Node*)(*(int*)((int)b + 4));
+        if (*iyx(_Ptr) != 0)
+        {
+            _Ptr = *izb(_Ptr);
+            if (*iyx(_Ptr) != 0)
+            {
+                _invalid_parameter_noinfo();
+            }
+        }
+        else if (*iyx(*iyz(_Ptr)) == 0)
+        {
+            _Ptr = *iyz(_Ptr);
+            while (*iyx(*izb(_Ptr)) == 0)
+            {
+                _Ptr = *izb(_Ptr);
+            }
+        }
+        else
+        {
+            aan._Node* _Pnode;
+            while (*iyx(_Pnode = *iza(_Ptr)) == 0 && _Ptr == *iyz(_Pnode))
+            {
+                _Ptr = _Pnode;
+            }
+            if (*iyx(_Pnode) != 0)
+            {
+                _invalid_parameter_noinfo();
+            }
+            _Ptr = _Pnode;
+        }
+        *(int*)((int)b + 4) = (int)_Ptr;
+    }
+
+    // niStreamRead<T>: the value's bytes from the stream, swapped when the stream's order is not the machine's (x86: little-endian)
+    internal static void NiStreamRead(int stream, CniStreamBase.ByteOrder order, byte* value, uint size)
+    {
+        if (CniStreamBase.Read(stream, value, size) != size)
+        {
+            throw CniStreamException.EndOfStream();
+        }
+        if (order == CniStreamBase.ByteOrder.BigEndian)
+        {
+            for (uint i = 0; i < size / 2U; i++)
+            {
+                byte t = value[i];
+                value[i] = value[size - 1U - i];
+                value[size - 1U - i] = t;
+            }
+        }
+    }
+
+    internal static void jfg(int stream, CniStreamBase.ByteOrder order, int* l)
+    {
+        NiStreamRead(stream, order, (byte*)l, 4U);
+    }
+
+    internal static void jfi(int stream, CniStreamBase.ByteOrder order, int* i)
+    {
+        NiStreamRead(stream, order, (byte*)i, 4U);
+    }
+
+    internal static void jfj(int stream, CniStreamBase.ByteOrder order, double* d)
+    {
+        NiStreamRead(stream, order, (byte*)d, 8U);
+    }
+}

@@ -1,0 +1,112 @@
+// CmxwPropertiesTool and its view CmxwPropertiesToolView (Generated/DotNet.cs): creation of the tool, its views object
+// and its view with the PropertyView, the view's message map and layout, the tool's delegate proxy, and the file's STL
+// allocator, length error and map iterator steps.
+using System;
+using NationalInstruments.SignalExpress.Plugins;
+using MFC = Microsoft.VisualC.MFC;
+
+internal unsafe partial struct CmxwPropertiesTool
+{
+    internal partial class delegate_proxy_type
+    {
+        private readonly CmxwPropertiesTool* m_p_native_target;
+
+        internal delegate_proxy_type(CmxwPropertiesTool* pNativeTarget)
+        {
+            m_p_native_target = pNativeTarget;
+        }
+    }
+}
+
+internal unsafe partial class Module1
+{
+    private const int PropertiesToolSize = 64;
+    private const int PropertiesToolViewsSize = 132;
+    private const int PropertiesToolViewSize = 232;
+    private const int PropertiesViewInterfaceOffset = 84;
+    private const int PropertiesViewViewsOffset = 104;
+    private const int PropertiesViewControlOffset = 140;
+
+    private static AFX_MSGMAP* propertiesViewMessageMap;
+
+    // the tool as the plugin's class factory makes it; the host holds its interface at +4 (mey takes that)
+    internal static CmxwPropertiesTool* CreatePropertiesTool()
+    {
+        return (CmxwPropertiesTool*)@new(PropertiesToolSize);
+    }
+
+    internal static bav* mfm(IUnknown* outer, IUnknown** toolViews)
+    {
+        void* views = @new(PropertiesToolViewsSize);
+        *(int*)toolViews = (int)views;
+        return (bav*)views;
+    }
+
+    // the views object's view over the window the host made for it (m_hWnd at +32); it keeps the views object at +104
+    internal static CmxwPropertiesToolView* CreatePropertiesToolView(bav* views, int hwnd)
+    {
+        byte* view = (byte*)@new(PropertiesToolViewSize);
+        *(int*)(view + 32) = hwnd;
+        *(int*)(view + PropertiesViewViewsOffset) = (int)views;
+        RegisterCommandView((CmxwPropertiesToolView*)(view + PropertiesViewInterfaceOffset));
+        return (CmxwPropertiesToolView*)view;
+    }
+
+    internal static AFX_MSGMAP* mis()
+    {
+        if (propertiesViewMessageMap == null)
+        {
+            propertiesViewMessageMap = ViewMessageMap(
+                ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CmxwPropertiesToolView*, tagCREATESTRUCTW*, int>)&PropertiesViewOnCreate,
+                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwPropertiesToolView*, CDC*, int>)&miz,
+                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwPropertiesToolView*, uint, int, int, void>)&mja,
+                ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwPropertiesToolView*, CWnd*, void>)&mjc,
+                ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwPropertiesToolView*, void>)&mjd);
+        }
+        return propertiesViewMessageMap;
+    }
+
+    internal static int PropertiesViewOnCreate(CmxwPropertiesToolView* view, tagCREATESTRUCTW* cs)
+    {
+        if (nys((CWnd*)view) == -1)
+        {
+            return -1;
+        }
+        CreateHostedControl((CWnd*)view, (CWnd*)((byte*)view + PropertiesViewControlOffset), new PropertyView());
+        return 0;
+    }
+
+    internal static PropertyView PropertyViewOf(CmxwPropertiesToolView* view)
+    {
+        return mom((MFC.bbg*)((byte*)view + PropertiesViewControlOffset));
+    }
+
+    internal static void mje(CmxwPropertiesToolView* view)
+    {
+        FitHostedControl((CWnd*)view, (CWnd*)((byte*)view + PropertiesViewControlOffset));
+    }
+
+    internal static void mkv()
+    {
+        throw new InvalidOperationException("vector<T> too long");
+    }
+
+    internal static bbl** mkx(std.bbp* allocator, uint count)
+    {
+        if (count > 1073741823U)
+        {
+            throw new OutOfMemoryException();
+        }
+        return (bbl**)@new(count * 4U);
+    }
+
+    internal static void mbs(std.ayw.const_iterator* iterator)
+    {
+        TreeIteratorInc((byte*)iterator, 81);
+    }
+
+    internal static void mmx(bbc.const_iterator* iterator)
+    {
+        TreeIteratorInc((byte*)iterator, 73);
+    }
+}

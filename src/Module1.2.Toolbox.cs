@@ -1,0 +1,119 @@
+// CmxwToolboxTool/View: the tool-views object, the view's message map, layout and creation (OnCreate and the native
+// OnActivateMe are in no file), its delegate proxy, and the std helpers of Module1.2.cs.
+using System;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using NationalInstruments.SignalExpress.Plugins;
+
+internal unsafe partial struct CmxwToolboxToolView
+{
+  internal unsafe partial class delegate_proxy_type
+  {
+    private CmxwToolboxToolView* m_p_native_target;
+
+    internal delegate_proxy_type(CmxwToolboxToolView* pNativeTarget)
+    {
+      m_p_native_target = pNativeTarget;
+    }
+
+    internal void OnActivateMe(object sender, EventArgs e)
+    {
+      Module1.ToolboxViewOnActivateMe(m_p_native_target, sender, e);
+    }
+  }
+}
+
+internal partial class Module1
+{
+  private const int ToolboxToolSize = 64;
+  private const int ToolboxToolViewsSize = 132;
+  private const int ToolboxToolViewSize = 232;
+  private const int ToolboxControlOffset = 148;
+  private const int ToolboxDelegateMapOffset = 108;
+  private const int ToolboxInterfaceOffset = 84;
+  private const int ToolboxViewViewsOffset = 104;
+
+  private static unsafe AFX_MSGMAP* toolboxMessageMap;
+
+  // the tool as the plugin's class factory makes it; the host holds its interface at +4 (mqd..mqk take that)
+  internal static unsafe CmxwToolboxTool* CreateToolboxTool()
+  {
+    return (CmxwToolboxTool*)@new(ToolboxToolSize);
+  }
+
+  internal static unsafe bdb* mql(IUnknown* outer, IUnknown** toolViews)
+  {
+    void* views = @new(ToolboxToolViewsSize);
+    mqo((bdb*)views);
+    *(int*)toolViews = (int)views;
+    return (bdb*)views;
+  }
+
+  // the views object's view over the window the host made for it (m_hWnd at +32); it keeps the views object at +104
+  internal static unsafe CmxwToolboxToolView* CreateToolboxToolView(bdb* views, int hwnd)
+  {
+    void* view = @new(ToolboxToolViewSize);
+    *(int*)((nint)view + 32) = hwnd;
+    *(int*)((nint)view + ToolboxViewViewsOffset) = (int)views;
+    mvq((bda*)((nint)view + ToolboxDelegateMapOffset + 4));
+    RegisterCommandView((CmxwToolboxToolView*)((nint)view + ToolboxInterfaceOffset));
+    return (CmxwToolboxToolView*)view;
+  }
+
+  internal static unsafe AFX_MSGMAP* mtr()
+  {
+    if (toolboxMessageMap == null)
+    {
+      toolboxMessageMap = ViewMessageMap(
+        ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CmxwToolboxToolView*, tagCREATESTRUCTW*, int>)&ToolboxViewOnCreate,
+        ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwToolboxToolView*, CDC*, int>)&mty,
+        ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwToolboxToolView*, uint, int, int, void>)&mtz,
+        ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwToolboxToolView*, CWnd*, void>)&mub,
+        ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwToolboxToolView*, void>)&muc);
+    }
+    return toolboxMessageMap;
+  }
+
+  internal static unsafe int ToolboxViewOnCreate(CmxwToolboxToolView* self, tagCREATESTRUCTW* cs)
+  {
+    if (nys((CWnd*)self) == -1)
+    {
+      return -1;
+    }
+    Control control = CreateHostedControl((CWnd*)self, (CWnd*)((nint)self + ToolboxControlOffset), new Toolbox());
+    ((Toolbox)control).ActivateMe += new EventHandler(muk((msclr.delegate_map.@internal.bcz*)((nint)self + ToolboxDelegateMapOffset), self).OnActivateMe);
+    return 0;
+  }
+
+  // CmxwToolboxToolView::OnActivateMe: the container activates the Toolbox panel
+  internal static unsafe void ToolboxViewOnActivateMe(CmxwToolboxToolView* self, object sender, EventArgs e)
+  {
+    bdb* views = (bdb*)*(int*)((nint)self + ToolboxViewViewsOffset);
+    Host.Implementation<HostToolboxContainer>((void*)*(int*)((nint)views + ToolViewsBaseContainerOffset)).ActivateToolViews((int)views);
+  }
+
+  internal static unsafe void mud(CmxwToolboxToolView* self)
+  {
+    FitHostedControl((CWnd*)self, (CWnd*)((nint)self + ToolboxControlOffset));
+  }
+
+  internal static void mwb()
+  {
+    lht();
+  }
+
+  internal static unsafe bdq** mwd(std.bdu* self, uint count)
+  {
+    return (bdq**)lhv((std.aws*)self, count);
+  }
+
+  internal static unsafe void myd(std.bdh.const_iterator* self)
+  {
+    TreeIteratorInc((byte*)self, 73);
+  }
+
+  internal static unsafe void mzq(std.bdi.const_iterator* self)
+  {
+    TreeIteratorInc((byte*)self, 81);
+  }
+}

@@ -1,0 +1,151 @@
+// CSharedVariableBlock and its parameters pane CSharedVariableBlockView (DotNet_Cshort.cs): the block's creation and
+// acquisition, the pane's creation, message map, layout and delegate proxy, and what Apply does.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using NationalInstruments.NetworkVariable;
+using NationalInstruments.SignalExpress.Plugins;
+
+internal unsafe partial struct CSharedVariableBlockView
+{
+    internal partial class delegate_proxy_type
+    {
+        private readonly CSharedVariableBlockView* m_p_native_target;
+
+        internal delegate_proxy_type(CSharedVariableBlockView* pNativeTarget)
+        {
+            m_p_native_target = pNativeTarget;
+        }
+
+        internal void OnApplyEvent(object sender, EventArgs e)
+        {
+            Module1.SharedVariableViewOnApply(m_p_native_target, sender, e);
+        }
+
+        internal void OnMouseEnter(object sender, EventArgs e)
+        {
+            Module1.SharedVariableViewOnMouseEnter(m_p_native_target, sender, e);
+        }
+    }
+}
+
+internal unsafe partial class Module1
+{
+    private const int SharedVariableBlockSize = 96;
+    private const int SharedVariableBlockPathsOffset = 72;
+    private const int SharedVariableBlockRateOffset = 80;
+    private const int SharedVariableBlockSubscriberOffset = 88;
+    private const int SharedVariableBlockViewsSize = 144;
+    private const int SharedVariableViewSize = 224;
+    private const int SharedVariableViewInterfaceOffset = 84;
+    private const int SharedVariableViewDelegateMapOffset = 104;
+    private const int SharedVariableViewBlockOffset = 112;
+    private const int SharedVariableViewRectOffset = 120;
+    private const int SharedVariableViewControlOffset = 136;
+    private const uint WM_KILLFOCUS = 8;
+    private const uint WM_GETMINMAXINFO = 0x24;
+    internal const int AfxSigVoidMinMaxInfo = 7;
+
+    private static AFX_MSGMAP* sharedVariableViewMessageMap;
+
+    internal static CSharedVariableBlock* CreateSharedVariableBlock()
+    {
+        byte* b = (byte*)@new(SharedVariableBlockSize);
+        iyj((aai*)(b + SharedVariableBlockPathsOffset));
+        iyl((aai*)(b + SharedVariableBlockPathsOffset), new List<string>());
+        InitBlockRoot((aaf*)(b + SharedVariableBlockSubscriberOffset));
+        return (CSharedVariableBlock*)b;
+    }
+
+    // CSharedVariableBlock::Acquire: subscribe to the block's path `index` and read its sample with the block's reader
+    internal static int AcquireSharedVariable(CSharedVariableBlock* b, int index, byte* dataHandle, delegate*<CSharedVariableBlock*, byte*, NetworkVariableData<object>, int> read)
+    {
+        List<string> paths = iym((aai*)((byte*)b + SharedVariableBlockPathsOffset));
+        NetworkVariableBufferedSubscriber<object> subscriber = new NetworkVariableBufferedSubscriber<object>(paths[index]);
+        subscriber.Connect();
+        ixt((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset), subscriber);
+        return read(b, dataHandle, ixu((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset)).ReadData());
+    }
+
+    internal static List<string> iwo(int block)
+    {
+        return iym((aai*)(block + SharedVariableBlockPathsOffset));
+    }
+
+    internal static double iws(int block)
+    {
+        return *(double*)(block + SharedVariableBlockRateOffset);
+    }
+
+    // the block's views object; its parameters window at +136, its preview window at +140
+    internal static abb* CreateSharedVariableBlockViews()
+    {
+        return (abb*)@new(SharedVariableBlockViewsSize);
+    }
+
+    // CreateParametersWnd: the pane over the window the host made for it (m_hWnd at +32), on the block, at its default size
+    internal static CSharedVariableBlockView* CreateSharedVariableBlockView(abb* views, CSharedVariableBlock* block, int hwnd)
+    {
+        byte* view = (byte*)@new(SharedVariableViewSize);
+        *(int*)(view + 32) = hwnd;
+        *(int*)(view + SharedVariableViewBlockOffset) = (int)block;
+        jfu((CSharedVariableBlockView*)view, (tagRECT*)(view + SharedVariableViewRectOffset));
+        jgo((aaw*)(view + SharedVariableViewDelegateMapOffset + 4));
+        *(int*)((byte*)views + 136) = (int)view;
+        return (CSharedVariableBlockView*)view;
+    }
+
+    internal static AFX_MSGMAP* jfm()
+    {
+        if (sharedVariableViewMessageMap == null)
+        {
+            sharedVariableViewMessageMap = ViewMessageMap(
+                ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CSharedVariableBlockView*, tagCREATESTRUCTW*, int>)&SharedVariableViewOnCreate,
+                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CSharedVariableBlockView*, uint, int, int, void>)&jfy,
+                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CSharedVariableBlockView*, CDC*, int>)&jgc,
+                WM_GETMINMAXINFO, AfxSigVoidMinMaxInfo, (nint)(delegate*<CSharedVariableBlockView*, tagMINMAXINFO*, void>)&jge,
+                WM_KILLFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CSharedVariableBlockView*, CWnd*, void>)&jgf,
+                ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CSharedVariableBlockView*, void>)&jfx);
+        }
+        return sharedVariableViewMessageMap;
+    }
+
+    internal static int SharedVariableViewOnCreate(CSharedVariableBlockView* b, tagCREATESTRUCTW* cs)
+    {
+        if (nys((CWnd*)b) == -1)
+        {
+            return -1;
+        }
+        mxwSharedVariableView control = (mxwSharedVariableView)CreateHostedControl((CWnd*)b, (CWnd*)((byte*)b + SharedVariableViewControlOffset), new mxwSharedVariableView());
+        control.ApplyEvent += new EventHandler(jgm((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnApplyEvent);
+        control.MouseEnterEvent += new mxwSharedVariableView.MouseEnterEventHandler(jgm((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnMouseEnter);
+        return 0;
+    }
+
+    internal static void jfz(CSharedVariableBlockView* b)
+    {
+        FitHostedControl((CWnd*)b, (CWnd*)((byte*)b + SharedVariableViewControlOffset));
+    }
+
+    // Apply: the pane's paths and update rate become the block's
+    internal static void SharedVariableViewOnApply(CSharedVariableBlockView* b, object sender, EventArgs e)
+    {
+        mxwSharedVariableView control = jgu((abr*)((byte*)b + SharedVariableViewControlOffset));
+        CSharedVariableBlock* block = (CSharedVariableBlock*)(*(int*)((byte*)b + SharedVariableViewBlockOffset));
+        ClearPaths(block);
+        foreach (string path in control.NetworkPathList)
+        {
+            fixed (char* p = path)
+            {
+                AddPath(block, p);
+            }
+        }
+        SetUpdateRate(block, control.UpdateRate);
+    }
+
+    // the pointer over the pane takes the keyboard to it; leaving it validates (jgf)
+    internal static void SharedVariableViewOnMouseEnter(CSharedVariableBlockView* b, object sender, EventArgs e)
+    {
+        jgu((abr*)((byte*)b + SharedVariableViewControlOffset)).Focus();
+    }
+}

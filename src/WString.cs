@@ -1,0 +1,147 @@
+// std::wstring members instantiated in the plugin (std.br, 28 bytes: buffer/pointer at +4, size at +20, capacity at +24).
+using System;
+
+internal partial class Module1
+{
+    private const int WStringBufferOffset = 4;
+    private const int WStringSizeOffset = 20;
+    private const int WStringCapacityOffset = 24;
+    private const uint WStringInlineCapacity = 7U;
+
+    private static unsafe char* WStringChars(std.br* s)
+    {
+        return *(uint*)((byte*)s + WStringCapacityOffset) <= WStringInlineCapacity
+            ? (char*)((byte*)s + WStringBufferOffset)
+            : *(char**)((byte*)s + WStringBufferOffset);
+    }
+
+    private static unsafe void WStringSetSize(std.br* s, uint size)
+    {
+        *(uint*)((byte*)s + WStringSizeOffset) = size;
+        WStringChars(s)[size] = '\0';
+    }
+
+    // _Grow: keep the text, make room for `size` characters
+    private static unsafe void WStringReserve(std.br* s, uint size)
+    {
+        uint capacity = *(uint*)((byte*)s + WStringCapacityOffset);
+        if (size <= capacity)
+            return;
+        uint newCapacity = Math.Max(size | WStringInlineCapacity, capacity + capacity / 2U);
+        char* buffer = (char*)@new((newCapacity + 1U) * 2U);
+        char* old = WStringChars(s);
+        uint length = *(uint*)((byte*)s + WStringSizeOffset);
+        Buffer.MemoryCopy(old, buffer, (long)(newCapacity + 1U) * 2, (long)(length + 1U) * 2);
+        if (capacity > WStringInlineCapacity)
+            delete(old);
+        *(char**)((byte*)s + WStringBufferOffset) = buffer;
+        *(uint*)((byte*)s + WStringCapacityOffset) = newCapacity;
+    }
+
+    private static unsafe void WStringAppend(std.br* s, char* text, uint count)
+    {
+        uint length = *(uint*)((byte*)s + WStringSizeOffset);
+        char* chars = WStringChars(s);
+        long inside = text - chars;
+        WStringReserve(s, length + count);
+        if (inside >= 0 && inside <= length)
+            text = WStringChars(s) + inside;
+        chars = WStringChars(s);
+        Buffer.MemoryCopy(text, chars + length, (long)count * 2, (long)count * 2);
+        WStringSetSize(s, length + count);
+    }
+
+    internal static unsafe void nya(std.br* s)
+    {
+        *(uint*)((byte*)s + WStringCapacityOffset) = WStringInlineCapacity;
+        WStringSetSize(s, 0U);
+    }
+
+    internal static unsafe void nya(std.br* s, std.br* src)
+    {
+        nya(s);
+        WStringAppend(s, WStringChars(src), nyr(src));
+    }
+
+    internal static unsafe void nyb(std.br* s)
+    {
+        if (*(uint*)((byte*)s + WStringCapacityOffset) > WStringInlineCapacity)
+            delete(*(void**)((byte*)s + WStringBufferOffset));
+        nya(s);
+    }
+
+    internal static unsafe char* nxz(std.br* s)
+    {
+        return WStringChars(s);
+    }
+
+    internal static unsafe uint nyr(std.br* s)
+    {
+        return *(uint*)((byte*)s + WStringSizeOffset);
+    }
+
+    internal static unsafe std.br* nxm(std.br* s, std.br* src)
+    {
+        if (s != src)
+        {
+            WStringSetSize(s, 0U);
+            WStringAppend(s, WStringChars(src), nyr(src));
+        }
+        return s;
+    }
+
+    internal static unsafe void nyh(std.br* left, std.br* right)
+    {
+        byte* a = (byte*)left + WStringBufferOffset;
+        byte* b = (byte*)right + WStringBufferOffset;
+        for (int i = 0; i < 24; i++)
+        {
+            byte t = a[i];
+            a[i] = b[i];
+            b[i] = t;
+        }
+    }
+
+    internal static unsafe bool nyg(std.br* left, std.br* right)
+    {
+        uint leftSize = nyr(left), rightSize = nyr(right);
+        char* l = WStringChars(left);
+        char* r = WStringChars(right);
+        for (uint i = 0; i < leftSize && i < rightSize; i++)
+        {
+            if (l[i] != r[i])
+                return l[i] < r[i];
+        }
+        return leftSize < rightSize;
+    }
+
+    internal static unsafe char* oac(std.br* s, uint index)
+    {
+        return WStringChars(s) + index;
+    }
+
+    internal static unsafe char* ogt(std.br* s, uint index)
+    {
+        return WStringChars(s) + index;
+    }
+
+    internal static unsafe std.br* nye(std.br* s, char c)
+    {
+        WStringAppend(s, &c, 1U);
+        return s;
+    }
+
+    internal static unsafe std.br* nye(std.br* s, std.br* text)
+    {
+        return oan(s, text, 0U, nyr(text));
+    }
+
+    internal static unsafe std.br* oan(std.br* s, std.br* text, uint offset, uint count)
+    {
+        uint size = nyr(text);
+        if (offset > size)
+            throw new ArgumentOutOfRangeException("offset", "invalid string position");
+        WStringAppend(s, WStringChars(text) + offset, Math.Min(count, size - offset));
+        return s;
+    }
+}

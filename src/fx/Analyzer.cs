@@ -1,0 +1,242 @@
+// CmxwAnalyzer: creation, blocks, the analysis run (fjj), parameter action (fjd), debug view; and this file's STL helpers.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using NationalInstruments.SignalExpress.Plugins;
+using NationalInstruments.SignalExpress.Plugins.Project_Analyzer;
+using NationalInstruments.SignalExpress.Shared;
+
+internal unsafe partial struct CmxwAnalyzer
+{
+	internal partial class delegate_proxy_type
+	{
+		private CmxwAnalyzer* m_p_native_target;
+
+		internal delegate_proxy_type(CmxwAnalyzer* pNativeTarget)
+		{
+			m_p_native_target = pNativeTarget;
+		}
+
+		internal void detach()
+		{
+			m_p_native_target = null;
+		}
+
+		internal void fjb(object sender, long id)
+		{
+			Module1.fjb(m_p_native_target, sender, id);
+		}
+
+		internal void fjc(object sender, EventArgs empty)
+		{
+			Module1.fjc(m_p_native_target, sender, empty);
+		}
+
+		internal void fji(object sender, EventArgs empty)
+		{
+			Module1.fji(m_p_native_target, sender, empty);
+		}
+	}
+}
+
+internal partial class Module1
+{
+	internal const int AnalyzerProxyMapOffset = 4;
+	internal const int AnalyzerDialogOffset = 12;
+	internal const int AnalyzerDebugViewOffset = 16;
+	internal const int AnalyzerDataOffset = 20;
+	internal const int AnalyzerParametersOffset = 24;
+	internal const int AnalyzerBlockMapOffset = 28;
+	internal const int AnalyzerOwnerOffset = 104;
+	internal const int AnalyzerSize = 108;
+	internal const int BlockNodeIsNilOffset = 21;
+	internal const int BlockNodeSize = 24;
+
+	internal static unsafe CmxwAnalyzer* CreateAnalyzer(int owner)
+	{
+		byte* p = (byte*)@new(AnalyzerSize);
+		*(int*)(p + AnalyzerProxyMapOffset + 4) = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
+		fjz((ea*)(p + AnalyzerDialogOffset));
+		fke((eb*)(p + AnalyzerDebugViewOffset));
+		fkj((ec*)(p + AnalyzerDataOffset));
+		fkn((ed*)(p + AnalyzerParametersOffset));
+		*(int*)(p + AnalyzerBlockMapOffset + 4) = NewTreeHead(BlockNodeSize, BlockNodeIsNilOffset);
+		*(int*)(p + AnalyzerOwnerOffset) = owner;
+		ErrorViewDlg dialog = new ErrorViewDlg();
+		fkb((ea*)(p + AnalyzerDialogOffset), dialog);
+		CmxwAnalyzer.delegate_proxy_type proxy = fjy((msclr.delegate_map.@internal.dz*)(p + AnalyzerProxyMapOffset), (CmxwAnalyzer*)p);
+		dialog.Events.GoToItemSource += new EventItem.GoToEventSourceHandler(proxy.fjb);
+		dialog.Rerun += new EventHandler(proxy.fji);
+		return (CmxwAnalyzer*)p;
+	}
+
+	// map<IUnknown*, gcroot<BlockData^>>::insert of the block's pair
+	internal static unsafe void AddAnalyzerBlock(CmxwAnalyzer* p, IUnknown* block, BlockData data)
+	{
+		int root;
+		fmu((ep*)&root, data);
+		byte* node = (byte*)@new(BlockNodeSize);
+		fmt((std.cc*)(node + 12), &block, (ep*)&root);
+		fmv((ep*)&root);
+		uint key = (uint)block;
+		InsertTreeNode((byte*)p + AnalyzerBlockMapOffset, node, BlockNodeIsNilOffset, n => key < *(uint*)((byte*)n + 12));
+	}
+
+	private static unsafe void CollectBlocks(byte* node, List<BlockData> blocks)
+	{
+		if (node[BlockNodeIsNilOffset] == 0)
+		{
+			CollectBlocks((byte*)*(int*)node, blocks);
+			blocks.Add(fmw((ep*)(node + 16)));
+			CollectBlocks((byte*)*(int*)(node + 8), blocks);
+		}
+	}
+
+	internal static unsafe void fjj(CmxwAnalyzer* p, object sender, [MarshalAs(UnmanagedType.U1)] bool rebuildLists)
+	{
+		List<BlockData> blocks = new List<BlockData>();
+		byte* head = (byte*)*(int*)((byte*)p + AnalyzerBlockMapOffset + 4);
+		CollectBlocks((byte*)*(int*)(head + 4), blocks);
+		EventViewer events = fkc((ea*)((byte*)p + AnalyzerDialogOffset)).Events;
+		events.Clear();
+		foreach (var finding in blocks.SelectMany(b => b.Findings, (b, rule) => new { b, rule }).OrderByDescending(f => f.rule.Severity))
+		{
+			events.Add(new EventItem(fit(p, finding.rule.Severity), finding.b.Name + ": " + finding.rule.Message, finding.b.Id));
+		}
+		if (rebuildLists)
+		{
+			fkl((ec*)((byte*)p + AnalyzerDataOffset), blocks.SelectMany(b => b.Data).ToList());
+			fkp((ed*)((byte*)p + AnalyzerParametersOffset), blocks.SelectMany(b => b.Parameters).ToList());
+			AnalyzerDebugView view = fkh((eb*)((byte*)p + AnalyzerDebugViewOffset));
+			if (view != null)
+			{
+				view.ShowLists(fkm((ec*)((byte*)p + AnalyzerDataOffset)), fkq((ed*)((byte*)p + AnalyzerParametersOffset)));
+			}
+		}
+	}
+
+	// a programmatic parameter chosen in the analyzer: the host goes to the block that owns it
+	internal static unsafe void fjd(CmxwAnalyzer* p, mxwProgrammaticParameter parameter)
+	{
+		if (parameter != null)
+		{
+			GoToItem(*(int*)((byte*)p + AnalyzerOwnerOffset), parameter.BlockId);
+		}
+	}
+
+	internal static unsafe AnalyzerDebugView ShowAnalyzerDebugView(CmxwAnalyzer* p)
+	{
+		AnalyzerDebugView view = fkh((eb*)((byte*)p + AnalyzerDebugViewOffset));
+		if (view == null)
+		{
+			view = new AnalyzerDebugView();
+			fkg((eb*)((byte*)p + AnalyzerDebugViewOffset), view);
+			view.ParameterSelected += new EventHandler(fjy((msclr.delegate_map.@internal.dz*)((byte*)p + AnalyzerProxyMapOffset), p).fjc);
+		}
+		view.ShowLists(fkm((ec*)((byte*)p + AnalyzerDataOffset)), fkq((ed*)((byte*)p + AnalyzerParametersOffset)));
+		return view;
+	}
+
+	internal static unsafe void gow(CmxwDotNetChange* p)
+	{
+	}
+
+	internal static unsafe void fnl()
+	{
+		throw new InvalidOperationException("vector<T> too long");
+	}
+
+	internal static unsafe int* fne(std.eq* allocator, uint count)
+	{
+		return (int*)@new(count * 4u);
+	}
+
+	// _Lbound of map<GUID, ...> (key at +12, isnil at +33), GUIDs in byte order
+	internal static unsafe std.ey._Node* frn(std.bk* p, _GUID* key)
+	{
+		byte* head = (byte*)*(int*)((byte*)p + 4);
+		byte* where = head;
+		byte* node = (byte*)*(int*)(head + 4);
+		while (node[33] == 0)
+		{
+			int order = 0;
+			for (int i = 0; i < 16 && order == 0; i++)
+			{
+				order = node[12 + i] - ((byte*)key)[i];
+			}
+			if (order < 0)
+			{
+				node = (byte*)*(int*)(node + 8);
+			}
+			else
+			{
+				where = node;
+				node = (byte*)*(int*)node;
+			}
+		}
+		return (std.ey._Node*)where;
+	}
+
+	// const_iterator::_Inc of map<MaxCmdKey, ...> (isnil at +89)
+	internal static unsafe void fup(std.bl.const_iterator* it)
+	{
+		byte* node = (byte*)*(int*)((byte*)it + 4);
+		if (*(int*)it == 0 || node[89] != 0)
+		{
+			_invalid_parameter_noinfo();
+		}
+		byte* right = (byte*)*(int*)(node + 8);
+		if (right[89] == 0)
+		{
+			for (node = right; ((byte*)*(int*)node)[89] == 0; node = (byte*)*(int*)node)
+			{
+			}
+		}
+		else
+		{
+			byte* parent;
+			while ((parent = (byte*)*(int*)(node + 4))[89] == 0 && node == (byte*)*(int*)(parent + 8))
+			{
+				node = parent;
+			}
+			node = parent;
+		}
+		*(int*)((byte*)it + 4) = (int)node;
+	}
+
+	// const_iterator::_Dec of map<MaxCmdKey, ...>: from end() to the rightmost node
+	internal static unsafe void fte(std.bl.const_iterator* it)
+	{
+		byte* node = (byte*)*(int*)((byte*)it + 4);
+		if (*(int*)it == 0)
+		{
+			_invalid_parameter_noinfo();
+		}
+		byte* left = (byte*)*(int*)node;
+		if (node[89] != 0)
+		{
+			node = (byte*)*(int*)(node + 8);
+		}
+		else if (left[89] == 0)
+		{
+			for (node = left; ((byte*)*(int*)(node + 8))[89] == 0; node = (byte*)*(int*)(node + 8))
+			{
+			}
+		}
+		else
+		{
+			byte* parent;
+			while ((parent = (byte*)*(int*)(node + 4))[89] == 0 && node == (byte*)*(int*)parent)
+			{
+				node = parent;
+			}
+			node = parent;
+		}
+		if (node[89] != 0)
+		{
+			_invalid_parameter_noinfo();
+		}
+		*(int*)((byte*)it + 4) = (int)node;
+	}
+}

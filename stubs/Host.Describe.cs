@@ -1,0 +1,75 @@
+// Host side of job 12 (plugin description): the host's plugin manager asks each description object the plugin made
+// for its strings (BSTRs it then frees) and the file type's category GUIDs (a CoTaskMem array it then frees).
+//   DotNetPlugin.exe describe [hwtable|eventviewer|designer|properties|toolbox|logtable|logeventviewer|block|filetype]...
+using System;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+internal static unsafe partial class Host
+{
+    internal delegate int StringGetter(char** text);
+
+    internal static readonly string[] DescribedItems = { "hwtable", "eventviewer", "designer", "properties", "toolbox", "logtable", "logeventviewer", "block", "filetype" };
+
+    // the BSTR a getter returned, freed as the host does; null when it returned none
+    internal static string Ask(StringGetter getter, out int hr)
+    {
+        char* text;
+        hr = getter(&text);
+        string s = BstrText((int)text);
+        Module1.SysFreeString(text);
+        return s;
+    }
+
+    internal static string Ask(StringGetter getter)
+    {
+        int hr;
+        return Ask(getter, out hr);
+    }
+
+    // name, menu path and help text of a tool or of the block
+    internal static string[] Describe(string item)
+    {
+        switch (item)
+        {
+            case "hwtable": { ul* o = Module1.CreateHWTableToolInfo(); return new[] { Ask(t => Module1.hmt(o, t)), Ask(t => Module1.hmu(o, t)), Ask(t => Module1.hmv(o, t)) }; }
+            case "eventviewer": { uo* o = Module1.CreateEventViewerInfo(); return new[] { Ask(t => Module1.hoa(o, t)), Ask(t => Module1.hob(o, t)), Ask(t => Module1.hoc(o, t)) }; }
+            case "designer": { uq* o = Module1.CreateDesignerToolInfo(); return new[] { Ask(t => Module1.hpe(o, t)), Ask(t => Module1.hpf(o, t)), Ask(t => Module1.hpg(o, t)) }; }
+            case "properties": { us* o = Module1.CreatePropertiesToolInfo(); return new[] { Ask(t => Module1.hqi(o, t)), Ask(t => Module1.hqj(o, t)), Ask(t => Module1.hqk(o, t)) }; }
+            case "toolbox": { uu* o = Module1.CreateToolboxToolInfo(); return new[] { Ask(t => Module1.hrm(o, t)), Ask(t => Module1.hrn(o, t)), Ask(t => Module1.hro(o, t)) }; }
+            case "logtable": { uw* o = Module1.CreateLogTableToolInfo(); return new[] { Ask(t => Module1.hsq(o, t)), Ask(t => Module1.hsr(o, t)), Ask(t => Module1.hss(o, t)) }; }
+            case "logeventviewer": { uy* o = Module1.CreateLogEventViewerInfo(); return new[] { Ask(t => Module1.htu(o, t)), Ask(t => Module1.htv(o, t)), Ask(t => Module1.htw(o, t)) }; }
+            default: { uh* o = Module1.CreateSharedVariableBlockInfo(); return new[] { Ask(t => Module1.hlj(o, t)), Ask(t => Module1.hlk(o, t)), Ask(t => Module1.hll(o, t)) }; }
+        }
+    }
+
+    internal static Guid[] Categories(uj* info)
+    {
+        _GUID* ids;
+        uint count;
+        Module1.hko(info, &ids, &count);
+        Guid[] result = new Guid[count];
+        for (int i = 0; i < count; i++)
+            result[i] = ((Guid*)ids)[i];
+        Marshal.FreeCoTaskMem((IntPtr)ids);
+        return result;
+    }
+
+    private static int Job_describe(string[] args)
+    {
+        foreach (string item in args.Length == 0 ? DescribedItems : args)
+        {
+            if (item == "filetype")
+            {
+                uj* o = Module1.CreateFileTypeInfo();
+                Console.WriteLine("file type: name \"" + Ask(t => Module1.hkc(o, t)) + "\", description \"" + Ask(t => Module1.hkd(o, t))
+                    + "\", filter \"" + Ask(t => Module1.hkf(o, t)) + "\", extension \"" + Ask(t => Module1.hkg(o, t))
+                    + "\", categories " + string.Join(", ", Categories(o)));
+                continue;
+            }
+            string[] d = Describe(item);
+            Console.WriteLine((item == "block" ? "block" : "tool") + ": name \"" + d[0] + "\", menu \"" + d[1] + "\", help \"" + d[2] + "\"");
+        }
+        return 0;
+    }
+}

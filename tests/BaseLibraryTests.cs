@@ -1,0 +1,59 @@
+// The plugin's std::wstring rules that jobs 10, 12 and 15 rest on: text past the 8-character inline buffer survives
+// append, copy, destruction of the source, ordering and the vector's move-backward (swap) of its elements.
+using System;
+using System.Runtime.InteropServices;
+using Xunit;
+
+public unsafe class BaseLibraryTests
+{
+    private static std.br* NewString(string text)
+    {
+        byte* p = (byte*)Marshal.AllocHGlobal(28);
+        for (int i = 0; i < 28; i++)
+            p[i] = 0;
+        std.br* s = (std.br*)Module1.InitStrVal((CmxwOptionsDlg.StrVal*)p);
+        foreach (char c in text)
+            Module1.nye(s, c);
+        return s;
+    }
+
+    private static string Text(std.br* s)
+    {
+        return new string(Module1.nxz(s));
+    }
+
+    [Fact]
+    public void LongPathAppendedCopiedAndComparedKeepsItsText()
+    {
+        std.br* path = NewString(@"C:\Users\lab");
+        Module1.NiAppendDirectory(path, NewString(@"\run 1\data.tdms"));
+        Assert.Equal(@"C:\Users\lab\run 1\data.tdms", Text(path));
+        Module1.NiAppendDirectory(path, NewString("x"));
+        Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(path));
+
+        std.br* copy = NewString("");
+        Module1.ieq(copy, path);
+        Module1.ier(path);
+        Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(copy));
+        Assert.Equal("", Text(path));
+        Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 1\data.tdms"), copy));
+        Assert.False(Module1.CompareKeys(null, copy, NewString(@"C:\Users\lab\run 1\data.tdms")));
+        Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 0\zzzzzzzzz"), copy));
+    }
+
+    [Fact]
+    public void VectorMoveBackwardKeepsInlineAndHeapStrings()
+    {
+        byte* slots = (byte*)Marshal.AllocHGlobal(28 * 3);
+        Buffer.MemoryCopy(NewString("Voltage"), slots, 28, 28);
+        Buffer.MemoryCopy(NewString("Temperature sensor 12"), slots + 28, 28, 28);
+        Buffer.MemoryCopy(NewString(""), slots + 56, 28, 28);
+        std.br* first = (std.br*)slots;
+        std.br* dest = Module1.ien(first, (std.br*)(slots + 56), (std.br*)(slots + 84),
+            default(std.forward_iterator_tag), default(std._Swap_move_tag), default(std._Range_checked_iterator_tag));
+        Assert.Equal((IntPtr)(slots + 28), (IntPtr)dest);
+        Assert.Equal("", Text(first));
+        Assert.Equal("Voltage", Text((std.br*)(slots + 28)));
+        Assert.Equal("Temperature sensor 12", Text((std.br*)(slots + 56)));
+    }
+}

@@ -1,0 +1,59 @@
+// Job 6: the Data View panel commits a person's edits, re-syncs when the host reports a change, validates, resizes.
+using System.Windows.Forms;
+using NationalInstruments.SignalExpress.Plugins.Viewers.UI;
+using Xunit;
+
+public unsafe class DataViewTests
+{
+    private static readonly __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 Changed = default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004);
+
+    [Fact]
+    public void EditsAreCommittedHostChangeResyncsAndControlFollowsThePane()
+    {
+        Control pane = Host.DockPane(300, 200);
+        CmxwDataViewToolView* view = Host.OpenDataView(pane);
+        CmxwDataViewToolView* tearoff = Host.Tearoff(view);
+        DataView dataView = Host.DataViewOf(view);
+        dataView.State["Voltage"] = "1.5";
+        Module1.lge(tearoff, Changed);
+        Assert.Equal("1.5", dataView.Shown["Voltage"]);
+
+        dataView.Edit("Voltage", "2.5");
+        Module1.lgd(tearoff);
+        Assert.Equal("2.5", dataView.State["Voltage"]);
+        Assert.Equal(0, dataView.PendingEdits);
+
+        dataView.State["Current"] = "0.3";
+        Module1.lge(tearoff, Changed);
+        Assert.Equal("0.3", dataView.Shown["Current"]);
+        Assert.Equal(0, Module1.lgf(tearoff));
+
+        Host.ResizePane(pane, view, Module1.lfh(view), 640, 480);
+        Assert.Equal(640, dataView.Width);
+        Assert.Equal(480, dataView.Height);
+    }
+
+    [Fact]
+    public void HostChangeDropsEditsNotYetCommitted()
+    {
+        CmxwDataViewToolView* view = Host.OpenDataView(Host.DockPane(300, 200));
+        DataView dataView = Host.DataViewOf(view);
+        dataView.State["Gain"] = "1";
+        dataView.Edit("Gain", "10");
+        Module1.lge(Host.Tearoff(view), Changed);
+        Assert.Equal("1", dataView.Shown["Gain"]);
+        Module1.lgd(Host.Tearoff(view));
+        Assert.Equal("1", dataView.State["Gain"]);
+    }
+
+    [Fact]
+    public void SizeBeforeCreationIsIgnoredAndCommandsOutsideTheMapAreOff()
+    {
+        Control pane = Host.DockPane(300, 200);
+        CmxwDataViewToolView* view = Module1.CreateDataViewToolView((int)pane.Handle);
+        Host.ResizePane(pane, view, Module1.lfh(view), 400, 300);
+        _mxCmdID cmd = new _mxCmdID { Id = Module1.CmdEditCopy };
+        Assert.Equal(0, Module1.lfc(Host.Tearoff(view), &cmd));
+        Assert.Equal(0, Module1.lfd(Host.Tearoff(view), &cmd));
+    }
+}

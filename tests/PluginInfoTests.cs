@@ -1,0 +1,46 @@
+// Job 12: the plugin's description to the host: tool and block names, menu paths and help texts, the file type's strings and categories.
+using System;
+using Xunit;
+
+public unsafe class PluginInfoTests
+{
+    [Fact]
+    public void ToolBlockAndFileTypeDescribeThemselvesFromTheStringTable()
+    {
+        Assert.Equal(new[] { "Hardware Table", "View/Hardware Table", Module1.LoadPluginString(103) }, Host.Describe("hwtable"));
+        Assert.Equal("Log Event Viewer", Host.Describe("logeventviewer")[0]);
+        Assert.Equal(new[] { "Shared Variable", "Acquire Signals/Network/Shared Variable", Module1.LoadPluginString(202) }, Host.Describe("block"));
+        uj* fileType = Module1.CreateFileTypeInfo();
+        Assert.Equal(".nianalysis", Host.Ask(t => Module1.hkg(fileType, t)));
+        Assert.Equal("Project Analysis (*.nianalysis)|*.nianalysis", Host.Ask(t => Module1.hkf(fileType, t)));
+        Assert.Equal(new[] { new Guid("6E5B2C3A-1F47-4B8E-9C1D-3A7F0E2B5D61") }, Host.Categories(fileType));
+    }
+
+    [Fact]
+    public void BlockMenuPrefersItsLocalizedPathThenFallsBackThenHasNone()
+    {
+        uh* block = Module1.CreateSharedVariableBlockInfo();
+        byte* info = (byte*)*(int*)((byte*)block + 20);
+        Module1.InitWStringVector((std.tx*)(info + 64), new[] { "Signale erfassen/Netzwerk/Shared Variable" });
+        Assert.Equal("Signale erfassen/Netzwerk/Shared Variable", Host.Ask(t => Module1.hlk(block, t)));
+        *(int*)(info + 64 + 8) = *(int*)(info + 64 + 4);
+        Assert.Equal("Acquire Signals/Network/Shared Variable", Host.Ask(t => Module1.hlk(block, t)));
+        *(int*)(info + 48 + 8) = *(int*)(info + 48 + 4);
+        int hr;
+        Assert.Null(Host.Ask(t => Module1.hlk(block, t), out hr));
+        Assert.Equal(1, hr);
+    }
+
+    [Fact]
+    public void InfoObjectsAnswerOnlyTheirOwnInterfaces()
+    {
+        ul* tool = Module1.CreateHWTableToolInfo();
+        Guid unknown = new Guid("00000000-0000-0000-C000-000000000046"), other = Guid.NewGuid();
+        void* itf;
+        Assert.Equal(0, Module1.hwi((vc*)tool, (_GUID*)&unknown, &itf));
+        Assert.True(itf == tool);
+        Assert.Equal(1, *(int*)((byte*)tool + 4));
+        Assert.Equal(unchecked((int)0x80004002), Module1.hwi((vc*)tool, (_GUID*)&other, &itf));
+        Assert.True(itf == null);
+    }
+}

@@ -1,0 +1,64 @@
+// Job 7: the Toolbox panel opens, a click in it activates the panel in the host, its settings restore into a new Toolbox.
+using System.IO;
+using System.Windows.Forms;
+using NationalInstruments.SignalExpress.Plugins;
+using Xunit;
+
+public unsafe class ToolboxTests
+{
+    [Fact]
+    public void ClickActivatesThePanelAndSavedSettingsRestoreIntoANewToolbox()
+    {
+        var container = new HostToolboxContainer();
+        CmxwToolboxTool* tool = Module1.CreateToolboxTool();
+        Module1.mqd(tool);
+        Control pane = Host.DockPane(200, 300);
+        CmxwToolboxToolView* view = Host.OpenToolbox(tool, container, pane);
+        Toolbox toolbox = Host.ToolboxOf(view);
+        Host.ResizePane(pane, view, Module1.mtq(view), 250, 400);
+        Assert.Equal(250, toolbox.Width);
+        Assert.Equal(400, toolbox.Height);
+
+        Host.ClickIn(toolbox, 10, 10);
+        Assert.Equal(1, container.Activations);
+
+        var ini = new HostIniStream();
+        Module1.mqg(tool, (IniStream*)Host.Interface(ini));
+        var project = new MemoryStream();
+        Module1.mqj(tool, (CmxwOutStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
+
+        CmxwToolboxTool* fromIni = Module1.CreateToolboxTool();
+        Module1.mqd(fromIni);
+        Assert.False(Module1.IsToolViewsOpen((CmxwTool*)fromIni));
+        Module1.mqf(fromIni, (IniStream*)Host.Interface(ini));
+        Assert.True(Module1.IsToolViewsOpen((CmxwTool*)fromIni));
+        CmxwToolboxTool* fromProject = Module1.CreateToolboxTool();
+        Module1.mqd(fromProject);
+        project.Position = 0;
+        Module1.mqi(fromProject, (CmxwInStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
+        Assert.True(Module1.IsToolViewsOpen((CmxwTool*)fromProject));
+    }
+
+    [Fact]
+    public void ClosedPanelNoLongerHearsClicks()
+    {
+        var container = new HostToolboxContainer();
+        CmxwToolboxToolView* view = Host.OpenToolbox(Module1.CreateToolboxTool(), container, Host.DockPane(200, 300));
+        Toolbox toolbox = Host.ToolboxOf(view);
+        Host.SendViewMessage(Module1.mtq(view), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
+        Host.ClickIn(toolbox, 10, 10);
+        Assert.Equal(0, container.Activations);
+    }
+
+    [Fact]
+    public void EachViewActivatesItsOwnPanel()
+    {
+        var first = new HostToolboxContainer();
+        var second = new HostToolboxContainer();
+        CmxwToolboxToolView* a = Host.OpenToolbox(Module1.CreateToolboxTool(), first, Host.DockPane(200, 300));
+        CmxwToolboxToolView* b = Host.OpenToolbox(Module1.CreateToolboxTool(), second, Host.DockPane(200, 300));
+        Host.ClickIn(Host.ToolboxOf(b), 5, 5);
+        Assert.Equal(0, first.Activations);
+        Assert.Equal(1, second.Activations);
+    }
+}
