@@ -57,7 +57,7 @@ internal static unsafe partial class Host
             }
             else if (arg.StartsWith("click="))
             {
-                ToolStripItem item = strip.Items.Find(value, true).FirstOrDefault();
+                ToolStripItem item = strip.Items.Cast<ToolStripMenuItem>().SelectMany(i => i.DropDownItems.Cast<ToolStripItem>().Prepend(i)).FirstOrDefault(i => i.Name == value);
                 Console.WriteLine("click " + value + (item == null ? ": no such item" : ""));
                 item?.PerformClick();
             }

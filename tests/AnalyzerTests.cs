@@ -24,8 +24,8 @@ public unsafe class AnalyzerTests
 
         dialog.ClickRerun();
         EventItem[] shown = dialog.Events.ShownItems.ToArray();
-        Assert.Equal(new[] { EventType.Error, EventType.Warning, EventType.Message }, shown.Select(i => i.Type));
-        Assert.Equal(new long[] { 9103, 9107, 9103 }, shown.Select(i => i.SourceItem.Unknown));
+        Assert.Equal(new[] { EventType.Error, EventType.Warning, EventType.Message }, shown.Select(i => i.Type).ToArray());
+        Assert.Equal(new long[] { 9103, 9107, 9103 }, shown.Select(i => i.SourceItem.Unknown).ToArray());
 
         dialog.Events.ClickSourceLink(shown[1]);
         Assert.Contains("GoToItem 9107", Host.Received);

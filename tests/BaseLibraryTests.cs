@@ -28,14 +28,15 @@ public unsafe class BaseLibraryTests
         std.br* path = NewString(@"C:\Users\lab");
         Module1.NiAppendDirectory(path, NewString(@"\run 1\data.tdms"));
         Assert.Equal(@"C:\Users\lab\run 1\data.tdms", Text(path));
-        Module1.NiAppendDirectory(path, NewString("x"));
-        Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(path));
 
         std.br* copy = NewString("");
         Module1.ieq(copy, path);
+        Module1.NiAppendDirectory(path, NewString("x"));
+        Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(path));
+        Assert.Equal(@"C:\Users\lab\run 1\data.tdms", Text(copy));
         Module1.ier(path);
-        Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(copy));
         Assert.Equal("", Text(path));
+        Module1.NiAppendDirectory(copy, NewString("x"));
         Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 1\data.tdms"), copy));
         Assert.False(Module1.CompareKeys(null, copy, NewString(@"C:\Users\lab\run 1\data.tdms")));
         Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 0\zzzzzzzzz"), copy));
