@@ -95,6 +95,7 @@ internal partial class Module1
 		*(int*)(view + TableViewToolOffset) = (int)tool;
 		SetTableToolView(tool, (CmxwTableToolView*)view);
 		TableViewOnCreate((CmxwTableToolView*)view, null);
+		RegisterCommandView((CmxwTableToolView*)view);
 		return (CmxwTableToolView*)view;
 	}
 

@@ -57,6 +57,7 @@ internal partial class Module1
         control.ViewCleared += new EventHandler(GetDelegateProxy(delegateMap, view).OnViewCleared);
         control.ItemDoubleClicked += new EventHandler(GetDelegateProxy(delegateMap, view).OnItemDoubleClicked);
         SetEventView(viewer, view);
+        RegisterCommandView(view);
         return view;
     }
 

@@ -36,7 +36,6 @@ internal static unsafe partial class Host
         Panel window = new Panel();
         window.CreateControl();
         CmxwEventView* view = Module1.CreateEventView(viewer, (int)window.Handle, (int)Interface(new HostItemUI()));
-        Module1.RegisterCommandView(view);
         EventViewer control = (EventViewer)Module1.GetViewControl(view);
         foreach (string step in args)
         {

@@ -73,9 +73,8 @@ internal unsafe partial class Module1
     internal static int obg(CWnd* wnd, CWnd* insertAfter, int x, int y, int cx, int cy, uint flags)
     {
         HWND__* hWnd = *(HWND__**)((byte*)wnd + CWndHwndOffset);
-        tagRECT* rect = stackalloc tagRECT[1];
-        GetWindowRect(hWnd, rect);
-        int* r = (int*)rect;
+        int* r = stackalloc int[4];
+        GetWindowRect(hWnd, (tagRECT*)r);
         if ((flags & SwpNoMove) != 0)
         {
             x = r[0];

@@ -37,6 +37,7 @@ public unsafe class BaseLibraryTests
         Module1.ier(path);
         Assert.Equal("", Text(path));
         Module1.NiAppendDirectory(copy, NewString("x"));
+        Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(copy));
         Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 1\data.tdms"), copy));
         Assert.False(Module1.CompareKeys(null, copy, NewString(@"C:\Users\lab\run 1\data.tdms")));
         Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 0\zzzzzzzzz"), copy));

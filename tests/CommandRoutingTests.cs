@@ -10,7 +10,6 @@ public unsafe class CommandRoutingTests
         Panel window = new Panel();
         window.CreateControl();
         CmxwEventView* view = Module1.CreateEventView(Module1.CreateEventViewer(), (int)window.Handle, (int)Host.Interface(new HostItemUI()));
-        Module1.RegisterCommandView(view);
         return view;
     }
 

@@ -13,5 +13,5 @@ what=$1; shift
 case "$what" in
   host)  exec "$MONO32" --config /etc/mono/config "${BUILD_ROOT:-$top/bin/Debug/net48}${BUILD_ROOT:+/bin/DotNetPlugin/net48}/DotNetPlugin.exe" "$@" ;;
   tests) exec "$MONO32" --config /etc/mono/config ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
-           "${BUILD_ROOT:-$top/tests/bin/Debug/net48}${BUILD_ROOT:+/bin/DotNetPlugin.Tests/net48}/DotNetPlugin.Tests.dll" -noshadow -noappdomain "$@" ;;
+           "${BUILD_ROOT:-$top/tests/bin/Debug/net48}${BUILD_ROOT:+/bin/DotNetPlugin.Tests/net48}/DotNetPlugin.Tests.dll" -noshadow -noappdomain -parallel none "$@" ;;
 esac

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.CompilerServices;
 
 internal unsafe partial class Module1
 {
@@ -34,10 +33,10 @@ private static int UpdateRegistryFromResourceD(ATL.CAtlModule *b, string resourc
 	RegistrarAddReplacement(GetRegistrar(registrar), "MODULE", typeof(Module1).Assembly.Location);
 	for (; pMapEntries != null && *(int *)pMapEntries != 0; pMapEntries = (ATL._ATL_REGMAP_ENTRY *)((byte *)pMapEntries + 8))
 		RegistrarAddReplacement(GetRegistrar(registrar), new string(*(char **)pMapEntries), new string(*(char **)((byte *)pMapEntries + 4)));
-	script = File.ReadAllText(Path.Combine(ScriptFolder(), script));
+	using (StreamReader reader = new StreamReader(typeof(Module1).Assembly.GetManifestResourceStream(script)))
+		script = reader.ReadToEnd();
 	hr = bRegister != 0 ? RegistrarStringRegister(GetRegistrar(registrar), script) : RegistrarStringUnregister(GetRegistrar(registrar), script);
 	RegistrarRelease(GetRegistrar(registrar));
 	return hr;
 }
-private static string ScriptFolder([CallerFilePath] string source = "") { return Path.GetDirectoryName(source); }
 }

@@ -18,11 +18,6 @@ internal unsafe partial struct CmxwAnalyzer
 			m_p_native_target = pNativeTarget;
 		}
 
-		internal void detach()
-		{
-			m_p_native_target = null;
-		}
-
 		internal void fjb(object sender, long id)
 		{
 			Module1.fjb(m_p_native_target, sender, id);

@@ -14,11 +14,6 @@ internal unsafe partial struct CmxwDotNetMenu
 			m_p_native_target = pNativeTarget;
 		}
 
-		internal void detach()
-		{
-			m_p_native_target = null;
-		}
-
 		internal void OnItemClick(object sender, EventArgs e)
 		{
 			Module1.OnMenuItemClick(m_p_native_target, sender, e);
