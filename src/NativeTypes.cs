@@ -1,4 +1,6 @@
 // Native types declared for the managed code: used only through pointers at their x86 offsets.
+// CWinFormsControl<PropertyView> is named both bbg and MFC.bbg: one type.
+global using bbg = Microsoft.VisualC.MFC.bbg;
 internal unsafe partial struct CSharedVariableBlock { }
 internal unsafe partial struct CSharedVariableBlockView
 {
@@ -136,7 +138,6 @@ internal unsafe partial struct bbd
     internal unsafe partial struct const_iterator { }
     internal unsafe partial struct iterator { }
 }
-internal unsafe partial struct bbg { }
 internal unsafe partial struct bbh { }
 internal unsafe partial struct bbi { }
 internal unsafe partial struct bbj { }
