@@ -4,4 +4,7 @@ set -euo pipefail
 top=$(cd "$(dirname "$0")/.." && pwd)
 bash "$top/tools/install-runtime.sh"
 dotnet build "$top/tests/DotNetPlugin.Tests.csproj" -v q -nologo
-bash "$top/tools/run.sh" tests "$@"
+log=$(mktemp)
+bash "$top/tools/run.sh" tests "$@" | tee "$log"
+awk '/Total:/ { gsub(",", ""); for (i = 1; i < NF; i++) n[$i] = $(i + 1) }
+     END { print n["Total:"] - n["Errors:"] - n["Failed:"] - n["Skipped:"] " passed, " n["Errors:"] + n["Failed:"] " failed" }' "$log"
