@@ -13,26 +13,17 @@ internal unsafe partial struct MaxCmdKey
 internal partial class Module1
 {
 	// the host's command ids (afxres.h for the Edit menu, the host's own for its view menus)
-	internal const int CmdEditClear = 0xE120;
 	internal const int CmdEditCopy = 0xE122;
 	internal const int CmdEditCut = 0xE123;
-	internal const int CmdEditPaste = 0xE125;
-	internal const int CmdEditSelectAll = 0xE12A;
 	internal const int CmdEventFilter = 0x8110;
 	internal const int CmdEventProperties = 0x8111;
 	internal const int CmdEventGoToSource = 0x8112;
-	internal const int CmdTableShowView = 0x8120;
-	internal const int CmdTableAddMachine = 0x8121;
-	internal const int CmdTableRemoveMachine = 0x8122;
-	internal const int CmdTableExportToExcel = 0x8123;
-	internal const int CmdTableImportFromExcel = 0x8124;
 
 	// node: +0 left, +4 parent, +8 right, +16 pair (key, then handler at +8 and its argument at +12), colour before isnil
 	private const int CmdPairHandlerOffset = 8;
 	private const int CmdPairArgumentOffset = 12;
 	private const int CmdMap56IsnilOffset = 73;
 	private const int CmdMap64IsnilOffset = 81;
-	private const int TableViewControlSiteOffset = 228;
 
 	private static readonly Dictionary<int, int> CommandViews = new Dictionary<int, int>();
 	private static bool StaticObjectsBuilt;
@@ -43,8 +34,6 @@ internal partial class Module1
 	private static unsafe std.bdi* ToolboxCheckMap;
 	private static unsafe std.bdh* EventViewCommandMap;
 	private static unsafe std.bdi* EventViewCheckMap;
-	private static unsafe std.bdh* TableViewCommandMap;
-	private static unsafe std.bdi* TableViewCheckMap;
 	internal static bool eew;
 	internal static bool evd;
 	internal static bool dyf;
@@ -117,60 +106,19 @@ internal partial class Module1
 	internal static unsafe void* CmdMapNew(int isnil)
 	{
 		byte* map = (byte*)@new(12);
-		byte* head = (byte*)@new((uint)((isnil + 8) & ~7));
-		*(int*)head = (int)head;
-		*(int*)(head + 4) = (int)head;
-		*(int*)(head + 8) = (int)head;
-		head[isnil - 1] = 1;
-		head[isnil] = 1;
-		*(int*)(map + 4) = (int)head;
+		*(int*)(map + 4) = NewTreeHead((isnil + 8) & ~7, isnil);
 		return map;
 	}
 
 	internal static unsafe void CmdMapAdd(void* map, int isnil, int id, int subId, delegate*<CmxItemUITearoff*, int, int> handler, int argument)
 	{
-		byte* head = (byte*)*(int*)((byte*)map + 4);
 		byte* node = (byte*)@new((uint)((isnil + 8) & ~7));
-		*(int*)node = (int)head;
-		*(int*)(node + 8) = (int)head;
 		*(int*)(node + 16) = id;
 		*(int*)(node + 20) = subId;
 		*(int*)(node + 16 + CmdPairHandlerOffset) = (int)(void*)handler;
 		*(int*)(node + 16 + CmdPairArgumentOffset) = argument;
 		node[isnil - 1] = 1;
-		byte* parent = head;
-		byte* where = (byte*)*(int*)(head + 4);
-		bool left = true;
-		while (where[isnil] == 0)
-		{
-			parent = where;
-			left = gfk((MaxCmdKey*)(node + 16), (MaxCmdKey*)(where + 16));
-			where = (byte*)*(int*)(left ? where : where + 8);
-		}
-		*(int*)(node + 4) = (int)parent;
-		if (parent == head)
-		{
-			*(int*)head = (int)node;
-			*(int*)(head + 4) = (int)node;
-			*(int*)(head + 8) = (int)node;
-		}
-		else if (left)
-		{
-			*(int*)parent = (int)node;
-			if (*(int*)head == (int)parent)
-			{
-				*(int*)head = (int)node;
-			}
-		}
-		else
-		{
-			*(int*)(parent + 8) = (int)node;
-			if (*(int*)(head + 8) == (int)parent)
-			{
-				*(int*)(head + 8) = (int)node;
-			}
-		}
-		*(int*)((byte*)map + 8) += 1;
+		InsertTreeNode((byte*)map, node, isnil, n => gfk((MaxCmdKey*)(node + 16), (MaxCmdKey*)((byte*)n + 16)));
 	}
 
 	internal static unsafe void* CmdMapLbound(void* map, MaxCmdKey* _Keyval, int isnil)
@@ -384,56 +332,16 @@ internal partial class Module1
 		AddCommandView(view, &EventViewCommandState);
 	}
 
-	// alice.clrinterop-file.cs: the hardware table view's maps
-	internal static unsafe void jql()
+	internal static void jql()
 	{
-		CmdMapFree(TableViewCommandMap, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe void jqn()
+	internal static void jqn()
 	{
-		CmdMapFree(TableViewCheckMap, CmdMap64IsnilOffset);
 	}
 
-	internal static unsafe bool jqu()
+	internal static bool jqu()
 	{
-		TableViewCommandMap = (std.bdh*)CmdMapNew(CmdMap56IsnilOffset);
-		TableViewCheckMap = (std.bdi*)CmdMapNew(CmdMap64IsnilOffset);
-		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.Channels, &TableViewHasControl, 0);
-		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.SharedVariables, &TableViewHasControl, 0);
-		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableAddMachine, 0, &TableViewHasControl, 0);
-		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableRemoveMachine, 0, &TableViewHasControl, 0);
-		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableExportToExcel, 0, &TableViewHasControl, 0);
-		CmdMapAdd(TableViewCommandMap, CmdMap56IsnilOffset, CmdTableImportFromExcel, 0, &TableViewHasControl, 0);
-		CmdMapAdd(TableViewCheckMap, CmdMap64IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.Channels, &TableViewShows, (int)ChannelView.ViewType.Channels);
-		CmdMapAdd(TableViewCheckMap, CmdMap64IsnilOffset, CmdTableShowView, (int)ChannelView.ViewType.SharedVariables, &TableViewShows, (int)ChannelView.ViewType.SharedVariables);
 		return true;
-	}
-
-	private static unsafe Control TableViewControl(CmxItemUITearoff* view)
-	{
-		Microsoft.VisualC.MFC.CWinFormsControlSite* site = *(Microsoft.VisualC.MFC.CWinFormsControlSite**)((byte*)view + TableViewControlSiteOffset);
-		return site != null ? jhl(site) : null;
-	}
-
-	private static unsafe int TableViewHasControl(CmxItemUITearoff* view, int argument)
-	{
-		return TableViewControl(view) != null ? 1 : 0;
-	}
-
-	private static unsafe int TableViewShows(CmxItemUITearoff* view, int viewType)
-	{
-		Control control = TableViewControl(view);
-		return control != null && ((ChannelView)control).VisibleViewType == (ChannelView.ViewType)viewType ? 1 : 0;
-	}
-
-	private static unsafe int TableViewCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
-	{
-		return BdhCommandState(TableViewCommandMap, TableViewCheckMap, view, key, check);
-	}
-
-	internal static unsafe void RegisterCommandView(CmxwTableToolView* view)
-	{
-		AddCommandView(view, &TableViewCommandState);
 	}
 }

@@ -1,6 +1,5 @@
 // The STL, CComPtr and niStream inlines DotNet_Cshort.cs calls: the CComPtr vector's storage, the wstring map's
 // lower bound and iterator steps, and CniInStream's reads of a long, an int and a double in the stream's byte order.
-using System;
 using std;
 
 internal unsafe partial class Module1
@@ -18,16 +17,12 @@ internal unsafe partial class Module1
 
     internal static void jac()
     {
-        throw new InvalidOperationException("vector<T> too long");
+        lht();
     }
 
     internal static ch* jae(aak* b, uint count)
     {
-        if (count > 1073741823U)
-        {
-            throw new OutOfMemoryException();
-        }
-        return (ch*)@new(count * 4U);
+        return (ch*)lhv((std.aws*)b, count);
     }
 
     // CComPtr<T>::operator==(T*)

@@ -47,30 +47,25 @@ internal partial class Module1
 	private const uint TableViewRefreshDelay = 500u;
 	private const uint WM_TIMER = 0x0113u;
 	private const int TableViewTimerSig = 6;
-	private const int NiStreamHandleOffset = 4;
-	private const int NiStreamByteOrderOffset = 24;
 
-	// CComObject<CmxwHWTableTool>::CreateInstance: the tool starts on the Channels view.
+	// CComObject<CmxwHWTableTool>::CreateInstance: zeroed, the tool starts on the Channels view
 	internal static unsafe CmxwHWTableTool* CreateHWTableTool()
 	{
-		CmxwHWTableTool* tool = (CmxwHWTableTool*)@new(HWTableToolSize);
-		SetHWTableToolViewType(tool, ChannelView.ViewType.Channels);
-		return tool;
+		return (CmxwHWTableTool*)@new(HWTableToolSize);
 	}
 
+	// the view type SaveHWTableTool wrote, read back with the project
 	internal static unsafe void LoadHWTableTool(CmxwHWTableTool* self, CmxwInStream* ar)
 	{
-		int type;
-		jff((CniInStream*)ar, &type);
-		SetHWTableToolViewType(self, (ChannelView.ViewType)type);
+		jff((CniInStream*)ar, (int*)((byte*)self + 56));
 	}
 
 	// CniOutStream::operator<<(long)
 	internal static unsafe CniOutStream* jew(CniOutStream* self, int value)
 	{
-		Stream stream = Host.Implementation<Stream>((void*)*(int*)((byte*)self + NiStreamHandleOffset));
+		Stream stream = Host.Implementation<Stream>((void*)*(int*)((byte*)self + CniStreamBase.HandleOffset));
 		byte[] bytes = BitConverter.GetBytes(value);
-		if ((CniStreamBase.ByteOrder)(*(int*)((byte*)self + NiStreamByteOrderOffset)) == CniStreamBase.ByteOrder.BigEndian)
+		if ((CniStreamBase.ByteOrder)(*(int*)((byte*)self + CniStreamBase.ByteOrderOffset)) == CniStreamBase.ByteOrder.BigEndian)
 		{
 			Array.Reverse(bytes);
 		}
@@ -95,7 +90,6 @@ internal partial class Module1
 		*(int*)(view + TableViewToolOffset) = (int)tool;
 		SetTableToolView(tool, (CmxwTableToolView*)view);
 		TableViewOnCreate((CmxwTableToolView*)view, null);
-		RegisterCommandView((CmxwTableToolView*)view);
 		return (CmxwTableToolView*)view;
 	}
 

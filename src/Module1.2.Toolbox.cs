@@ -1,7 +1,6 @@
 // CmxwToolboxTool/View: the tool-views object, the view's message map, layout and creation (OnCreate and the native
 // OnActivateMe are in no file), its delegate proxy, and the std helpers of Module1.2.cs.
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins;
 

@@ -1,6 +1,5 @@
 // CmxwDataViewToolView's message map, layout and creation (OnCreate is in no file), and the std helpers of Module1.cs.
 using System;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins.Viewers.UI;
 
@@ -20,13 +19,16 @@ internal partial class Module1
 		internal const uint WM_DESTROY = 2;
 		internal const uint WM_SIZE = 5;
 		internal const uint WM_SETFOCUS = 7;
+		internal const uint WM_KILLFOCUS = 8;
 		internal const uint WM_ERASEBKGND = 20;
+		internal const uint WM_GETMINMAXINFO = 36;
 		internal const int End = 0;
 		internal const int BoolDC = 1;
 		internal const int IntCreateStruct = 2;
 		internal const int VoidSize = 3;
 		internal const int VoidWnd = 4;
 		internal const int Void = 5;
+		internal const int VoidMinMaxInfo = 7;
 	}
 
 	internal static unsafe AFX_MSGMAP* lfi()

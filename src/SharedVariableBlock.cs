@@ -37,14 +37,10 @@ internal unsafe partial class Module1
     private const int SharedVariableBlockSubscriberOffset = 88;
     private const int SharedVariableBlockViewsSize = 144;
     private const int SharedVariableViewSize = 224;
-    private const int SharedVariableViewInterfaceOffset = 84;
     private const int SharedVariableViewDelegateMapOffset = 104;
     private const int SharedVariableViewBlockOffset = 112;
     private const int SharedVariableViewRectOffset = 120;
     private const int SharedVariableViewControlOffset = 136;
-    private const uint WM_KILLFOCUS = 8;
-    private const uint WM_GETMINMAXINFO = 0x24;
-    internal const int AfxSigVoidMinMaxInfo = 7;
 
     private static AFX_MSGMAP* sharedVariableViewMessageMap;
 
@@ -103,8 +99,8 @@ internal unsafe partial class Module1
                 ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CSharedVariableBlockView*, tagCREATESTRUCTW*, int>)&SharedVariableViewOnCreate,
                 ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CSharedVariableBlockView*, uint, int, int, void>)&jfy,
                 ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CSharedVariableBlockView*, CDC*, int>)&jgc,
-                WM_GETMINMAXINFO, AfxSigVoidMinMaxInfo, (nint)(delegate*<CSharedVariableBlockView*, tagMINMAXINFO*, void>)&jge,
-                WM_KILLFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CSharedVariableBlockView*, CWnd*, void>)&jgf,
+                ToolViewMsg.WM_GETMINMAXINFO, ToolViewMsg.VoidMinMaxInfo, (nint)(delegate*<CSharedVariableBlockView*, tagMINMAXINFO*, void>)&jge,
+                ToolViewMsg.WM_KILLFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CSharedVariableBlockView*, CWnd*, void>)&jgf,
                 ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CSharedVariableBlockView*, void>)&jfx);
         }
         return sharedVariableViewMessageMap;

@@ -30,7 +30,7 @@ internal partial class Module1
         uint newCapacity = Math.Max(size | WStringInlineCapacity, capacity + capacity / 2U);
         char* buffer = (char*)@new((newCapacity + 1U) * 2U);
         char* old = WStringChars(s);
-        uint length = *(uint*)((byte*)s + WStringSizeOffset);
+        uint length = nyr(s);
         Buffer.MemoryCopy(old, buffer, (long)(newCapacity + 1U) * 2, (long)(length + 1U) * 2);
         if (capacity > WStringInlineCapacity)
             delete(old);
@@ -40,14 +40,9 @@ internal partial class Module1
 
     private static unsafe void WStringAppend(std.br* s, char* text, uint count)
     {
-        uint length = *(uint*)((byte*)s + WStringSizeOffset);
-        char* chars = WStringChars(s);
-        long inside = text - chars;
+        uint length = nyr(s);
         WStringReserve(s, length + count);
-        if (inside >= 0 && inside <= length)
-            text = WStringChars(s) + inside;
-        chars = WStringChars(s);
-        Buffer.MemoryCopy(text, chars + length, (long)count * 2, (long)count * 2);
+        Buffer.MemoryCopy(text, WStringChars(s) + length, (long)count * 2, (long)count * 2);
         WStringSetSize(s, length + count);
     }
 
@@ -138,10 +133,7 @@ internal partial class Module1
 
     internal static unsafe std.br* oan(std.br* s, std.br* text, uint offset, uint count)
     {
-        uint size = nyr(text);
-        if (offset > size)
-            throw new ArgumentOutOfRangeException("offset", "invalid string position");
-        WStringAppend(s, WStringChars(text) + offset, Math.Min(count, size - offset));
+        WStringAppend(s, WStringChars(text) + offset, Math.Min(count, nyr(text) - offset));
         return s;
     }
 }

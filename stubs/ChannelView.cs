@@ -118,17 +118,7 @@ namespace NationalInstruments.SignalExpress.Plugins
         public static DialogResult NextResult;
         public static string NextMachineName;
 
-        private bool deleteDialog;
-
-        public bool DeleteDialog
-        {
-            get { return deleteDialog; }
-            set
-            {
-                deleteDialog = value;
-                Text = value ? "Remove Machine" : "Add Machine";
-            }
-        }
+        public bool DeleteDialog { get; set; }
 
         public string MachineName { get; private set; }
 

@@ -56,12 +56,9 @@ internal unsafe partial class Module1
 
     internal static int _atexit_m(Action func)
     {
-        lock (ExitHandlers)
-        {
-            if (ExitHandlers.Count == 0)
-                AppDomain.CurrentDomain.ProcessExit += (s, e) => { for (int i = ExitHandlers.Count - 1; i >= 0; i--) ExitHandlers[i](); };
-            ExitHandlers.Add(func);
-        }
+        if (ExitHandlers.Count == 0)
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => { for (int i = ExitHandlers.Count - 1; i >= 0; i--) ExitHandlers[i](); };
+        ExitHandlers.Add(func);
         return 0;
     }
 }

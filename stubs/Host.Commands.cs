@@ -1,9 +1,8 @@
 // Host side of job 17: the host asks the event view whether its menu commands are enabled / checked, with a person's steps.
 //   DotNetPlugin.exe commands STEP...   STEP: enabled:CMD, checked:CMD, toggle:errors|warnings|information|messages|debug, select:TEXT
-//     CMD: errors warnings information messages debug properties gotosource cut copy paste selectall delete, or ID.SUB (0x.. or decimal)
+//     CMD: errors warnings information messages debug properties gotosource cut
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins;
 
@@ -19,16 +18,7 @@ internal static unsafe partial class Host
         { "properties", new[] { Module1.CmdEventProperties, 0 } },
         { "gotosource", new[] { Module1.CmdEventGoToSource, 0 } },
         { "cut", new[] { Module1.CmdEditCut, 0 } },
-        { "copy", new[] { Module1.CmdEditCopy, 0 } },
-        { "paste", new[] { Module1.CmdEditPaste, 0 } },
-        { "selectall", new[] { Module1.CmdEditSelectAll, 0 } },
-        { "delete", new[] { Module1.CmdEditClear, 0 } },
     };
-
-    private static int ParseCommandPart(string s)
-    {
-        return s.StartsWith("0x") ? int.Parse(s.Substring(2), NumberStyles.HexNumber) : int.Parse(s);
-    }
 
     private static int Job_commands(string[] args)
     {
@@ -44,12 +34,7 @@ internal static unsafe partial class Host
             {
                 case "enabled":
                 case "checked":
-                    int[] key;
-                    if (!CommandNames.TryGetValue(part[1], out key))
-                    {
-                        string[] number = part[1].Split('.');
-                        key = new[] { ParseCommandPart(number[0]), number.Length > 1 ? ParseCommandPart(number[1]) : 0 };
-                    }
+                    int[] key = CommandNames[part[1]];
                     _mxCmdID cmd = new _mxCmdID { Id = key[0], SubId = key[1] };
                     int answer = part[0] == "enabled" ? Module1.QueryCommandEnabled(view, &cmd) : Module1.QueryCommandChecked(view, &cmd);
                     Console.WriteLine("{0} {1} (0x{2:X}.{3}): {4}", part[0], part[1], key[0], key[1], answer);

@@ -102,9 +102,8 @@ internal static unsafe partial class Host
         Console.WriteLine("host reported a change, shows: " + Show(dataView.Shown));
         Console.WriteLine("validate before run: " + Module1.lgf(Tearoff(view)) + " (view state valid: " + dataView.ValidateState() + ")");
 
-        _mxCmdID* cmd = (_mxCmdID*)Module1.@new(8);
-        *(int*)cmd = command;
-        Console.WriteLine("command " + command + ": enabled " + Module1.lfc(Tearoff(view), cmd) + ", checked " + Module1.lfd(Tearoff(view), cmd));
+        _mxCmdID cmd = new _mxCmdID { Id = command };
+        Console.WriteLine("command " + command + ": enabled " + Module1.lfc(Tearoff(view), &cmd) + ", checked " + Module1.lfd(Tearoff(view), &cmd));
 
         ResizePane(pane, view, Module1.lfh(view), int.Parse(size[0]), int.Parse(size[1]));
         Console.WriteLine("pane resized to " + size[0] + "x" + size[1] + ", data view control: " + dataView.Width + "x" + dataView.Height);

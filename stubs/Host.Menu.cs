@@ -16,11 +16,7 @@ internal static unsafe partial class Host
     // menu PARENT_ID ITEM[:CHILD,CHILD...]... [find=NAME]... [task] [click=NAME]...
     private static int Job_menu(string[] args)
     {
-        if (args.Length < 2 || !int.TryParse(args[0], out int parentId))
-        {
-            Console.Error.WriteLine("usage: menu PARENT_ID ITEM[:CHILD,CHILD...]... [find=NAME]... [task] [click=NAME]...");
-            return 2;
-        }
+        int parentId = int.Parse(args[0]);
         ContextMenuStrip strip = new ContextMenuStrip();
         foreach (string arg in args.Skip(1).Where(a => !a.Contains("=") && a != "task"))
         {
@@ -69,11 +65,7 @@ internal static unsafe partial class Host
     internal static byte* FindMenuItem(CmxwDotNetMenu* menu, string name)
     {
         byte* key = stackalloc byte[28];
-        Module1.nya((std.br*)key);
-        foreach (char c in name)
-        {
-            Module1.nye((std.br*)key, c);
-        }
+        Module1.InitWString((std.br*)key, name);
         int* found = stackalloc int[2];
         int* end = stackalloc int[2];
         std.ru* map = (std.ru*)((byte*)menu + Module1.MenuMapOffset);

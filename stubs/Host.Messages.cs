@@ -38,22 +38,12 @@ internal static unsafe partial class Host
 
     private static int Job_message(string[] args)
     {
-        if (args.Length < 2)
-        {
-            Console.Error.WriteLine("usage: message TEXT CODE [HELP]");
-            return 2;
-        }
         SendMessage(args[0], int.Parse(args[1]), args.Length > 2 ? args[2] : null);
         return 0;
     }
 
     private static int Job_debug(string[] args)
     {
-        if (args.Length < 5)
-        {
-            Console.Error.WriteLine("usage: debug LEVEL FILE LINE FUNCTION TEXT");
-            return 2;
-        }
         fixed (char* file = args[1], function = args[3], text = args[4])
             Module1.mxwDisplayDebugMsg(int.Parse(args[0]), file, int.Parse(args[2]), function, text);
         return 0;
@@ -61,11 +51,6 @@ internal static unsafe partial class Host
 
     private static int Job_assert(string[] args)
     {
-        if (args.Length < 6)
-        {
-            Console.Error.WriteLine("usage: assert LEVEL EXPRESSION FILE LINE FUNCTION TEXT");
-            return 2;
-        }
         fixed (char* expression = args[1], file = args[2], function = args[4], text = args[5])
             Module1.mxwDisplayDebugAssert(int.Parse(args[0]), expression, file, int.Parse(args[3]), function, text);
         return 0;

@@ -35,7 +35,7 @@ internal static unsafe partial class Host
     {
         IUnknown* views;
         Module1.mey((CmxwPropertiesTool*)((byte*)tool + 4), (ImxwToolViewsContainer*)Interface(new object()), null, &views);
-        CmxwPropertiesToolView* view = Module1.CreatePropertiesToolView((bav*)views, (int)pane.Handle);
+        CmxwPropertiesToolView* view = Module1.CreatePropertiesToolView((int)pane.Handle);
         SendViewMessage(Module1.mis(), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
         return view;
     }
@@ -60,7 +60,7 @@ internal static unsafe partial class Host
         CmxwPropertiesToolView* view = OpenProperties(tool, pane);
         ResizePane(pane, view, Module1.mis(), int.Parse(size[0]), int.Parse(size[1]));
         PropertyView control = Module1.PropertyViewOf(view);
-        control.SelectedObject = step;
+        control.Grid.SelectedObject = step;
         Console.WriteLine("panel opened " + control.Width + "x" + control.Height + ", shows: " + GridShows(control));
 
         otherPane.Focus();

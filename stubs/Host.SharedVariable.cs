@@ -15,12 +15,7 @@ internal static unsafe partial class Host
     internal static object StoreValue(string text)
     {
         bool b;
-        int i;
-        if (bool.TryParse(text, out b))
-            return b;
-        if (int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out i))
-            return i;
-        return double.Parse(text, CultureInfo.InvariantCulture);
+        return bool.TryParse(text, out b) ? (object)b : double.Parse(text, CultureInfo.InvariantCulture);
     }
 
     internal static string BlockPaths(CSharedVariableBlock* block)
@@ -28,20 +23,6 @@ internal static unsafe partial class Host
         uint count;
         Module1.GetNumPaths(block, &count);
         return count + " [" + string.Join(", ", Module1.iwo((int)block)) + "]";
-    }
-
-    internal static int RunSharedVariableStep(Action step)
-    {
-        try
-        {
-            step();
-            return 0;
-        }
-        catch (Exception e)
-        {
-            Console.WriteLine("error: " + e.Message);
-            return 1;
-        }
     }
 
     private static int Job_sharedvariable(string[] args)
@@ -52,7 +33,7 @@ internal static unsafe partial class Host
         {
             string[] op = arg.Split(new[] { ':' }, 2);
             string value = op.Length > 1 ? op[1] : "";
-            failed |= RunSharedVariableStep(() =>
+            try
             {
                 switch (op[0])
                 {
@@ -108,7 +89,12 @@ internal static unsafe partial class Host
                     default:
                         throw new ArgumentException("unknown step " + arg);
                 }
-            });
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("error: " + e.Message);
+                failed = 1;
+            }
         }
         return failed;
     }
@@ -164,7 +150,7 @@ internal static unsafe partial class Host
         foreach (string rate in all("edit-rate"))
             control.RateBox.Text = rate;
         Console.WriteLine("typed, pane shows " + PaneShows(control) + "; block holds " + BlockPaths(block));
-        SendViewMessage(Module1.jfm(), view, 8, 0, 0);
+        SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_KILLFOCUS, 0, 0);
         Console.WriteLine("left the pane (validated), pane shows " + PaneShows(control));
         control.ApplyButton.PerformClick();
         double applied;

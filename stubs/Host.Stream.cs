@@ -47,7 +47,7 @@ internal static unsafe partial class Host
         written.RemoveRange(written.Count - cut, cut);
         Console.WriteLine("stream (" + order + "): " + BitConverter.ToString(written.ToArray()));
 
-        CniInStream* stream = CniInStream.Create(new MemoryStream(written.ToArray()), order);
+        CniInStream* stream = (CniInStream*)CniStreamBase.Create(new MemoryStream(written.ToArray()), order);
         foreach (string[] v in values)
         {
             try

@@ -3,7 +3,6 @@
 // PostThreadMessage, WaitForSingleObject/GetExitCodeThread on the thread, OleInitialize): a window's messages are
 // queued to the thread that created it and dispatched there through its message map.
 using System.Collections.Concurrent;
-using System.Collections.Generic;
 using System.Threading;
 
 internal unsafe partial class Module1
@@ -15,7 +14,8 @@ internal unsafe partial class Module1
 
 	private sealed class MfcMessage
 	{
-		internal int Hwnd, LParam, Result;
+		internal int* Hwnd;
+		internal int LParam, Result;
 		internal uint Message, WParam;
 		internal ManualResetEventSlim Done;
 	}
@@ -28,9 +28,6 @@ internal unsafe partial class Module1
 	}
 
 	private static readonly ConcurrentDictionary<int, MfcThread> MfcThreads = new ConcurrentDictionary<int, MfcThread>();
-	private static readonly ConcurrentDictionary<int, int> WindowMaps = new ConcurrentDictionary<int, int>();
-	private static readonly ConcurrentDictionary<int, int> WindowObjects = new ConcurrentDictionary<int, int>();
-	private static readonly ConcurrentDictionary<int, MfcThread> WindowThreads = new ConcurrentDictionary<int, MfcThread>();
 
 	internal static int OleInitialize(void* reserved)
 	{
@@ -66,14 +63,15 @@ internal unsafe partial class Module1
 		started.Wait();
 	}
 
-	// the window on the calling thread, m_hWnd at +32; WM_CREATE goes through the map
+	// the window on the calling thread, m_hWnd at +32; the HWND holds its CWnd +0, message map +4, thread id +8;
+	// WM_CREATE goes through the map
 	internal static int CreateEx(CWnd* wnd, AFX_MSGMAP* map)
 	{
-		int hwnd = (int)@new(4);
-		*(int*)((byte*)wnd + 32) = hwnd;
-		WindowMaps[hwnd] = (int)map;
-		WindowObjects[hwnd] = (int)wnd;
-		WindowThreads[hwnd] = MfcThreads[Thread.CurrentThread.ManagedThreadId];
+		int* hwnd = (int*)@new(12);
+		*(int*)((byte*)wnd + 32) = (int)hwnd;
+		hwnd[0] = (int)wnd;
+		hwnd[1] = (int)map;
+		hwnd[2] = Thread.CurrentThread.ManagedThreadId;
 		int* create = stackalloc int[CreateStructSize / 4];
 		if (DispatchMessage(new MfcMessage { Hwnd = hwnd, Message = ToolViewMsg.WM_CREATE, LParam = (int)create }) == -1)
 		{
@@ -85,17 +83,17 @@ internal unsafe partial class Module1
 
 	internal static int PostMessage(HWND__* hwnd, uint message, uint wParam, int lParam)
 	{
-		WindowThreads[(int)hwnd].Queue.Add(new MfcMessage { Hwnd = (int)hwnd, Message = message, WParam = wParam, LParam = lParam });
+		MfcThreads[((int*)hwnd)[2]].Queue.Add(new MfcMessage { Hwnd = (int*)hwnd, Message = message, WParam = wParam, LParam = lParam });
 		return 1;
 	}
 
 	internal static int SendMessage(HWND__* hwnd, uint message, uint wParam, int lParam)
 	{
-		MfcMessage sent = new MfcMessage { Hwnd = (int)hwnd, Message = message, WParam = wParam, LParam = lParam };
-		if (WindowThreads[(int)hwnd].Thread == Thread.CurrentThread)
+		MfcMessage sent = new MfcMessage { Hwnd = (int*)hwnd, Message = message, WParam = wParam, LParam = lParam };
+		if (sent.Hwnd[2] == Thread.CurrentThread.ManagedThreadId)
 			return DispatchMessage(sent);
 		sent.Done = new ManualResetEventSlim();
-		WindowThreads[(int)hwnd].Queue.Add(sent);
+		MfcThreads[sent.Hwnd[2]].Queue.Add(sent);
 		sent.Done.Wait();
 		return sent.Result;
 	}
@@ -117,22 +115,22 @@ internal unsafe partial class Module1
 	// CWnd::OnWndMsg: the first entry of the map for the message, called by its signature; DefWindowProc otherwise
 	private static int DispatchMessage(MfcMessage m)
 	{
-		int wnd = WindowObjects[m.Hwnd];
-		for (int* entry = (int*)*(int*)(WindowMaps[m.Hwnd] + 4); entry[4] != ToolViewMsg.End; entry += 6)
+		CWnd* wnd = (CWnd*)m.Hwnd[0];
+		for (int* entry = (int*)*(int*)(m.Hwnd[1] + 4); entry[4] != ToolViewMsg.End; entry += 6)
 		{
 			if ((uint)entry[0] != m.Message)
 				continue;
 			switch (entry[4])
 			{
 				case ToolViewMsg.IntCreateStruct:
-					return ((delegate*<CWnd*, tagCREATESTRUCTW*, int>)entry[5])((CWnd*)wnd, (tagCREATESTRUCTW*)m.LParam);
+					return ((delegate*<CWnd*, tagCREATESTRUCTW*, int>)entry[5])(wnd, (tagCREATESTRUCTW*)m.LParam);
 				case ToolViewMsg.Void:
-					((delegate*<CWnd*, void>)entry[5])((CWnd*)wnd);
+					((delegate*<CWnd*, void>)entry[5])(wnd);
 					if (m.Message == ToolViewMsg.WM_DESTROY)
 						RemoveWindow(m.Hwnd);
 					return 0;
 				case AfxSigLResultWParamLParam:
-					return ((delegate*<CWnd*, uint, int, int>)entry[5])((CWnd*)wnd, m.WParam, m.LParam);
+					return ((delegate*<CWnd*, uint, int, int>)entry[5])(wnd, m.WParam, m.LParam);
 			}
 		}
 		if (m.Message == WM_CLOSE)
@@ -140,12 +138,9 @@ internal unsafe partial class Module1
 		return 0;
 	}
 
-	private static void RemoveWindow(int hwnd)
+	private static void RemoveWindow(int* hwnd)
 	{
-		*(int*)(WindowObjects[hwnd] + 32) = 0;
-		WindowMaps.TryRemove(hwnd, out _);
-		WindowObjects.TryRemove(hwnd, out _);
-		WindowThreads.TryRemove(hwnd, out _);
-		delete((void*)hwnd);
+		*(int*)(hwnd[0] + 32) = 0;
+		delete(hwnd);
 	}
 }

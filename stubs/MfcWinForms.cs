@@ -1,6 +1,5 @@
 // Stand-in for MFC's WinForms hosting (afxwinforms, CWinFormsControl<T>): a control site is native memory whose
 // slot at +240 holds a GCHandle to the events helper that keeps the hosted control (read back by jhl).
-using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.VisualC.MFC;
@@ -21,11 +20,7 @@ internal partial class Module1
     // CWinFormsControl<T>::CreateManagedControl: the site that hosts the control.
     internal static unsafe CWinFormsControlSite* CreateManagedControl(Control control)
     {
-        byte* site = (byte*)Marshal.AllocHGlobal(ControlSiteSize);
-        for (int i = 0; i < ControlSiteSize; i++)
-        {
-            site[i] = 0;
-        }
+        byte* site = (byte*)@new(ControlSiteSize);
         CWinFormsEventsHelper helper = new CWinFormsEventsHelper();
         helper.m_pControl = control;
         *(int*)(site + ControlSiteHelperOffset) = (int)GCHandle.ToIntPtr(GCHandle.Alloc(helper));

@@ -8,47 +8,32 @@ namespace NationalInstruments.NetworkVariable
     // the variables the engine would serve, by location (\\machine\process\variable)
     public static class NetworkVariableStore
     {
-        private static readonly Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        internal static readonly Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 
         public static void Write(string location, object value)
         {
-            lock (Values)
-                Values[location] = value;
-        }
-
-        internal static bool TryRead(string location, out object value)
-        {
-            lock (Values)
-                return Values.TryGetValue(location, out value);
+            Values[location] = value;
         }
     }
 
     public class NetworkVariableBufferedSubscriber<T>
     {
-        private bool connected;
+        private readonly string location;
 
         public NetworkVariableBufferedSubscriber(string location)
         {
-            Location = location;
+            this.location = location;
         }
-
-        public string Location { get; private set; }
 
         public void Connect()
         {
-            object value;
-            if (!NetworkVariableStore.TryRead(Location, out value))
-                throw new InvalidOperationException("The network variable " + Location + " does not exist.");
-            connected = true;
+            if (!NetworkVariableStore.Values.ContainsKey(location))
+                throw new InvalidOperationException("The network variable " + location + " does not exist.");
         }
 
         public NetworkVariableData<T> ReadData()
         {
-            object value;
-            if (!connected)
-                throw new InvalidOperationException("The subscriber is not connected to " + Location + ".");
-            NetworkVariableStore.TryRead(Location, out value);
-            return new NetworkVariableData<T>((T)value);
+            return new NetworkVariableData<T>((T)NetworkVariableStore.Values[location]);
         }
     }
 

@@ -42,19 +42,14 @@ internal unsafe partial class Module1
         *(void**)((byte*)image + 8) = null;
     }
 
-    private static string WideText(char* s)
-    {
-        return s == null ? "" : new string(s);
-    }
-
     internal static void mxwDisplayDebugMsgW(int traceLevel, char* fileName, int lineNumber, char* functionName, char* msg)
     {
-        Console.Error.WriteLine("{0}({1}): {2}: debug[{3}]: {4}", WideText(fileName), lineNumber, WideText(functionName), traceLevel, WideText(msg));
+        Console.Error.WriteLine("{0}({1}): {2}: debug[{3}]: {4}", ToNETString(fileName), lineNumber, ToNETString(functionName), traceLevel, ToNETString(msg));
     }
 
     internal static void mxwDisplayDebugAssertW(int traceLevel, char* expression, char* fileName, int lineNumber, char* functionName, char* msg)
     {
-        Console.Error.WriteLine("{0}({1}): {2}: assertion failed[{3}]: {4}: {5}", WideText(fileName), lineNumber, WideText(functionName), traceLevel, WideText(expression), WideText(msg));
+        Console.Error.WriteLine("{0}({1}): {2}: assertion failed[{3}]: {4}: {5}", ToNETString(fileName), lineNumber, ToNETString(functionName), traceLevel, ToNETString(expression), ToNETString(msg));
     }
 
     internal static string ToNETString(char* s)

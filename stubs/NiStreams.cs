@@ -32,19 +32,8 @@ internal unsafe partial struct CniStreamBase
     }
 }
 
-internal unsafe partial struct CniInStream
-{
-    internal static CniInStream* Create(Stream stream, CniStreamBase.ByteOrder order)
-    {
-        return (CniInStream*)CniStreamBase.Create(stream, order);
-    }
-}
-
 internal unsafe partial struct CniStreamException
 {
-    private const int Size = 32;
-    private const int TextOffset = 4;
-
     // the C++ exception object as it travels through managed frames
     internal sealed class Thrown : Exception
     {
@@ -58,20 +47,11 @@ internal unsafe partial struct CniStreamException
 
     internal static Thrown EndOfStream()
     {
-        return Create("Unexpected end of stream: the stream holds fewer bytes than the value needs.");
-    }
-
-    // the text is a std::wstring at +4: buffer or pointer at +4, size at +20, capacity at +24
-    private static Thrown Create(string text)
-    {
-        byte* e = (byte*)Module1.@new(Size);
-        std.br* s = (std.br*)(e + TextOffset);
-        char* chars = (char*)Module1.@new((uint)(text.Length + 1) * 2);
-        for (int i = 0; i < text.Length; i++)
-            chars[i] = text[i];
-        *(int*)((byte*)s + 4) = (int)chars;
-        *(int*)((byte*)s + 20) = text.Length;
-        *(int*)((byte*)s + 24) = Math.Max(text.Length, 8);
+        const string text = "Unexpected end of stream: the stream holds fewer bytes than the value needs.";
+        byte* e = (byte*)Module1.@new(32);
+        Module1.nya((std.br*)(e + 4));
+        foreach (char c in text)
+            Module1.nye((std.br*)(e + 4), c);
         return new Thrown((CniStreamException*)e, text);
     }
 }

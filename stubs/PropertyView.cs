@@ -12,11 +12,5 @@ namespace NationalInstruments.SignalExpress.Plugins
         {
             Controls.Add(Grid);
         }
-
-        public object SelectedObject
-        {
-            get { return Grid.SelectedObject; }
-            set { Grid.SelectedObject = value; }
-        }
     }
 }

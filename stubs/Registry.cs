@@ -3,6 +3,8 @@
 // %NAME% replacements, writing its keys on register and removing those not marked NoRemove on unregister.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
 internal static class WindowsRegistry
@@ -12,93 +14,66 @@ internal static class WindowsRegistry
 
     internal static void DeleteTree(string key)
     {
-        List<string> doomed = new List<string>();
-        foreach (string k in Keys.Keys)
-            if (k.Equals(key, StringComparison.OrdinalIgnoreCase) || k.StartsWith(key + "\\", StringComparison.OrdinalIgnoreCase))
-                doomed.Add(k);
-        doomed.ForEach(k => Keys.Remove(k));
+        foreach (string k in Keys.Keys.Where(k => k.Equals(key, StringComparison.OrdinalIgnoreCase) || k.StartsWith(key + "\\", StringComparison.OrdinalIgnoreCase)).ToList())
+            Keys.Remove(k);
     }
 }
 
 internal class Registrar
 {
-    private static readonly Dictionary<string, string> Roots = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
-    {
-        { "HKCR", "HKEY_CLASSES_ROOT" }, { "HKCU", "HKEY_CURRENT_USER" }, { "HKLM", "HKEY_LOCAL_MACHINE" },
-    };
-    internal readonly Dictionary<string, string> Replacements = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-    private List<string> tokens;
+    private static readonly Dictionary<string, string> Roots = new Dictionary<string, string> { { "HKCR", "HKEY_CLASSES_ROOT" } };
+    internal readonly Dictionary<string, string> Replacements = new Dictionary<string, string>();
+    private string[] tokens;
     private int at;
 
     internal void Run(string script, bool register)
     {
-        script = Regex.Replace(script, "%([^%]*)%", m => m.Groups[1].Value.Length == 0 ? "%" : Replacements[m.Groups[1].Value]);
-        tokens = new List<string>();
-        foreach (Match m in Regex.Matches(script, @"'(?:[^']|'')*'|\S+"))
-            tokens.Add(m.Value);
-        at = 0;
-        while (at < tokens.Count)
+        script = Regex.Replace(script, "%([^%]*)%", m => Replacements[m.Groups[1].Value]);
+        tokens = Regex.Matches(script, @"'[^']*'|\S+").Cast<Match>().Select(m => m.Value.Trim('\'')).ToArray();
+        for (at = 0; at < tokens.Length; )
         {
-            string root = Roots[tokens[at++]];
-            Expect("{");
-            Keys(root, register, false);
+            string root = Roots[tokens[at]];
+            at += 2;
+            Keys(root, register);
         }
     }
 
-    // the keys of a block up to its '}'; under a removed key nothing is written
-    private void Keys(string parent, bool register, bool removed)
+    // the keys of a block up to its '}': [NoRemove|ForceRemove] NAME [= s VALUE] [{ ... }], val NAME = s VALUE
+    private void Keys(string parent, bool register)
     {
         while (tokens[at] != "}")
         {
             string flag = tokens[at];
-            if (flag.Equals("val", StringComparison.OrdinalIgnoreCase))
+            if (flag == "val")
             {
-                at++;
-                string name = Name();
-                Expect("=");
-                at++;
-                string value = Name();
                 if (register)
-                    WindowsRegistry.Keys[parent][name] = value;
+                    WindowsRegistry.Keys[parent][tokens[at + 1]] = tokens[at + 4];
+                at += 5;
                 continue;
             }
-            bool noRemove = flag.Equals("NoRemove", StringComparison.OrdinalIgnoreCase);
-            bool forceRemove = flag.Equals("ForceRemove", StringComparison.OrdinalIgnoreCase);
-            if (noRemove || forceRemove || flag.Equals("Delete", StringComparison.OrdinalIgnoreCase))
+            bool noRemove = flag == "NoRemove", forceRemove = flag == "ForceRemove";
+            if (noRemove || forceRemove)
                 at++;
-            string key = parent + "\\" + Name();
+            string key = parent + "\\" + tokens[at++];
             if (register && forceRemove)
                 WindowsRegistry.DeleteTree(key);
             if (register && !WindowsRegistry.Keys.ContainsKey(key))
                 WindowsRegistry.Keys[key] = new SortedDictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             if (tokens[at] == "=")
             {
-                at += 2;
-                string value = Name();
                 if (register)
-                    WindowsRegistry.Keys[key][""] = value;
+                    WindowsRegistry.Keys[key][""] = tokens[at + 2];
+                at += 3;
             }
             if (tokens[at] == "{")
             {
                 at++;
-                Keys(key, register, removed || !noRemove);
+                Keys(key, register);
             }
-            if (!register && !noRemove && !removed)
+            if (!register && !noRemove)
                 WindowsRegistry.DeleteTree(key);
         }
         at++;
-    }
-
-    private string Name()
-    {
-        string t = tokens[at++];
-        return t.StartsWith("'") ? t.Substring(1, t.Length - 2).Replace("''", "'") : t;
-    }
-
-    private void Expect(string token)
-    {
-        if (tokens[at++] != token)
-            throw new FormatException("registration script: '" + token + "' expected before token " + at);
     }
 }
 
@@ -130,7 +105,7 @@ internal unsafe partial class Module1
 
     internal static void RegistrarRelease(IRegistrar* registrar)
     {
-        System.Runtime.InteropServices.GCHandle.FromIntPtr((IntPtr)(*(int*)registrar)).Free();
-        System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)registrar);
+        GCHandle.FromIntPtr((IntPtr)(*(int*)registrar)).Free();
+        Marshal.FreeHGlobal((IntPtr)registrar);
     }
 }

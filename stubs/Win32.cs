@@ -18,14 +18,6 @@ internal unsafe partial class Module1
     internal static readonly Dictionary<IntPtr, WindowState> WindowTable = new Dictionary<IntPtr, WindowState>();
     private static readonly Dictionary<string, IntPtr> CursorHandles = new Dictionary<string, IntPtr>();
 
-    internal sealed class RaisedException : SEHException
-    {
-        internal RaisedException(uint code, uint flags) : base(string.Format("exception 0x{0:X8} raised (flags {1})", code, flags))
-        {
-            HResult = (int)code;
-        }
-    }
-
     private static WindowState WindowOf(HWND__* hWnd)
     {
         WindowState w;
@@ -66,8 +58,6 @@ internal unsafe partial class Module1
 
     internal static int CopyRect(tagRECT* dst, tagRECT* src)
     {
-        if (dst == null || src == null)
-            return 0;
         Buffer.MemoryCopy(src, dst, 16, 16);
         return 1;
     }
@@ -92,11 +82,9 @@ internal unsafe partial class Module1
 
     internal static HICON__* LoadCursorA(HINSTANCE__* hInstance, sbyte* name)
     {
-        string key = (long)hInstance + ":" + ((uint)name < 0x10000 ? ((uint)name).ToString() : new string(name));
-        IntPtr h;
-        lock (CursorHandles)
-            if (!CursorHandles.TryGetValue(key, out h))
-                CursorHandles[key] = h = Marshal.AllocHGlobal(4);
+        string key = (uint)name < 0x10000 ? ((uint)name).ToString() : new string(name);
+        if (!CursorHandles.TryGetValue(key, out IntPtr h))
+            CursorHandles[key] = h = Marshal.AllocHGlobal(4);
         return (HICON__*)h;
     }
 
@@ -134,6 +122,6 @@ internal unsafe partial class Module1
 
     internal static void RaiseException(uint code, uint flags, uint argCount, uint* args)
     {
-        throw new RaisedException(code, flags);
+        throw new SEHException(string.Format("exception 0x{0:X8} raised", code));
     }
 }

@@ -28,8 +28,7 @@ namespace NationalInstruments.SignalExpress.Plugins
             ApplyButton.Click += (s, e) =>
             {
                 validateView();
-                if (ApplyEvent != null)
-                    ApplyEvent(this, EventArgs.Empty);
+                ApplyEvent?.Invoke(this, EventArgs.Empty);
             };
         }
 
@@ -61,8 +60,7 @@ namespace NationalInstruments.SignalExpress.Plugins
         protected override void OnMouseEnter(EventArgs e)
         {
             base.OnMouseEnter(e);
-            if (MouseEnterEvent != null)
-                MouseEnterEvent(this, e);
+            MouseEnterEvent?.Invoke(this, e);
         }
     }
 }

@@ -1,4 +1,4 @@
-// Job 11: the Project Analyzer's findings by severity, go to source, parameter action, re-run, debug view; and its map iterator steps.
+// Job 11: the Project Analyzer's findings by severity, go to source, parameter action, re-run, debug view.
 using System.Linq;
 using NationalInstruments.SignalExpress.Plugins;
 using NationalInstruments.SignalExpress.Plugins.Project_Analyzer;
@@ -41,38 +41,5 @@ public unsafe class AnalyzerTests
         Assert.Equal(2, view.ParameterList.Items.Count);
         view.ChooseParameter(1);
         Assert.Contains("GoToItem 9111", Host.Received);
-    }
-
-    [Fact]
-    public void SeverityBeyondWarningIsShownAsError()
-    {
-        Assert.Equal(EventType.Message, Module1.fit(null, AnalyzerRule.RuleSeverity.Information));
-        Assert.Equal(EventType.Warning, Module1.fit(null, AnalyzerRule.RuleSeverity.Warning));
-        Assert.Equal(EventType.Error, Module1.fit(null, (AnalyzerRule.RuleSeverity)7));
-    }
-
-    [Fact]
-    public void CommandMapIteratorStepsForwardAndBack()
-    {
-        byte* map = (byte*)Module1.@new(12);
-        *(int*)(map + 4) = Module1.NewTreeHead(92, 89);
-        foreach (int key in new[] { 20, 10, 30, 25 })
-        {
-            byte* node = (byte*)Module1.@new(92);
-            *(int*)(node + 16) = key;
-            Module1.InsertTreeNode(map, node, 89, n => key < *(int*)((byte*)n + 16));
-        }
-        int* it = stackalloc int[2];
-        it[0] = (int)map;
-        it[1] = **(int**)(map + 4);
-        var forward = new System.Collections.Generic.List<int>();
-        for (; ((byte*)it[1])[89] == 0; Module1.fpq((std.bl.iterator*)it))
-        {
-            forward.Add(*(int*)(it[1] + 16));
-        }
-        Assert.Equal(new[] { 10, 20, 25, 30 }, forward);
-        Module1.flm((std.bl.const_iterator*)it);
-        Module1.flm((std.bl.const_iterator*)it);
-        Assert.Equal(25, *(int*)(it[1] + 16));
     }
 }

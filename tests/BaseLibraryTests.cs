@@ -8,10 +8,7 @@ public unsafe class BaseLibraryTests
 {
     private static std.br* NewString(string text)
     {
-        byte* p = (byte*)Marshal.AllocHGlobal(28);
-        for (int i = 0; i < 28; i++)
-            p[i] = 0;
-        std.br* s = (std.br*)Module1.InitStrVal((CmxwOptionsDlg.StrVal*)p);
+        std.br* s = (std.br*)Module1.InitStrVal((CmxwOptionsDlg.StrVal*)Marshal.AllocHGlobal(28));
         foreach (char c in text)
             Module1.nye(s, c);
         return s;

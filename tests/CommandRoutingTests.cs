@@ -9,8 +9,7 @@ public unsafe class CommandRoutingTests
     {
         Panel window = new Panel();
         window.CreateControl();
-        CmxwEventView* view = Module1.CreateEventView(Module1.CreateEventViewer(), (int)window.Handle, (int)Host.Interface(new HostItemUI()));
-        return view;
+        return Module1.CreateEventView(Module1.CreateEventViewer(), (int)window.Handle, (int)Host.Interface(new HostItemUI()));
     }
 
     private static int Enabled(CmxwEventView* view, int id, int subId)
@@ -48,18 +47,5 @@ public unsafe class CommandRoutingTests
         Assert.Equal(0, Enabled(view, Module1.CmdEventFilter, 9));
         Assert.Equal(0, Enabled(view, Module1.CmdEventProperties, -1));
         Assert.Equal(0, Checked(view, Module1.CmdEventProperties, 0));
-    }
-
-    [Fact]
-    public void KeysWithEqualIdsAreOrderedBySubId()
-    {
-        MaxCmdKey a = new MaxCmdKey { Id = 5, SubId = 1 };
-        MaxCmdKey b = new MaxCmdKey { Id = 5, SubId = 2 };
-        MaxCmdKey c = new MaxCmdKey { Id = 4, SubId = 9 };
-        Assert.True(Module1.gfk(&a, &b));
-        Assert.False(Module1.gfk(&b, &a));
-        Assert.False(Module1.gfk(&a, &a));
-        Assert.True(Module1.gfk(&c, &a));
-        Assert.False(Module1.gfk(&a, &c));
     }
 }

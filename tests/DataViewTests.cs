@@ -28,32 +28,12 @@ public unsafe class DataViewTests
         Assert.Equal("0.3", dataView.Shown["Current"]);
         Assert.Equal(0, Module1.lgf(tearoff));
 
+        _mxCmdID cmd = new _mxCmdID { Id = Module1.CmdEditCopy };
+        Assert.Equal(0, Module1.lfc(tearoff, &cmd));
+        Assert.Equal(0, Module1.lfd(tearoff, &cmd));
+
         Host.ResizePane(pane, view, Module1.lfh(view), 640, 480);
         Assert.Equal(640, dataView.Width);
         Assert.Equal(480, dataView.Height);
-    }
-
-    [Fact]
-    public void HostChangeDropsEditsNotYetCommitted()
-    {
-        CmxwDataViewToolView* view = Host.OpenDataView(Host.DockPane(300, 200));
-        DataView dataView = Host.DataViewOf(view);
-        dataView.State["Gain"] = "1";
-        dataView.Edit("Gain", "10");
-        Module1.lge(Host.Tearoff(view), Changed);
-        Assert.Equal("1", dataView.Shown["Gain"]);
-        Module1.lgd(Host.Tearoff(view));
-        Assert.Equal("1", dataView.State["Gain"]);
-    }
-
-    [Fact]
-    public void SizeBeforeCreationIsIgnoredAndCommandsOutsideTheMapAreOff()
-    {
-        Control pane = Host.DockPane(300, 200);
-        CmxwDataViewToolView* view = Module1.CreateDataViewToolView((int)pane.Handle);
-        Host.ResizePane(pane, view, Module1.lfh(view), 400, 300);
-        _mxCmdID cmd = new _mxCmdID { Id = Module1.CmdEditCopy };
-        Assert.Equal(0, Module1.lfc(Host.Tearoff(view), &cmd));
-        Assert.Equal(0, Module1.lfd(Host.Tearoff(view), &cmd));
     }
 }

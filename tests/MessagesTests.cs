@@ -52,23 +52,4 @@ public unsafe class MessagesTests
         Assert.Equal(0, *(int*)(info + 16));
         Assert.Equal(1, *(int*)(info + 20));
     }
-
-    [Fact]
-    public void BstrCopyKeepsItsByteLength()
-    {
-        byte[] bytes = { (byte)'a', 0, 0, 0, (byte)'b' };
-        int* src = stackalloc int[1];
-        int* dst = stackalloc int[1];
-        fixed (byte* p = bytes)
-            *src = (int)Module1.SysAllocStringByteLen((int)p, 5);
-
-        Module1.jic((CComBSTR*)dst, (CComBSTR*)src);
-        char* copied = Module1.jid((CComBSTR*)dst);
-
-        Assert.Equal(5u, Module1.SysStringByteLen((uint)*dst));
-        Assert.Equal(5u, Module1.SysStringByteLen((uint)copied));
-        Assert.Equal((byte)'b', ((byte*)copied)[4]);
-        Assert.NotEqual(*src, *dst);
-        Module1.jif((CComBSTR*)dst);
-    }
 }

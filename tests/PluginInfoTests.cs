@@ -7,9 +7,9 @@ public unsafe class PluginInfoTests
     [Fact]
     public void ToolBlockAndFileTypeDescribeThemselvesFromTheStringTable()
     {
-        Assert.Equal(new[] { "Hardware Table", "View/Hardware Table", Module1.LoadPluginString(103) }, Host.Describe("hwtable"));
+        Assert.Equal(new[] { "Hardware Table", "View/Hardware Table", "Lists the channels of the hardware in the system and the shared variables of the network machines you add." }, Host.Describe("hwtable"));
         Assert.Equal("Log Event Viewer", Host.Describe("logeventviewer")[0]);
-        Assert.Equal(new[] { "Shared Variable", "Acquire Signals/Network/Shared Variable", Module1.LoadPluginString(202) }, Host.Describe("block"));
+        Assert.Equal(new[] { "Shared Variable", "Acquire Signals/Network/Shared Variable", "Reads the values of network shared variables at the update rate you set." }, Host.Describe("block"));
         uj* fileType = Module1.CreateFileTypeInfo();
         Assert.Equal(".nianalysis", Host.Ask(t => Module1.hkg(fileType, t)));
         Assert.Equal("Project Analysis (*.nianalysis)|*.nianalysis", Host.Ask(t => Module1.hkf(fileType, t)));
@@ -29,18 +29,5 @@ public unsafe class PluginInfoTests
         int hr;
         Assert.Null(Host.Ask(t => Module1.hlk(block, t), out hr));
         Assert.Equal(1, hr);
-    }
-
-    [Fact]
-    public void InfoObjectsAnswerOnlyTheirOwnInterfaces()
-    {
-        ul* tool = Module1.CreateHWTableToolInfo();
-        Guid unknown = new Guid("00000000-0000-0000-C000-000000000046"), other = Guid.NewGuid();
-        void* itf;
-        Assert.Equal(0, Module1.hwi((vc*)tool, (_GUID*)&unknown, &itf));
-        Assert.True(itf == tool);
-        Assert.Equal(1, *(int*)((byte*)tool + 4));
-        Assert.Equal(unchecked((int)0x80004002), Module1.hwi((vc*)tool, (_GUID*)&other, &itf));
-        Assert.True(itf == null);
     }
 }

@@ -21,7 +21,7 @@ public unsafe class PropertiesTests
         PropertyView control = Module1.PropertyViewOf(view);
         Assert.Equal(260, control.Width);
         Assert.Equal(380, control.Height);
-        control.SelectedObject = new HostStep { Name = "Sine", Frequency = 50 };
+        control.Grid.SelectedObject = new HostStep { Name = "Sine", Frequency = 50 };
         Assert.Contains("Frequency=50", Host.GridShows(control));
 
         other.Focus();

@@ -70,7 +70,7 @@ public unsafe class SharedVariableTests
 
         control.PathsBox.Lines = new[] { @"\\pc\lib\flow", @"\\pc\lib\level" };
         control.RateBox.Text = "2";
-        Host.SendViewMessage(Module1.jfm(), view, 8, 0, 0);
+        Host.SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_KILLFOCUS, 0, 0);
         Assert.Equal(2, control.UpdateRate);
         Assert.Equal(1u, Count(block));
         control.ApplyButton.PerformClick();

@@ -7,15 +7,15 @@ public unsafe class StreamTests
 {
     private static CniInStream* Over(CniStreamBase.ByteOrder order, params byte[] bytes)
     {
-        return CniInStream.Create(new MemoryStream(bytes), order);
+        return (CniInStream*)CniStreamBase.Create(new MemoryStream(bytes), order);
     }
 
     [Fact]
     public void ReadsByteIntLongAndDoubleInTheStreamsOrder()
     {
-        CniInStream* stream = CniInStream.Create(new MemoryStream(new[] {
-            Host.StreamBytes("byte", "200", CniStreamBase.ByteOrder.BigEndian), Host.StreamBytes("int", "-7", CniStreamBase.ByteOrder.BigEndian), Host.StreamBytes("long", "123456", CniStreamBase.ByteOrder.BigEndian),
-            Host.StreamBytes("double", "3.25", CniStreamBase.ByteOrder.BigEndian) }.SelectMany(b => b).ToArray()), CniStreamBase.ByteOrder.BigEndian);
+        CniStreamBase.ByteOrder big = CniStreamBase.ByteOrder.BigEndian;
+        CniInStream* stream = Over(big, new[] { Host.StreamBytes("byte", "200", big), Host.StreamBytes("int", "-7", big),
+            Host.StreamBytes("long", "123456", big), Host.StreamBytes("double", "3.25", big) }.SelectMany(b => b).ToArray());
         Assert.Equal("200", Host.StreamReadValue(stream, "byte"));
         Assert.Equal("-7", Host.StreamReadValue(stream, "int"));
         Assert.Equal("123456", Host.StreamReadValue(stream, "long"));

@@ -60,7 +60,6 @@ internal partial class Module1
         }
         CreateHostedControl((CWnd*)self, (CWnd*)((nint)self + DesignerViewControlOffset), designer);
         designer.ComponentsChanged += new EventHandler(lvq((msclr.delegate_map.@internal.ayg*)((nint)self + DesignerViewDelegateMapOffset), self).OnComponentsChanged);
-        RegisterCommandView(self);
         return self;
     }
 

@@ -1,6 +1,4 @@
 // CAtlModule's construction and its registry update from the module's REGISTRY resource (DotNet.rgs) through the registrar (DotNet_dllmain.cs).
-using System;
-using System.Collections.Generic;
 using System.IO;
 
 internal unsafe partial class Module1
@@ -8,9 +6,6 @@ internal unsafe partial class Module1
 internal const ushort IDR_DOTNET = 101;
 private const int AtlModuleSize = 36;
 private const int AtlModuleCriticalSectionOffset = 16;
-
-// the resource script's REGISTRY lines: resource name ("#id" for an id) and its script file
-private static readonly Dictionary<string, string> RegistryResources = new Dictionary<string, string> { { "#101", "DotNet.rgs" } };
 
 internal static ATL.CAtlModule *inb(ATL.CAtlModule *b) {
 	*(int *)((byte *)b + 4) = AtlModuleSize;
@@ -22,8 +17,8 @@ internal static ATL.CAtlModule *inb(ATL.CAtlModule *b) {
 internal static int imh(ATL.CAtlModule *b, ushort nResID, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return UpdateRegistryFromResourceD(b, "#" + nResID, bRegister, pMapEntries); }
 internal static int imp(ATL.CAtlModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return UpdateRegistryFromResourceD(b, new string(lpszRes), bRegister, pMapEntries); }
 private static int UpdateRegistryFromResourceD(ATL.CAtlModule *b, string resource, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) {
-	string script;
-	if (!RegistryResources.TryGetValue(resource, out script))
+	// the module's one REGISTRY resource: IDR_DOTNET, DotNet.rgs
+	if (resource != "#" + IDR_DOTNET)
 		return unchecked((int)0x80070716);
 	int slot = 0;
 	ATL.xq *registrar = InitXqHResult((ATL.xq *)&slot);
@@ -33,7 +28,8 @@ private static int UpdateRegistryFromResourceD(ATL.CAtlModule *b, string resourc
 	RegistrarAddReplacement(GetRegistrar(registrar), "MODULE", typeof(Module1).Assembly.Location);
 	for (; pMapEntries != null && *(int *)pMapEntries != 0; pMapEntries = (ATL._ATL_REGMAP_ENTRY *)((byte *)pMapEntries + 8))
 		RegistrarAddReplacement(GetRegistrar(registrar), new string(*(char **)pMapEntries), new string(*(char **)((byte *)pMapEntries + 4)));
-	using (StreamReader reader = new StreamReader(typeof(Module1).Assembly.GetManifestResourceStream(script)))
+	string script;
+	using (StreamReader reader = new StreamReader(typeof(Module1).Assembly.GetManifestResourceStream("DotNet.rgs")))
 		script = reader.ReadToEnd();
 	hr = bRegister != 0 ? RegistrarStringRegister(GetRegistrar(registrar), script) : RegistrarStringUnregister(GetRegistrar(registrar), script);
 	RegistrarRelease(GetRegistrar(registrar));

@@ -2,37 +2,34 @@
 using std;
 partial class Module1
 {
-	private const int PropertiesCommandIsnilOffset = 73;
-	private const int PropertiesCheckIsnilOffset = 81;
-
 	private static unsafe bbc* PropertiesCommandMap;
 	private static unsafe bbd* PropertiesCheckMap;
 	internal static bool eqp;
 
 	internal static unsafe bbr._Node* mmg(bbc* list, MaxCmdKey* key)
 	{
-		return (bbr._Node*)CmdMapLbound(list, key, PropertiesCommandIsnilOffset);
+		return (bbr._Node*)CmdMapLbound(list, key, CmdMap56IsnilOffset);
 	}
 
 	internal static unsafe bby._Node* mms(bbd* list, MaxCmdKey* key)
 	{
-		return (bby._Node*)CmdMapLbound(list, key, PropertiesCheckIsnilOffset);
+		return (bby._Node*)CmdMapLbound(list, key, CmdMap64IsnilOffset);
 	}
 
 	internal static unsafe void mic()
 	{
-		CmdMapFree(PropertiesCommandMap, PropertiesCommandIsnilOffset);
+		CmdMapFree(PropertiesCommandMap, CmdMap56IsnilOffset);
 	}
 
 	internal static unsafe void mie()
 	{
-		CmdMapFree(PropertiesCheckMap, PropertiesCheckIsnilOffset);
+		CmdMapFree(PropertiesCheckMap, CmdMap64IsnilOffset);
 	}
 
 	internal static unsafe bool mil()
 	{
-		PropertiesCommandMap = (bbc*)CmdMapNew(PropertiesCommandIsnilOffset);
-		PropertiesCheckMap = (bbd*)CmdMapNew(PropertiesCheckIsnilOffset);
+		PropertiesCommandMap = (bbc*)CmdMapNew(CmdMap56IsnilOffset);
+		PropertiesCheckMap = (bbd*)CmdMapNew(CmdMap64IsnilOffset);
 		return true;
 	}
 

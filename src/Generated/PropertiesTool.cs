@@ -1,7 +1,6 @@
 // CmxwPropertiesTool and its view CmxwPropertiesToolView (Generated/DotNet.cs): creation of the tool, its views object
 // and its view with the PropertyView, the view's message map and layout, the tool's delegate proxy, and the file's STL
 // allocator, length error and map iterator steps.
-using System;
 using NationalInstruments.SignalExpress.Plugins;
 using MFC = Microsoft.VisualC.MFC;
 
@@ -9,11 +8,8 @@ internal unsafe partial struct CmxwPropertiesTool
 {
     internal partial class delegate_proxy_type
     {
-        private readonly CmxwPropertiesTool* m_p_native_target;
-
         internal delegate_proxy_type(CmxwPropertiesTool* pNativeTarget)
         {
-            m_p_native_target = pNativeTarget;
         }
     }
 }
@@ -24,7 +20,6 @@ internal unsafe partial class Module1
     private const int PropertiesToolViewsSize = 132;
     private const int PropertiesToolViewSize = 232;
     private const int PropertiesViewInterfaceOffset = 84;
-    private const int PropertiesViewViewsOffset = 104;
     private const int PropertiesViewControlOffset = 140;
 
     private static AFX_MSGMAP* propertiesViewMessageMap;
@@ -42,12 +37,11 @@ internal unsafe partial class Module1
         return (bav*)views;
     }
 
-    // the views object's view over the window the host made for it (m_hWnd at +32); it keeps the views object at +104
-    internal static CmxwPropertiesToolView* CreatePropertiesToolView(bav* views, int hwnd)
+    // the view over the window the host made for it (m_hWnd at +32)
+    internal static CmxwPropertiesToolView* CreatePropertiesToolView(int hwnd)
     {
         byte* view = (byte*)@new(PropertiesToolViewSize);
         *(int*)(view + 32) = hwnd;
-        *(int*)(view + PropertiesViewViewsOffset) = (int)views;
         RegisterCommandView((CmxwPropertiesToolView*)(view + PropertiesViewInterfaceOffset));
         return (CmxwPropertiesToolView*)view;
     }
@@ -88,16 +82,12 @@ internal unsafe partial class Module1
 
     internal static void mkv()
     {
-        throw new InvalidOperationException("vector<T> too long");
+        lht();
     }
 
     internal static bbl** mkx(std.bbp* allocator, uint count)
     {
-        if (count > 1073741823U)
-        {
-            throw new OutOfMemoryException();
-        }
-        return (bbl**)@new(count * 4U);
+        return (bbl**)lhv((std.aws*)allocator, count);
     }
 
     internal static void mbs(std.ayw.const_iterator* iterator)

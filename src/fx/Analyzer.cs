@@ -150,54 +150,21 @@ internal partial class Module1
 	// _Lbound of map<GUID, ...> (key at +12, isnil at +33), GUIDs in byte order
 	internal static unsafe std.ey._Node* frn(std.bk* p, _GUID* key)
 	{
-		byte* head = (byte*)*(int*)((byte*)p + 4);
-		byte* where = head;
-		byte* node = (byte*)*(int*)(head + 4);
-		while (node[33] == 0)
+		return (std.ey._Node*)TreeLowerBound((byte*)p, 33, n =>
 		{
 			int order = 0;
 			for (int i = 0; i < 16 && order == 0; i++)
 			{
-				order = node[12 + i] - ((byte*)key)[i];
+				order = ((byte*)n)[12 + i] - ((byte*)key)[i];
 			}
-			if (order < 0)
-			{
-				node = (byte*)*(int*)(node + 8);
-			}
-			else
-			{
-				where = node;
-				node = (byte*)*(int*)node;
-			}
-		}
-		return (std.ey._Node*)where;
+			return order < 0;
+		});
 	}
 
 	// const_iterator::_Inc of map<MaxCmdKey, ...> (isnil at +89)
 	internal static unsafe void fup(std.bl.const_iterator* it)
 	{
-		byte* node = (byte*)*(int*)((byte*)it + 4);
-		if (*(int*)it == 0 || node[89] != 0)
-		{
-			_invalid_parameter_noinfo();
-		}
-		byte* right = (byte*)*(int*)(node + 8);
-		if (right[89] == 0)
-		{
-			for (node = right; ((byte*)*(int*)node)[89] == 0; node = (byte*)*(int*)node)
-			{
-			}
-		}
-		else
-		{
-			byte* parent;
-			while ((parent = (byte*)*(int*)(node + 4))[89] == 0 && node == (byte*)*(int*)(parent + 8))
-			{
-				node = parent;
-			}
-			node = parent;
-		}
-		*(int*)((byte*)it + 4) = (int)node;
+		TreeIteratorInc((byte*)it, 89);
 	}
 
 	// const_iterator::_Dec of map<MaxCmdKey, ...>: from end() to the rightmost node

@@ -1,68 +1,24 @@
-// The plugin's string resources (the STRINGTABLE of its resource script) in their plainest form: English only, by id, with the file type's category GUIDs.
+// The plugin's string resources in their plainest form (English only), with the file type's category GUID.
 using System;
-using System.Collections.Generic;
 
 internal partial class Module1
 {
-	private const int IDS_SHAREDVARIABLE_NAME = 200;
-	private const int IDS_SHAREDVARIABLE_MENU = 201;
-	private const int IDS_SHAREDVARIABLE_HELP = 202;
-	private const int IDS_FILETYPE_NAME = 300;
-	private const int IDS_FILETYPE_DESCRIPTION = 301;
-	private const int IDS_FILETYPE_FILTER = 302;
-	private const int IDS_FILETYPE_EXTENSION = 303;
-
-	// name, menu path and help text of each tool
-	private static readonly int[,] ToolStringIds =
+	// name, menu path and help text of each tool, in the order of the Create*Info functions
+	private static readonly string[,] ToolStrings =
 	{
-		{ 101, 102, 103 },
-		{ 111, 112, 113 },
-		{ 121, 122, 123 },
-		{ 131, 132, 133 },
-		{ 141, 142, 143 },
-		{ 151, 152, 153 },
-		{ 161, 162, 163 },
+		{ "Hardware Table", "View/Hardware Table", "Lists the channels of the hardware in the system and the shared variables of the network machines you add." },
+		{ "Event Viewer", "View/Event Viewer", "Shows the errors, warnings and messages that the project's steps report." },
+		{ "Designer", "View/Designer", "Lays out the controls of a user panel." },
+		{ "Properties", "View/Properties", "Shows and edits the properties of the selected item." },
+		{ "Toolbox", "View/Toolbox", "Lists the controls you can place on a user panel." },
+		{ "Log Table", "View/Log Table", "Lists the logs recorded in the project." },
+		{ "Log Event Viewer", "View/Log Event Viewer", "Shows the events recorded with a log." },
 	};
 
-	private static readonly Dictionary<int, string> PluginStrings = new Dictionary<int, string>
-	{
-		{ 101, "Hardware Table" },
-		{ 102, "View/Hardware Table" },
-		{ 103, "Lists the channels of the hardware in the system and the shared variables of the network machines you add." },
-		{ 111, "Event Viewer" },
-		{ 112, "View/Event Viewer" },
-		{ 113, "Shows the errors, warnings and messages that the project's steps report." },
-		{ 121, "Designer" },
-		{ 122, "View/Designer" },
-		{ 123, "Lays out the controls of a user panel." },
-		{ 131, "Properties" },
-		{ 132, "View/Properties" },
-		{ 133, "Shows and edits the properties of the selected item." },
-		{ 141, "Toolbox" },
-		{ 142, "View/Toolbox" },
-		{ 143, "Lists the controls you can place on a user panel." },
-		{ 151, "Log Table" },
-		{ 152, "View/Log Table" },
-		{ 153, "Lists the logs recorded in the project." },
-		{ 161, "Log Event Viewer" },
-		{ 162, "View/Log Event Viewer" },
-		{ 163, "Shows the events recorded with a log." },
-		{ IDS_SHAREDVARIABLE_NAME, "Shared Variable" },
-		{ IDS_SHAREDVARIABLE_MENU, "Acquire Signals/Network/Shared Variable" },
-		{ IDS_SHAREDVARIABLE_HELP, "Reads the values of network shared variables at the update rate you set." },
-		{ IDS_FILETYPE_NAME, "Project Analysis" },
-		{ IDS_FILETYPE_DESCRIPTION, "Findings of the Project Analyzer, by severity." },
-		{ IDS_FILETYPE_FILTER, "Project Analysis (*.nianalysis)|*.nianalysis" },
-		{ IDS_FILETYPE_EXTENSION, ".nianalysis" },
-	};
+	private static readonly string[] SharedVariableStrings = { "Shared Variable", "Acquire Signals/Network/Shared Variable", "Reads the values of network shared variables at the update rate you set." };
 
-	private static readonly Guid[] FileTypeCategories =
-	{
-		new Guid("6E5B2C3A-1F47-4B8E-9C1D-3A7F0E2B5D61"),
-	};
+	// name, description, filter, extension
+	private static readonly string[] FileTypeStrings = { "Project Analysis", "Findings of the Project Analyzer, by severity.", "Project Analysis (*.nianalysis)|*.nianalysis", ".nianalysis" };
 
-	internal static string LoadPluginString(int id)
-	{
-		return PluginStrings[id];
-	}
+	private static readonly Guid FileTypeCategory = new Guid("6E5B2C3A-1F47-4B8E-9C1D-3A7F0E2B5D61");
 }

@@ -15,7 +15,7 @@ internal partial class Module1
 	private static readonly Guid IidIDispatch = new Guid("00020400-0000-0000-C000-000000000046");
 
 	// std::wstring from a managed string
-	private static unsafe void InitWString(std.br* s, string value)
+	internal static unsafe void InitWString(std.br* s, string value)
 	{
 		nya(s);
 		fixed (char* text = value)
@@ -40,9 +40,9 @@ internal partial class Module1
 	private static unsafe CmxwToolInitInfo* CreateToolInitInfo(int tool)
 	{
 		byte* info = (byte*)@new(ToolInitInfoSize);
-		InitWString((std.br*)(info + 20), LoadPluginString(ToolStringIds[tool, 0]));
-		InitWString((std.br*)(info + 48), LoadPluginString(ToolStringIds[tool, 1]));
-		InitWString((std.br*)(info + 76), LoadPluginString(ToolStringIds[tool, 2]));
+		InitWString((std.br*)(info + 20), ToolStrings[tool, 0]);
+		InitWString((std.br*)(info + 48), ToolStrings[tool, 1]);
+		InitWString((std.br*)(info + 76), ToolStrings[tool, 2]);
 		return (CmxwToolInitInfo*)info;
 	}
 
@@ -59,9 +59,9 @@ internal partial class Module1
 	internal static unsafe uh* CreateSharedVariableBlockInfo()
 	{
 		byte* info = (byte*)@new(BlockInitInfoSize);
-		InitWString((std.br*)(info + 20), LoadPluginString(IDS_SHAREDVARIABLE_NAME));
-		InitWStringVector((std.tx*)(info + 48), new[] { LoadPluginString(IDS_SHAREDVARIABLE_MENU) });
-		InitWString((std.br*)(info + 80), LoadPluginString(IDS_SHAREDVARIABLE_HELP));
+		InitWString((std.br*)(info + 20), SharedVariableStrings[0]);
+		InitWStringVector((std.tx*)(info + 48), new[] { SharedVariableStrings[1] });
+		InitWString((std.br*)(info + 80), SharedVariableStrings[2]);
 		byte* o = (byte*)@new(InfoObjectSize);
 		*(o + 16) = 1;
 		*(int*)(o + 20) = (int)info;
@@ -71,18 +71,15 @@ internal partial class Module1
 	internal static unsafe uj* CreateFileTypeInfo()
 	{
 		byte* info = (byte*)@new(FileTypeInfoSize);
-		InitWString((std.br*)(info + 84), LoadPluginString(IDS_FILETYPE_NAME));
-		InitWString((std.br*)(info + 112), LoadPluginString(IDS_FILETYPE_DESCRIPTION));
-		InitWString((std.br*)(info + 140), LoadPluginString(IDS_FILETYPE_FILTER));
-		InitWString((std.br*)(info + 168), LoadPluginString(IDS_FILETYPE_EXTENSION));
-		byte* categories = (byte*)@new((uint)(FileTypeCategories.Length * 16));
-		for (int i = 0; i < FileTypeCategories.Length; i++)
+		for (int i = 0; i < 4; i++)
 		{
-			*(Guid*)(categories + i * 16) = FileTypeCategories[i];
+			InitWString((std.br*)(info + 84 + i * WStringSize), FileTypeStrings[i]);
 		}
+		byte* categories = (byte*)@new(16);
+		*(Guid*)categories = FileTypeCategory;
 		*(int*)(info + 196 + 4) = (int)categories;
-		*(int*)(info + 196 + 8) = (int)(categories + FileTypeCategories.Length * 16);
-		*(int*)(info + 196 + 12) = (int)(categories + FileTypeCategories.Length * 16);
+		*(int*)(info + 196 + 8) = (int)(categories + 16);
+		*(int*)(info + 196 + 12) = (int)(categories + 16);
 		byte* o = (byte*)@new(InfoObjectSize);
 		*(int*)(o + 16) = (int)info;
 		return (uj*)o;

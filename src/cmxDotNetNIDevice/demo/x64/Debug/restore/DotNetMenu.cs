@@ -60,11 +60,7 @@ internal partial class Module1
 		PushSlot((byte*)menu + ManagedItemVectorOffset, (int)managed, false);
 
 		byte* node = (byte*)@new(MenuNodeSize);
-		nya((std.br*)(node + 12));
-		foreach (char c in item.Name)
-		{
-			nye((std.br*)(node + 12), c);
-		}
+		InitWString((std.br*)(node + 12), item.Name);
 		*(int*)(node + MenuNodeValueOffset) = (int)info;
 		InsertTreeNode((byte*)menu + MenuMapOffset, node, MenuNodeIsNilOffset, n => nyg((std.br*)(node + 12), (std.br*)((byte*)n + 12)));
 
@@ -198,11 +194,18 @@ internal partial class Module1
 	internal static unsafe std.sm._Node* hbf(std.ru* map, std.br* key)
 	{
 		byte* head = (byte*)*(int*)((byte*)map + 4);
-		byte* where = head;
-		byte* node = (byte*)*(int*)(head + 4);
-		while (node[MenuNodeIsNilOffset] == 0)
+		byte* where = TreeLowerBound((byte*)map, MenuNodeIsNilOffset, n => nyg((std.br*)((byte*)n + 12), key));
+		return (std.sm._Node*)(where != head && nyg(key, (std.br*)(where + 12)) ? head : where);
+	}
+
+	// _Lbound: the first node whose key is not less than the one sought (nodeLess(n): n's key orders before it), else the head
+	internal static unsafe byte* TreeLowerBound(byte* tree, int isnilOffset, Func<IntPtr, bool> nodeLess)
+	{
+		byte* where = (byte*)*(int*)(tree + 4);
+		byte* node = (byte*)*(int*)(where + 4);
+		while (node[isnilOffset] == 0)
 		{
-			if (nyg((std.br*)(node + 12), key))
+			if (nodeLess((IntPtr)node))
 			{
 				node = (byte*)*(int*)(node + 8);
 			}
@@ -212,10 +215,6 @@ internal partial class Module1
 				node = (byte*)*(int*)node;
 			}
 		}
-		if (where != head && nyg(key, (std.br*)(where + 12)))
-		{
-			where = head;
-		}
-		return (std.sm._Node*)where;
+		return where;
 	}
 }
