@@ -11,7 +11,7 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 what=$1; shift
 case "$what" in
-  host)  exec "$MONO32" --config /etc/mono/config "${BUILD_ROOT:-$top/bin/Debug/net48}${BUILD_ROOT:+/bin/DotNetPlugin/net48}/DotNetPlugin.exe" "$@" ;;
+  host)  exec "$MONO32" --config /etc/mono/config "$top/bin/Debug/net48/DotNetPlugin.exe" "$@" ;;
   tests) exec "$MONO32" --config /etc/mono/config ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe \
-           "${BUILD_ROOT:-$top/tests/bin/Debug/net48}${BUILD_ROOT:+/bin/DotNetPlugin.Tests/net48}/DotNetPlugin.Tests.dll" -noshadow -noappdomain -parallel none "$@" ;;
+           "$top/tests/bin/Debug/net48/DotNetPlugin.Tests.dll" -noshadow -noappdomain -parallel none "$@" ;;
 esac
