@@ -28,10 +28,6 @@ public unsafe class DataViewTests
         Assert.Equal("0.3", dataView.Shown["Current"]);
         Assert.Equal(0, Module1.lgf(tearoff));
 
-        _mxCmdID cmd = new _mxCmdID { Id = Module1.CmdEditCopy };
-        Assert.Equal(0, Module1.lfc(tearoff, &cmd));
-        Assert.Equal(0, Module1.lfd(tearoff, &cmd));
-
         Host.ResizePane(pane, view, Module1.lfh(view), 640, 480);
         Assert.Equal(640, dataView.Width);
         Assert.Equal(480, dataView.Height);

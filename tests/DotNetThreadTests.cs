@@ -20,6 +20,7 @@ public unsafe class DotNetThreadTests
         Assert.Equal(0, Module1.SendMessage(window, Module1.WM_DOTNET_NOOP, 0, 0));
 
         Assert.Equal(0, Module1.StopDotNetThread(thread));
+        Assert.NotEqual(0, sentOn);
         Assert.NotEqual(Thread.CurrentThread.ManagedThreadId, sentOn);
         Assert.Equal(sentOn, postedOn);
         Assert.True(Module1.GetDotNetThreadWindow(thread) == null);

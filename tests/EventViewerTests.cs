@@ -36,6 +36,9 @@ public unsafe class EventViewerTests
         Module1.SetLogSize(view, 2);
         Module1.ToggleDebugAndTrace(view);
         Assert.Equal(new[] { "tick", "tock" }, control.ShownItems.Select(i => i.Message));
+        int received = Host.Received.Count;
+        control.ClickSourceLink(control.ShownItems.Last());
+        Assert.Equal(new[] { "GoToItem 14" }, Host.Received.Skip(received));
 
         control.ClickClear();
         Module1.RefreshEvents(viewer, true);

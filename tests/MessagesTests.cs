@@ -43,12 +43,14 @@ public unsafe class MessagesTests
         byte* older = (byte*)Module1.@new(Host.MsgInfoSize);
         *(int*)older = Host.MsgInfoSizeWithoutHelp;
         *(int*)(older + 8) = (int)Marshal.StringToHGlobalUni("second");
+        *(int*)(older + 12) = 3;
         *(int*)(older + 16) = (int)Marshal.StringToHGlobalUni("not part of a 16-byte message");
         *(int*)(older + 20) = 7;
 
         Module1.jfk((CmxwMsgInfo*)info, (__MIDL___MIDL_itf_PluginInterface_0000_0000_0048*)older);
 
         Assert.Equal("second", Host.BstrText(*(int*)(info + 8)));
+        Assert.Equal(3, *(int*)(info + 12));
         Assert.Equal(0, *(int*)(info + 16));
         Assert.Equal(1, *(int*)(info + 20));
     }

@@ -42,6 +42,17 @@ public unsafe class PropertiesTests
         project.Position = 0;
         Module1.mez(fromProject, (CmxwInStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
         Assert.True(Module1.IsToolViewsOpen((CmxwTool*)fromProject));
+
+        CmxwPropertiesTool* closed = Module1.CreatePropertiesTool();
+        var closedIni = new HostIniStream();
+        var closedProject = new MemoryStream();
+        Module1.mex(closed, (IniStream*)Host.Interface(closedIni));
+        Module1.mfa(closed, (CmxwOutStream*)CniStreamBase.Create(closedProject, CniStreamBase.ByteOrder.LittleEndian));
+        Module1.mew(fromIni, (IniStream*)Host.Interface(closedIni));
+        Assert.False(Module1.IsToolViewsOpen((CmxwTool*)fromIni));
+        closedProject.Position = 0;
+        Module1.mez(fromProject, (CmxwInStream*)CniStreamBase.Create(closedProject, CniStreamBase.ByteOrder.LittleEndian));
+        Assert.False(Module1.IsToolViewsOpen((CmxwTool*)fromProject));
         frame.Dispose();
     }
 }

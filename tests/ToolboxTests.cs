@@ -37,6 +37,18 @@ public unsafe class ToolboxTests
         project.Position = 0;
         Module1.mqi(fromProject, (CmxwInStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
         Assert.True(Module1.IsToolViewsOpen((CmxwTool*)fromProject));
+
+        CmxwToolboxTool* closed = Module1.CreateToolboxTool();
+        Module1.mqd(closed);
+        var closedIni = new HostIniStream();
+        Module1.mqg(closed, (IniStream*)Host.Interface(closedIni));
+        var closedProject = new MemoryStream();
+        Module1.mqj(closed, (CmxwOutStream*)CniStreamBase.Create(closedProject, CniStreamBase.ByteOrder.LittleEndian));
+        Module1.mqf(fromIni, (IniStream*)Host.Interface(closedIni));
+        Assert.False(Module1.IsToolViewsOpen((CmxwTool*)fromIni));
+        closedProject.Position = 0;
+        Module1.mqi(fromProject, (CmxwInStream*)CniStreamBase.Create(closedProject, CniStreamBase.ByteOrder.LittleEndian));
+        Assert.False(Module1.IsToolViewsOpen((CmxwTool*)fromProject));
     }
 
     [Fact]
