@@ -41,7 +41,10 @@ internal partial class Module1
     private static unsafe void WStringAppend(std.br* s, char* text, uint count)
     {
         uint length = nyr(s);
+        long inside = text - WStringChars(s);
         WStringReserve(s, length + count);
+        if (inside >= 0 && inside <= length)
+            text = WStringChars(s) + inside;
         Buffer.MemoryCopy(text, WStringChars(s) + length, (long)count * 2, (long)count * 2);
         WStringSetSize(s, length + count);
     }

@@ -438,6 +438,7 @@ internal partial class Module1
 			}
 			((ChannelView)control).SharedVarTable.AddMachine(dialog.MachineName);
 		}
+		dialog.Dispose();
 	}
 
 	internal static unsafe void OnRemoveMachine(CmxwTableToolView* self)
@@ -454,6 +455,7 @@ internal partial class Module1
 			}
 			((ChannelView)control).SharedVarTable.RemoveMachine(dialog.MachineName);
 		}
+		dialog.Dispose();
 	}
 
 	internal static unsafe void OnShowChannels(CmxwTableToolView* self)

@@ -38,6 +38,10 @@ public unsafe class BaseLibraryTests
         Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 1\data.tdms"), copy));
         Assert.False(Module1.CompareKeys(null, copy, NewString(@"C:\Users\lab\run 1\data.tdms")));
         Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 0\zzzzzzzzz"), copy));
+
+        std.br* self = NewString(@"C:\lab");
+        Module1.NiAppendDirectory(self, self);
+        Assert.Equal(@"C:\lab\C:\lab\", Text(self));
     }
 
     [Fact]
