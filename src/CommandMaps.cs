@@ -168,7 +168,7 @@ internal partial class Module1
 		return handler(view, *(int*)((byte*)pair + CmdPairArgumentOffset));
 	}
 
-	// Module1.cs: the Data View's maps
+	// Module1.DataView.cs: the Data View's maps
 	internal static unsafe std.awu._Node* lje(std.awf* b, MaxCmdKey* _Keyval)
 	{
 		return (std.awu._Node*)CmdMapLbound(b, _Keyval, CmdMap56IsnilOffset);
@@ -223,7 +223,7 @@ internal partial class Module1
 		AddCommandView(view, &DataViewCommandState);
 	}
 
-	// Module1.2.cs: the Toolbox's maps; the event view and the hardware table view use the same map code
+	// Module1.Toolbox.cs: the Toolbox's maps; the event view and the hardware table view use the same map code
 	internal static unsafe std.bdw._Node* mxm(std.bdh* self, MaxCmdKey* _Keyval)
 	{
 		return (std.bdw._Node*)CmdMapLbound(self, _Keyval, CmdMap56IsnilOffset);
@@ -283,7 +283,7 @@ internal partial class Module1
 		AddCommandView(view, &ToolboxCommandState);
 	}
 
-	// Module1.3.cs: the event view's maps
+	// Module1.EventViewer.cs: the event view's maps
 	private static unsafe void EventViewFreeMaps()
 	{
 		CmdMapFree(EventViewCommandMap, CmdMap56IsnilOffset);

@@ -1,4 +1,4 @@
-// Hardware table tool (alice.clrinterop-file.cs): its creation, views object, view window with the ChannelView, refresh timer and persistence.
+// Hardware table tool (HWTableToolView.cs): its creation, views object, view window with the ChannelView, refresh timer and persistence.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;

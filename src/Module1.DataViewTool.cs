@@ -1,4 +1,4 @@
-// CmxwDataViewToolView's message map, layout and creation (OnCreate is in no file), and the std helpers of Module1.cs.
+// CmxwDataViewToolView's message map, layout and creation (OnCreate is in no file), and the std helpers of Module1.DataView.cs.
 using System;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins.Viewers.UI;

@@ -1,4 +1,4 @@
-// CSharedVariableBlock and its parameters pane CSharedVariableBlockView (DotNet_Cshort.cs): the block's creation and
+// CSharedVariableBlock and its parameters pane CSharedVariableBlockView (SharedVariableBlockView.cs): the block's creation and
 // acquisition, the pane's creation, message map, layout and delegate proxy, and what Apply does.
 using System;
 using System.Collections.Generic;

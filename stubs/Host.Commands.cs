@@ -1,4 +1,4 @@
-// Host side of job 17: the host asks the event view whether its menu commands are enabled / checked, with a person's steps.
+// Host side of command routing: the host asks the event view whether its menu commands are enabled / checked, with a person's steps.
 //   DotNetPlugin.exe commands STEP...   STEP: enabled:CMD, checked:CMD, toggle:errors|warnings|information|messages|debug, select:TEXT
 //     CMD: errors warnings information messages debug properties gotosource cut
 using System;

@@ -1,4 +1,4 @@
-// Host side of job 6 (Data View panel), and MFC's CWnd::OnWndMsg as the host's window messages reach a tool view:
+// Host side of the Data View panel, and MFC's CWnd::OnWndMsg as the host's window messages reach a tool view:
 // the entry of the view's message map (GetMessageMap) for the message, called with its handler's signature.
 //   DotNetPlugin.exe dataview NAME=VALUE... [edit:NAME=VALUE]... [host:NAME=VALUE]... [size:WxH] [cmd:ID]
 using System;

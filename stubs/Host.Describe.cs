@@ -1,4 +1,4 @@
-// Host side of job 12 (plugin description): the host's plugin manager asks each description object the plugin made
+// Host side of the plugin description: the host's plugin manager asks each description object the plugin made
 // for its strings (BSTRs it then frees) and the file type's category GUIDs (a CoTaskMem array it then frees).
 //   DotNetPlugin.exe describe [hwtable|eventviewer|designer|properties|toolbox|logtable|logeventviewer|block|filetype]...
 using System;

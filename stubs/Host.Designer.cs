@@ -1,4 +1,4 @@
-// Host side of job 5: opens the Designer tool and its view, and acts on it as a person would.
+// Host side of the Designer: opens the Designer tool and its view, and acts on it as a person would.
 //   DotNetPlugin.exe designer STEP...   STEP: add:NAME (a component dropped on the panel), select:NAME[,NAME...],
 //     cut, copy, paste, delete, selectall, focus, run, stop, validate, data, save, load
 using System;

@@ -1,4 +1,4 @@
-// Host side of job 1: the host's event log that the event viewer's owner pointer names (it reports events, clears
+// Host side of the event viewer: the host's event log that the event viewer's owner pointer names (it reports events, clears
 // them, navigates to an event's item), and the job that drives the event viewer panel with a person's input.
 //   DotNetPlugin.exe events STEP...   STEP: TYPE:TEXT:ITEM (TYPE error|warning|information|message|debug|trace|other),
 //     toggle:errors|warnings|information|messages|debug, logsize:N, clear, userclear, goto:I, dblclick:I, link:I, props:I

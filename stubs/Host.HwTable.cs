@@ -1,4 +1,4 @@
-// Host side of job 9 (hardware table): the host opens the tool's panel in a docked pane, sends the view's window
+// Host side of the hardware table: the host opens the tool's panel in a docked pane, sends the view's window
 // messages and timer, answers the AddMachine and Excel file dialogs as the person does, and keeps the project stream.
 //   DotNetPlugin.exe hwtable channels|shared FILE.csv [+MACHINE | -MACHINE]...
 using System;

@@ -1,4 +1,4 @@
-// Host side of job 16: a person's message (text, code, help string) handed to the plugin, whose jfk copies it into
+// Host side of plugin messages: a person's message (text, code, help string) handed to the plugin, whose jfk copies it into
 // the host's CmxwMsgInfo; and the plugin's debug messages and asserts, shown by the vendor's runtime with their place.
 //   DotNetPlugin.exe message TEXT CODE [HELP]
 //   DotNetPlugin.exe debug LEVEL FILE LINE FUNCTION TEXT

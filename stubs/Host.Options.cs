@@ -1,4 +1,4 @@
-// Host side of job 4: the host's user options (ImxwUserOption: name, type, value, choices of a string option) and
+// Host side of the options dialog: the host's user options (ImxwUserOption: name, type, value, choices of a string option) and
 // the job that opens the plugin's options dialog over them and edits values as a person would.
 //   DotNetPlugin.exe options NAME=TYPE:VALUE[:CHOICE|CHOICE...]... [--set NAME=TEXT]...
 //     TYPE: double, string, integer, or another word (an option of a type the dialog has no converter for)

@@ -1,4 +1,4 @@
-// Host side of job 8 (Properties panel): the host opens the Properties tool's panel in a docked pane of its frame,
+// Host side of the Properties panel: the host opens the Properties tool's panel in a docked pane of its frame,
 // selects the person's step in it, keeps the panel's state in its INI storage and project stream, and focuses it.
 //   DotNetPlugin.exe properties [Name=TEXT] [Frequency=HZ] [Amplitude=V] [Enabled=BOOL] [size:WxH]
 using System;

@@ -1,4 +1,4 @@
-// Host side of job 14, as regsvr32 and the COM runtime use the plugin's module: registers or unregisters it from
+// Host side of COM registration, as regsvr32 and the COM runtime use the plugin's module: registers or unregisters it from
 // its registration script (by resource id, or by resource name such as #101) and locks or unlocks the module.
 //   DotNetPlugin.exe register STEP...   STEP: register[:NAME], unregister[:NAME], lock, unlock
 using System;

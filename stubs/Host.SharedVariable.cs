@@ -1,4 +1,4 @@
-// Host side of jobs 2 and 3 (Shared Variable block and its pane): the host keeps the block, writes the person's values
+// Host side of the Shared Variable block and its pane: the host keeps the block, writes the person's values
 // to the network-variable store, calls the block's entry functions, opens the block's pane in a docked pane, types
 // the person's edits into it and applies them.
 //   DotNetPlugin.exe sharedvariable [add:PATH] [remove:PATH] [clear] [count] [rate:R] [store:PATH=VALUE] [double:N] [uint32:N] [bool:N] [types]...

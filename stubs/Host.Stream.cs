@@ -1,4 +1,4 @@
-// Host side of job 15 (project streams): the host writes the person's values into a project stream in the byte order
+// Host side of the project streams: the host writes the person's values into a project stream in the byte order
 // they chose, the plugin reads them back through CniInStream's operator>>, and a stream that ends early gives the
 // stream exception's text.
 //   DotNetPlugin.exe stream [big|little] [byte:V] [int:V] [long:V] [double:V]... [cut:N]

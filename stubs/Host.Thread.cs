@@ -1,4 +1,4 @@
-// Host side of job 13: starts the plugin's .NET UI thread, posts work to its hidden window as a person asks, and
+// Host side of the .NET UI thread: starts the plugin's .NET UI thread, posts work to its hidden window as a person asks, and
 // stops the thread.   DotNetPlugin.exe thread STEP...   STEP: send:TEXT (waits for the work), post:TEXT, noop
 using System;
 using System.Runtime.InteropServices;

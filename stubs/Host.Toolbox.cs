@@ -1,4 +1,4 @@
-// Host side of job 7 (Toolbox): the host's tool-views container (ImxwToolViewsContainer) that activates the Toolbox
+// Host side of the Toolbox: the host's tool-views container (ImxwToolViewsContainer) that activates the Toolbox
 // panel, the window system delivering a person's click, and the job that opens the Toolbox, clicks in it, saves its
 // settings (INI storage and project stream) and restores them into a new Toolbox.
 //   DotNetPlugin.exe toolbox [size:WxH] [click:X,Y]

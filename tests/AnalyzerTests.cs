@@ -1,4 +1,4 @@
-// Job 11: the Project Analyzer's findings by severity, go to source, parameter action, re-run, debug view.
+// The Project Analyzer's findings by severity, go to source, parameter action, re-run, debug view.
 using System.Linq;
 using NationalInstruments.SignalExpress.Plugins;
 using NationalInstruments.SignalExpress.Plugins.Project_Analyzer;

@@ -1,4 +1,4 @@
-// The plugin's std::wstring rules that jobs 10, 12 and 15 rest on: text past the 8-character inline buffer survives
+// The plugin's std::wstring rules that the menus, the plugin description and the streams rest on: text past the 8-character inline buffer survives
 // append, copy, destruction of the source, ordering and the vector's move-backward (swap) of its elements.
 using System;
 using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-// Job 17: the event view answers enabled/checked for its commands from its command maps (MaxCmdKey order).
+// The event view answers enabled/checked for its commands from its command maps (MaxCmdKey order).
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins;
 using Xunit;

@@ -1,4 +1,4 @@
-// Job 6: the Data View panel commits a person's edits, re-syncs when the host reports a change, validates, resizes.
+// The Data View panel commits a person's edits, re-syncs when the host reports a change, validates, resizes.
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins.Viewers.UI;
 using Xunit;

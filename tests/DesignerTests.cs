@@ -1,4 +1,4 @@
-// Job 5: the Designer's edit commands, running state, validation through the view's interface frame, its data.
+// The Designer's edit commands, running state, validation through the view's interface frame, its data.
 using System;
 using System.Text;
 using System.Windows.Forms;

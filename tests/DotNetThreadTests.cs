@@ -1,4 +1,4 @@
-// Job 13: work sent and posted to the .NET thread's window runs on that thread; the thread leaves with its window gone.
+// Work sent and posted to the .NET thread's window runs on that thread; the thread leaves with its window gone.
 using System.Runtime.InteropServices;
 using System.Threading;
 using Xunit;

@@ -1,4 +1,4 @@
-// Job 1: the event viewer fed by the host's event log, filtered, bounded, cleared, and going to an event's source.
+// The event viewer fed by the host's event log, filtered, bounded, cleared, and going to an event's source.
 using System.Linq;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins;

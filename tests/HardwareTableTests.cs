@@ -1,4 +1,4 @@
-// Job 9: the hardware table's view type saved and restored, machines added and removed, Excel export/import, debounced refresh, validation.
+// The hardware table's view type saved and restored, machines added and removed, Excel export/import, debounced refresh, validation.
 using System;
 using System.IO;
 using System.Windows.Forms;

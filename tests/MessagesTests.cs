@@ -1,4 +1,4 @@
-// Job 16: plugin messages copied to the host (jfk), debug messages and asserts shown with their place.
+// Plugin messages copied to the host (jfk), debug messages and asserts shown with their place.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-// Job 4: the host's options in the options dialog with their type converters; an edit reaches the host's option.
+// The host's options in the options dialog with their type converters; an edit reaches the host's option.
 using System;
 using System.Linq;
 using NationalInstruments.SignalExpress.Plugins;

@@ -1,4 +1,4 @@
-// Job 12: the plugin's description to the host: tool and block names, menu paths and help texts, the file type's strings and categories.
+// The plugin's description to the host: tool and block names, menu paths and help texts, the file type's strings and categories.
 using System;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Job 8: the Properties panel shows the selected step, takes the focus, and its state, open or closed, saved by the tool loads into a new one.
+// The Properties panel shows the selected step, takes the focus, and its state, open or closed, saved by the tool loads into a new one.
 using System.IO;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins;

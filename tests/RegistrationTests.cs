@@ -1,4 +1,4 @@
-// Job 14: registration from the module's script writes its keys, unregistration removes all but NoRemove keys; lock count.
+// Registration from the module's script writes its keys, unregistration removes all but NoRemove keys; lock count.
 using Xunit;
 
 public unsafe class RegistrationTests

@@ -1,4 +1,4 @@
-// Jobs 2 and 3: the Shared Variable block's paths, update rate and samples; its pane shows the block, validates on leaving, applies.
+// The Shared Variable block's paths, update rate and samples; its pane shows the block, validates on leaving, applies.
 using System.Windows.Forms;
 using NationalInstruments.NetworkVariable;
 using NationalInstruments.SignalExpress.Plugins;

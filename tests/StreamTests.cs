@@ -1,4 +1,4 @@
-// Job 15: a block's settings read back from a project stream in its byte order; a stream that ends early gives its error text.
+// A block's settings read back from a project stream in its byte order; a stream that ends early gives its error text.
 using System.IO;
 using System.Linq;
 using Xunit;

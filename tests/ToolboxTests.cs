@@ -1,4 +1,4 @@
-// Job 7: the Toolbox panel opens, a click in it activates the panel in the host, its settings, open or closed, restore into a new Toolbox.
+// The Toolbox panel opens, a click in it activates the panel in the host, its settings, open or closed, restore into a new Toolbox.
 using System.IO;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins;

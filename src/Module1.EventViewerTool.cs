@@ -1,4 +1,4 @@
-// CmxwBaseEventViewer's tool views and update, CmxwEventView's creation, layout and delegate proxy (Module1.3.cs).
+// CmxwBaseEventViewer's tool views and update, CmxwEventView's creation, layout and delegate proxy (Module1.EventViewer.cs).
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

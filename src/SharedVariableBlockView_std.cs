@@ -1,4 +1,4 @@
-// The STL, CComPtr and niStream inlines DotNet_Cshort.cs calls: the CComPtr vector's storage, the wstring map's
+// The STL, CComPtr and niStream inlines SharedVariableBlockView.cs calls: the CComPtr vector's storage, the wstring map's
 // lower bound and iterator steps, and CniInStream's reads of a long, an int and a double in the stream's byte order.
 using std;
 

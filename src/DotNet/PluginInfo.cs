@@ -1,4 +1,4 @@
-// The plugin's description objects (tool, Shared Variable block and file type infos of build_vs2017…/DotNet.cs): their creation from the string table, QueryInterface, the GUID list copy, and the class destructors the COM wrappers call.
+// The plugin's description objects (tool, Shared Variable block and file type infos of DotNet.cs): their creation from the string table, QueryInterface, the GUID list copy, and the class destructors the COM wrappers call.
 using System;
 using System.Runtime.InteropServices;
 

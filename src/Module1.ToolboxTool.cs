@@ -1,5 +1,5 @@
 // CmxwToolboxTool/View: the tool-views object, the view's message map, layout and creation (OnCreate and the native
-// OnActivateMe are in no file), its delegate proxy, and the std helpers of Module1.2.cs.
+// OnActivateMe are in no file), its delegate proxy, and the std helpers of Module1.Toolbox.cs.
 using System;
 using System.Windows.Forms;
 using NationalInstruments.SignalExpress.Plugins;
