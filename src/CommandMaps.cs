@@ -1,4 +1,4 @@
-// Command routing: MaxCmdKey, the command maps (std::map<MaxCmdKey, handler> trees), obq/obp and the per-file static set-up of the src/ files.
+// Command routing: MaxCmdKey, the command maps (std::map<MaxCmdKey, handler> trees), ItemUITearoffQueryCommandEnabled/ItemUITearoffQueryCommandChecked and the per-file static set-up of the src/ files.
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -34,12 +34,12 @@ internal partial class Module1
 	private static unsafe std.bdi* ToolboxCheckMap;
 	private static unsafe std.bdh* EventViewCommandMap;
 	private static unsafe std.bdi* EventViewCheckMap;
-	internal static bool eew;
-	internal static bool evd;
-	internal static bool dyf;
+	internal static bool DataViewCommandMapsCreated;
+	internal static bool ToolboxCommandMapsCreated;
+	internal static bool TableViewStaticFlag;
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool gfk(MaxCmdKey* _Left, MaxCmdKey* _Right)
+	internal static unsafe bool MaxCmdKeyLess(MaxCmdKey* _Left, MaxCmdKey* _Right)
 	{
 		if (*(int*)_Left != *(int*)_Right)
 		{
@@ -48,12 +48,12 @@ internal partial class Module1
 		return *(int*)((byte*)_Left + 4) < *(int*)((byte*)_Right + 4);
 	}
 
-	internal static unsafe int obq(CmxItemUITearoff* view, _mxCmdID* cmd)
+	internal static unsafe int ItemUITearoffQueryCommandEnabled(CmxItemUITearoff* view, _mxCmdID* cmd)
 	{
 		return CommandState(view, cmd, 0);
 	}
 
-	internal static unsafe int obp(CmxItemUITearoff* view, _mxCmdID* cmd)
+	internal static unsafe int ItemUITearoffQueryCommandChecked(CmxItemUITearoff* view, _mxCmdID* cmd)
 	{
 		return CommandState(view, cmd, 1);
 	}
@@ -85,22 +85,22 @@ internal partial class Module1
 		RegisterFirstExitHandler();
 		RegisterSecondExitHandler();
 		InitializeStaticField();
-		leq();
-		les();
-		lev();
-		mta();
-		mtc();
-		mte();
+		DataViewStaticInitFreeCommandMapAtExit();
+		DataViewStaticInitFreeCheckMapAtExit();
+		DataViewStaticInitCommandMaps();
+		ToolboxStaticInitRegisterCommandMapFree();
+		ToolboxStaticInitRegisterCheckMapFree();
+		ToolboxStaticInitBuildMaps();
 		EventViewStaticSetUp();
-		ltg();
-		lti();
-		ltk();
-		mib();
-		mid();
-		mif();
-		fhl();
-		fhn();
-		fhp();
+		DesignerStaticInitFirstExitHandler();
+		DesignerStaticInitSecondExitHandler();
+		DesignerStaticInitFlag();
+		PropertiesStaticInitFreeCommandMapAtExit();
+		PropertiesStaticInitFreeCheckMapAtExit();
+		PropertiesStaticInitMaps();
+		AnalyzerStaticInitFirstExitHandler();
+		AnalyzerStaticInitSecondExitHandler();
+		AnalyzerStaticInitFlag();
 	}
 
 	internal static unsafe void* CmdMapNew(int isnil)
@@ -118,7 +118,7 @@ internal partial class Module1
 		*(int*)(node + 16 + CmdPairHandlerOffset) = (int)(void*)handler;
 		*(int*)(node + 16 + CmdPairArgumentOffset) = argument;
 		node[isnil - 1] = 1;
-		InsertTreeNode((byte*)map, node, isnil, n => gfk((MaxCmdKey*)(node + 16), (MaxCmdKey*)((byte*)n + 16)));
+		InsertTreeNode((byte*)map, node, isnil, n => MaxCmdKeyLess((MaxCmdKey*)(node + 16), (MaxCmdKey*)((byte*)n + 16)));
 	}
 
 	internal static unsafe void* CmdMapLbound(void* map, MaxCmdKey* _Keyval, int isnil)
@@ -127,7 +127,7 @@ internal partial class Module1
 		byte* node = (byte*)*(int*)(where + 4);
 		while (node[isnil] == 0)
 		{
-			if (gfk((MaxCmdKey*)(node + 16), _Keyval))
+			if (MaxCmdKeyLess((MaxCmdKey*)(node + 16), _Keyval))
 			{
 				node = (byte*)*(int*)(node + 8);
 			}
@@ -169,27 +169,27 @@ internal partial class Module1
 	}
 
 	// Module1.DataView.cs: the Data View's maps
-	internal static unsafe std.awu._Node* lje(std.awf* b, MaxCmdKey* _Keyval)
+	internal static unsafe std.awu._Node* DataViewCmdMapLbound(std.awf* b, MaxCmdKey* _Keyval)
 	{
 		return (std.awu._Node*)CmdMapLbound(b, _Keyval, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe std.axb._Node* ljq(std.awg* b, MaxCmdKey* _Keyval)
+	internal static unsafe std.axb._Node* DataViewCheckMapLbound(std.awg* b, MaxCmdKey* _Keyval)
 	{
 		return (std.axb._Node*)CmdMapLbound(b, _Keyval, CmdMap64IsnilOffset);
 	}
 
-	internal static unsafe void ler()
+	internal static unsafe void DataViewFreeCommandMap()
 	{
 		CmdMapFree(DataViewCommandMap, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe void leu()
+	internal static unsafe void DataViewFreeCheckMap()
 	{
 		CmdMapFree(DataViewCheckMap, CmdMap64IsnilOffset);
 	}
 
-	internal static unsafe bool lfb()
+	internal static unsafe bool DataViewCreateCommandMaps()
 	{
 		DataViewCommandMap = (std.awf*)CmdMapNew(CmdMap56IsnilOffset);
 		DataViewCheckMap = (std.awg*)CmdMapNew(CmdMap64IsnilOffset);
@@ -201,21 +201,21 @@ internal partial class Module1
 		int* it = stackalloc int[4];
 		if (check == 0)
 		{
-			lhz(DataViewCommandMap, (std.awf.iterator*)it, key);
-			lgr(DataViewCommandMap, (std.awf.iterator*)(it + 2));
-			if (lii((std.awf.const_iterator*)it, (std.awf.const_iterator*)(it + 2)) || gfk(key, lhw(lij((std.awf.const_iterator*)it))))
+			DataViewCmdMapLowerBound(DataViewCommandMap, (std.awf.iterator*)it, key);
+			DataViewCmdMapEnd(DataViewCommandMap, (std.awf.iterator*)(it + 2));
+			if (DataViewCmdMapIteratorEquals((std.awf.const_iterator*)it, (std.awf.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, DataViewCmdMapNodeKey(DataViewCmdMapIteratorNode((std.awf.const_iterator*)it))))
 			{
 				return 0;
 			}
-			return CmdMapCall(lhx(lij((std.awf.const_iterator*)it)), view);
+			return CmdMapCall(DataViewCmdMapNodeValue(DataViewCmdMapIteratorNode((std.awf.const_iterator*)it)), view);
 		}
-		lif(DataViewCheckMap, (std.awg.iterator*)it, key);
-		lgv(DataViewCheckMap, (std.awg.iterator*)(it + 2));
-		if (liq((std.awg.const_iterator*)it, (std.awg.const_iterator*)(it + 2)) || gfk(key, lid(lir((std.awg.const_iterator*)it))))
+		DataViewCheckMapLowerBound(DataViewCheckMap, (std.awg.iterator*)it, key);
+		DataViewCheckMapEnd(DataViewCheckMap, (std.awg.iterator*)(it + 2));
+		if (DataViewCheckMapIteratorEquals((std.awg.const_iterator*)it, (std.awg.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, DataViewCheckMapNodeKey(DataViewCheckMapIteratorNode((std.awg.const_iterator*)it))))
 		{
 			return 0;
 		}
-		return CmdMapCall(ljm(lir((std.awg.const_iterator*)it)), view);
+		return CmdMapCall(DataViewCheckMapNodeValue(DataViewCheckMapIteratorNode((std.awg.const_iterator*)it)), view);
 	}
 
 	internal static unsafe void RegisterCommandView(CmxwDataViewToolView* view)
@@ -224,27 +224,27 @@ internal partial class Module1
 	}
 
 	// Module1.Toolbox.cs: the Toolbox's maps; the event view and the hardware table view use the same map code
-	internal static unsafe std.bdw._Node* mxm(std.bdh* self, MaxCmdKey* _Keyval)
+	internal static unsafe std.bdw._Node* ToolboxCmdMapLbound(std.bdh* self, MaxCmdKey* _Keyval)
 	{
 		return (std.bdw._Node*)CmdMapLbound(self, _Keyval, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe std.bed._Node* mxy(std.bdi* self, MaxCmdKey* _Keyval)
+	internal static unsafe std.bed._Node* ToolboxCheckMapLbound(std.bdi* self, MaxCmdKey* _Keyval)
 	{
 		return (std.bed._Node*)CmdMapLbound(self, _Keyval, CmdMap64IsnilOffset);
 	}
 
-	internal static unsafe void mtb()
+	internal static unsafe void ToolboxFreeCommandMap()
 	{
 		CmdMapFree(ToolboxCommandMap, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe void mtd()
+	internal static unsafe void ToolboxFreeCheckMap()
 	{
 		CmdMapFree(ToolboxCheckMap, CmdMap64IsnilOffset);
 	}
 
-	internal static unsafe bool mtk()
+	internal static unsafe bool ToolboxCreateCommandMaps()
 	{
 		ToolboxCommandMap = (std.bdh*)CmdMapNew(CmdMap56IsnilOffset);
 		ToolboxCheckMap = (std.bdi*)CmdMapNew(CmdMap64IsnilOffset);
@@ -256,21 +256,21 @@ internal partial class Module1
 		int* it = stackalloc int[4];
 		if (check == 0)
 		{
-			mwh(commands, (std.bdh.iterator*)it, key);
-			mut(commands, (std.bdh.iterator*)(it + 2));
-			if (mwq((std.bdh.const_iterator*)it, (std.bdh.const_iterator*)(it + 2)) || gfk(key, mwe(mwr((std.bdh.const_iterator*)it))))
+			ToolboxCmdMapLowerBound(commands, (std.bdh.iterator*)it, key);
+			ToolboxCmdMapEnd(commands, (std.bdh.iterator*)(it + 2));
+			if (ToolboxCmdMapIteratorEquals((std.bdh.const_iterator*)it, (std.bdh.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, ToolboxCmdMapNodeKey(ToolboxCmdMapIteratorNode((std.bdh.const_iterator*)it))))
 			{
 				return 0;
 			}
-			return CmdMapCall(mwf(mwr((std.bdh.const_iterator*)it)), view);
+			return CmdMapCall(ToolboxCmdMapNodeValue(ToolboxCmdMapIteratorNode((std.bdh.const_iterator*)it)), view);
 		}
-		mwn(checks, (std.bdi.iterator*)it, key);
-		mux(checks, (std.bdi.iterator*)(it + 2));
-		if (mwy((std.bdi.const_iterator*)it, (std.bdi.const_iterator*)(it + 2)) || gfk(key, mwl(mwz((std.bdi.const_iterator*)it))))
+		ToolboxCheckMapLowerBound(checks, (std.bdi.iterator*)it, key);
+		ToolboxCheckMapEnd(checks, (std.bdi.iterator*)(it + 2));
+		if (ToolboxCheckMapIteratorEquals((std.bdi.const_iterator*)it, (std.bdi.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, ToolboxCheckMapNodeKey(ToolboxCheckMapIteratorNode((std.bdi.const_iterator*)it))))
 		{
 			return 0;
 		}
-		return CmdMapCall(mxu(mwz((std.bdi.const_iterator*)it)), view);
+		return CmdMapCall(ToolboxCheckMapNodeValue(ToolboxCheckMapIteratorNode((std.bdi.const_iterator*)it)), view);
 	}
 
 	private static unsafe int ToolboxCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
@@ -332,15 +332,15 @@ internal partial class Module1
 		AddCommandView(view, &EventViewCommandState);
 	}
 
-	internal static void jql()
+	internal static void TableViewFirstExitHandler()
 	{
 	}
 
-	internal static void jqn()
+	internal static void TableViewSecondExitHandler()
 	{
 	}
 
-	internal static bool jqu()
+	internal static bool TableViewStaticFlagValue()
 	{
 		return true;
 	}

@@ -57,11 +57,11 @@ internal partial class Module1
 	// the view type SaveHWTableTool wrote, read back with the project
 	internal static unsafe void LoadHWTableTool(CmxwHWTableTool* self, CmxwInStream* ar)
 	{
-		jff((CniInStream*)ar, (int*)((byte*)self + 56));
+		CniInStreamRead((CniInStream*)ar, (int*)((byte*)self + 56));
 	}
 
 	// CniOutStream::operator<<(long)
-	internal static unsafe CniOutStream* jew(CniOutStream* self, int value)
+	internal static unsafe CniOutStream* CniOutStreamWriteInt(CniOutStream* self, int value)
 	{
 		Stream stream = Host.Implementation<Stream>((void*)*(int*)((byte*)self + CniStreamBase.HandleOffset));
 		byte[] bytes = BitConverter.GetBytes(value);
@@ -74,7 +74,7 @@ internal partial class Module1
 	}
 
 	// CComAggObject<CmxwTableToolViews>::CreateInstance
-	internal static unsafe aon* jnc(IUnknown* outer, IUnknown** toolViews)
+	internal static unsafe aon* TableToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
 	{
 		aon* views = (aon*)@new(TableToolViewsSize);
 		*(int*)toolViews = (int)views;
@@ -96,7 +96,7 @@ internal partial class Module1
 	// hosts the ChannelView (CWinFormsControl<ChannelView> at +148, its site at +228) and shows the tool's saved view type
 	internal static unsafe int TableViewOnCreate(CmxwTableToolView* self, tagCREATESTRUCTW* cs)
 	{
-		if (nys((CWnd*)self) == -1)
+		if (WndDefault((CWnd*)self) == -1)
 		{
 			return -1;
 		}
@@ -121,7 +121,7 @@ internal partial class Module1
 	private static unsafe AFX_MSGMAP* tableToolViewMessageMap;
 
 	// CmxwTableToolView::GetThisMessageMap
-	internal static unsafe AFX_MSGMAP* jrc()
+	internal static unsafe AFX_MSGMAP* TableToolViewGetThisMessageMap()
 	{
 		if (tableToolViewMessageMap == null)
 		{
@@ -135,28 +135,28 @@ internal partial class Module1
 		return tableToolViewMessageMap;
 	}
 
-	internal static unsafe void jru(CmxwTableToolView* self)
+	internal static unsafe void TableToolViewResizeControl(CmxwTableToolView* self)
 	{
 		FitHostedControl((CWnd*)self, (CWnd*)((byte*)self + TableViewControlOffset));
 	}
 
 	// the refresh the update timer was armed for
-	internal static unsafe void jry(CmxwTableToolView* self)
+	internal static unsafe void TableToolViewUpdateSharedVariables(CmxwTableToolView* self)
 	{
 		ControlSite* site = *(ControlSite**)((byte*)self + TableViewSiteOffset);
-		((ChannelView)jhl(site)).UpdateSharedVariables();
+		((ChannelView)ControlSiteGetControl(site)).UpdateSharedVariables();
 	}
 
 	// the view type shown is the tool's, saved with the project
-	internal static unsafe void jtb(CmxwTableToolView* self)
+	internal static unsafe void TableToolViewStoreViewType(CmxwTableToolView* self)
 	{
 		ControlSite* site = *(ControlSite**)((byte*)self + TableViewSiteOffset);
 		CmxwHWTableTool* tool = *(CmxwHWTableTool**)((byte*)self + TableViewToolOffset);
-		SetHWTableToolViewType(tool, ((ChannelView)jhl(site)).VisibleViewType);
+		SetHWTableToolViewType(tool, ((ChannelView)ControlSiteGetControl(site)).VisibleViewType);
 	}
 
 	// arms the update timer, or asks the armed one to wait one more period
-	internal static unsafe void jtk(CmxwTableToolView* self)
+	internal static unsafe void TableToolViewScheduleUpdate(CmxwTableToolView* self)
 	{
 		if (*(uint*)((byte*)self + TableViewTimerOffset) != 0)
 		{
@@ -169,7 +169,7 @@ internal partial class Module1
 	}
 
 	// std::vector<CComPtr<T>>::_Tidy
-	internal static unsafe void kea(std.aqv* self)
+	internal static unsafe void ComPtrVectorTidy(std.aqv* self)
 	{
 		int* first = *(int**)((byte*)self + 4);
 		if (first != null)
@@ -182,7 +182,7 @@ internal partial class Module1
 	}
 
 	// std::vector copy constructor (elements of plain data)
-	internal static unsafe std.qu* gpz(std.qu* self, std.qu* right)
+	internal static unsafe std.qu* CopyConstructPairVector(std.qu* self, std.qu* right)
 	{
 		byte* first = *(byte**)((byte*)right + 4);
 		uint size = (uint)(*(byte**)((byte*)right + 8) - first);
@@ -199,12 +199,12 @@ internal partial class Module1
 	}
 
 	// ~CmxwHWTableTool: the tool keeps no resource of its own; its view window belongs to the container
-	internal static unsafe void jme(CmxwHWTableTool* self)
+	internal static unsafe void HWTableToolDestructor(CmxwHWTableTool* self)
 	{
 		SetTableToolView((CmxwTableTool*)self, null);
 	}
 
-	internal static unsafe void jml(CmxwLogTableTool* self)
+	internal static unsafe void LogTableToolDestructor(CmxwLogTableTool* self)
 	{
 		SetTableToolView((CmxwTableTool*)self, null);
 	}

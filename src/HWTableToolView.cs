@@ -26,7 +26,7 @@ internal partial class Module1
 		{
 			*(short*)self = VariantTypeError;
 			*(int*)((byte*)self + 8) = result;
-			ggi(result);
+			AtlThrow(result);
 		}
 		return self;
 	}
@@ -43,7 +43,7 @@ internal partial class Module1
 		{
 			*(short*)self = VariantTypeError;
 			*(int*)((byte*)self + 8) = result;
-			ggi(result);
+			AtlThrow(result);
 		}
 	}
 
@@ -57,7 +57,7 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe CArchive* AssignArchive(CArchive* self, CArchive* arSrc)
 	{
-		oao((ATL.oo*)((byte*)self + 20));
+		CStringEmpty((ATL.oo*)((byte*)self + 20));
 		return self;
 	}
 
@@ -116,12 +116,12 @@ internal partial class Module1
 
 	internal static unsafe void OnControlSiteHandleCreated(ControlSite* self, object sender, EventArgs args)
 	{
-		oas((ControlSite*)((byte*)self - 236));
+		ControlSiteAttachWindow((ControlSite*)((byte*)self - 236));
 	}
 
 	internal static unsafe void OnControlSiteHandleDestroyed(ControlSite* self, object sender, EventArgs args)
 	{
-		oar((COleControlSite*)((byte*)self - 236));
+		ControlSiteDetachWindow((COleControlSite*)((byte*)self - 236));
 	}
 
 	internal static unsafe char* NiSysAllocString(char* str)
@@ -257,14 +257,14 @@ internal partial class Module1
 
 	internal static unsafe void SaveHWTableTool(CmxwHWTableTool* self, CmxwOutStream* ar)
 	{
-		jew((CniOutStream*)ar, *(int*)((byte*)self + 56));
+		CniOutStreamWriteInt((CniOutStream*)ar, *(int*)((byte*)self + 56));
 	}
 
 	internal static unsafe int CreateTableToolViews(CmxwTableTool* self, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
 	{
-		aon* views = jnc(outer, toolViews);
+		aon* views = TableToolViewsCreateInstance(outer, toolViews);
 		CmxwTableTool* tool = (CmxwTableTool*)((byte*)self - 4);
-		oaz((CmxwToolViews*)views, (CmxwTool*)tool, container);
+		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
 		*(CmxwTableTool**)((byte*)views + 124) = tool;
 		return 0;
 	}
@@ -297,7 +297,7 @@ internal partial class Module1
 
 	internal static unsafe void InitializeToolViews(aon* self, CmxwTableTool* tool, ImxwToolViewsContainer* container)
 	{
-		oaz((CmxwToolViews*)self, (CmxwTool*)tool, container);
+		ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
 		*(CmxwTableTool**)((byte*)self + 124) = tool;
 	}
 
@@ -318,27 +318,27 @@ internal partial class Module1
 
 	internal static unsafe void RegisterFirstExitHandler()
 	{
-		_atexit_m(&jql);
+		_atexit_m(&TableViewFirstExitHandler);
 	}
 
 	internal static unsafe void RegisterSecondExitHandler()
 	{
-		_atexit_m(&jqn);
+		_atexit_m(&TableViewSecondExitHandler);
 	}
 
 	internal static void InitializeStaticField()
 	{
-		dyf = jqu();
+		TableViewStaticFlag = TableViewStaticFlagValue();
 	}
 
 	internal static unsafe AFX_MSGMAP* GetTableToolViewMessageMap(CmxwTableToolView* self)
 	{
-		return jrc();
+		return TableToolViewGetThisMessageMap();
 	}
 
 	internal static unsafe void ReleaseControlWindow(Microsoft.VisualC.MFC.apu* self)
 	{
-		nyu((CWnd*)self);
+		WndDestructor((CWnd*)self);
 	}
 
 	internal static unsafe int OnEraseBackground(CmxwTableToolView* self, CDC* _dc)
@@ -348,7 +348,7 @@ internal partial class Module1
 
 	internal static unsafe void OnSize(CmxwTableToolView* self, uint nType, int cx, int cy)
 	{
-		jru(self);
+		TableToolViewResizeControl(self);
 	}
 
 	internal static unsafe void OnSetFocus(CmxwTableToolView* self, CWnd* oldWindow)
@@ -357,7 +357,7 @@ internal partial class Module1
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		control.Focus();
 	}
@@ -387,7 +387,7 @@ internal partial class Module1
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		((ChannelView)control).ValidateState();
 	}
@@ -402,7 +402,7 @@ internal partial class Module1
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		((ChannelView)control).ValidateState();
 		return 0;
@@ -420,7 +420,7 @@ internal partial class Module1
 			{
 				KillTimer(*(HWND__**)((byte*)self + 32), *(uint*)((byte*)self + 340));
 				*(uint*)((byte*)self + 340) = 0;
-				jry(self);
+				TableToolViewUpdateSharedVariables(self);
 			}
 		}
 	}
@@ -434,7 +434,7 @@ internal partial class Module1
 			Control control = null;
 			if (site != null)
 			{
-				control = jhl(site);
+				control = ControlSiteGetControl(site);
 			}
 			((ChannelView)control).SharedVarTable.AddMachine(dialog.MachineName);
 		}
@@ -451,7 +451,7 @@ internal partial class Module1
 			Control control = null;
 			if (site != null)
 			{
-				control = jhl(site);
+				control = ControlSiteGetControl(site);
 			}
 			((ChannelView)control).SharedVarTable.RemoveMachine(dialog.MachineName);
 		}
@@ -464,10 +464,10 @@ internal partial class Module1
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		((ChannelView)control).VisibleViewType = ChannelView.ViewType.Channels;
-		jtb(self);
+		TableToolViewStoreViewType(self);
 	}
 
 	internal static unsafe void OnShowSharedVariables(CmxwTableToolView* self)
@@ -476,11 +476,11 @@ internal partial class Module1
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		((ChannelView)control).VisibleViewType = ChannelView.ViewType.SharedVariables;
-		jtk(self);
-		jtb(self);
+		TableToolViewScheduleUpdate(self);
+		TableToolViewStoreViewType(self);
 	}
 
 	internal static unsafe void OnExportToExcel(CmxwTableToolView* self)
@@ -489,7 +489,7 @@ internal partial class Module1
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		((ChannelView)control).ExportToExcel();
 	}
@@ -500,7 +500,7 @@ internal partial class Module1
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		((ChannelView)control).ImportFromExcel();
 	}
@@ -515,7 +515,7 @@ internal partial class Module1
 
 	internal static unsafe int ResizeToDefault(CmxwTableToolView* self, uint wParam, int lParam)
 	{
-		obg((CWnd*)self, null, 0, 0, 500, 500, SwpNoMoveNoZOrderNoActivate);
+		WndSetWindowPos((CWnd*)self, null, 0, 0, 500, 500, SwpNoMoveNoZOrderNoActivate);
 		return 1;
 	}
 
@@ -826,7 +826,7 @@ internal partial class Module1
 	internal static unsafe std.aqa* ConstructPair(std.aqa* self, ImxwBase3** _Val1, std.qu* _Val2)
 	{
 		*(ImxwBase3**)self = *_Val1;
-		gpz((std.qu*)((byte*)self + 4), _Val2);
+		CopyConstructPairVector((std.qu*)((byte*)self + 4), _Val2);
 		return self;
 	}
 
@@ -858,7 +858,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyVector(std.aqv* self)
 	{
-		kea(self);
+		ComPtrVectorTidy(self);
 	}
 
 	internal static unsafe std.apc* VectorBegin(std.aqv* self, std.apc* result)

@@ -1,6 +1,6 @@
 internal partial class Module1
 {
-	internal static unsafe std.ae* leg(std.ae* b, cd* _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.ae* CdVectorIteratorInit(std.ae* b, cd* _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -12,7 +12,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.aip* leh(std.aip* b, cd* _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.aip* CdVectorConstIteratorInit(std.aip* b, cd* _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -24,13 +24,13 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.aiv* lei(std.aiv* b)
+	internal static unsafe std.aiv* ClearPointer(std.aiv* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe std.ae* lej(std.agp* b, std.ae* d)
+	internal static unsafe std.ae* CdVectorBegin(std.agp* b, std.ae* d)
 	{
 		cd* e = (cd*)*(int*)((nint)b + 4);
 		*(int*)d = 0;
@@ -43,25 +43,25 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe void leq()
+	internal static unsafe void DataViewStaticInitFreeCommandMapAtExit()
 	{
-		_atexit_m((delegate* <void>)(&ler));
+		_atexit_m((delegate* <void>)(&DataViewFreeCommandMap));
 	}
 
-	internal static unsafe void les()
+	internal static unsafe void DataViewStaticInitFreeCheckMapAtExit()
 	{
-		_atexit_m((delegate* <void>)(&leu));
+		_atexit_m((delegate* <void>)(&DataViewFreeCheckMap));
 	}
 
-	internal static void lev()
+	internal static void DataViewStaticInitCommandMaps()
 	{
-		eew = lfb();
+		DataViewCommandMapsCreated = DataViewCreateCommandMaps();
 	}
 
-	internal static unsafe int lfc(CmxwDataViewToolView* b, _mxCmdID* cmd)
+	internal static unsafe int DataViewQueryCommandEnabled(CmxwDataViewToolView* b, _mxCmdID* cmd)
 	{
 		int d;
-		if (obq((CmxItemUITearoff*)b, cmd) != 0)
+		if (ItemUITearoffQueryCommandEnabled((CmxItemUITearoff*)b, cmd) != 0)
 		{
 			d = 1;
 		}
@@ -72,10 +72,10 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe int lfd(CmxwDataViewToolView* b, _mxCmdID* cmd)
+	internal static unsafe int DataViewQueryCommandChecked(CmxwDataViewToolView* b, _mxCmdID* cmd)
 	{
 		int d;
-		if (obp((CmxItemUITearoff*)b, cmd) != 0)
+		if (ItemUITearoffQueryCommandChecked((CmxItemUITearoff*)b, cmd) != 0)
 		{
 			d = 1;
 		}
@@ -86,80 +86,80 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe AFX_MSGMAP* lfh(CmxwDataViewToolView* b)
+	internal static unsafe AFX_MSGMAP* DataViewGetMessageMap(CmxwDataViewToolView* b)
 	{
-		return lfi();
+		return DataViewGetThisMessageMap();
 	}
 
-	internal static unsafe void lfm(Microsoft.VisualC.MFC.awj* b)
+	internal static unsafe void DataViewControlDestroy(Microsoft.VisualC.MFC.awj* b)
 	{
-		nyu((CWnd*)b);
+		WndDestructor((CWnd*)b);
 	}
 
-	internal static unsafe int lfq(CmxwDataViewToolView* b, CDC* _dc)
+	internal static unsafe int DataViewOnEraseBkgnd(CmxwDataViewToolView* b, CDC* _dc)
 	{
 		return 1;
 	}
 
-	internal static unsafe void lfr(CmxwDataViewToolView* b, uint nType, int cx, int cy)
+	internal static unsafe void DataViewOnSize(CmxwDataViewToolView* b, uint nType, int cx, int cy)
 	{
-		lfv(b);
+		DataViewFitHostedControl(b);
 	}
 
-	internal static unsafe void lft(CmxwDataViewToolView* b, CWnd* d)
+	internal static unsafe void DataViewOnSetFocus(CmxwDataViewToolView* b, CWnd* d)
 	{
 	}
 
-	internal static unsafe void lfu(CmxwDataViewToolView* b)
+	internal static unsafe void DataViewOnDestroy(CmxwDataViewToolView* b)
 	{
 		RevokeDragDrop(*(int*)((nint)b + 32));
-		nyt((CWnd*)b);
+		WndOnDestroy((CWnd*)b);
 	}
 
-	internal static unsafe ImxwEBlock* lfy(CmxwDataViewToolView* b)
+	internal static unsafe ImxwEBlock* DataViewGetBlock(CmxwDataViewToolView* b)
 	{
 		return null;
 	}
 
-	internal static unsafe void lgc(CmxwDataViewToolView* b, ImxwEBlock* data, CniPoint* pos)
+	internal static unsafe void DataViewOnBlockAtPoint(CmxwDataViewToolView* b, ImxwEBlock* data, CniPoint* pos)
 	{
 	}
 
-	internal static unsafe void lgd(CmxwDataViewToolView* b)
+	internal static unsafe void DataViewCommitChanges(CmxwDataViewToolView* b)
 	{
 		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 140);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
-			e = jhl(d);
+			e = ControlSiteGetControl(d);
 		}
 		((NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e).CommitChanges();
 	}
 
-	internal static unsafe void lge(CmxwDataViewToolView* b, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 why)
+	internal static unsafe void DataViewSyncToState(CmxwDataViewToolView* b, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 why)
 	{
 		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 140);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
-			e = jhl(d);
+			e = ControlSiteGetControl(d);
 		}
 		((NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e).SyncToState();
 	}
 
-	internal static unsafe int lgf(CmxwDataViewToolView* b)
+	internal static unsafe int DataViewValidateState(CmxwDataViewToolView* b)
 	{
 		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 140);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
-			e = jhl(d);
+			e = ControlSiteGetControl(d);
 		}
 		((NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e).ValidateState();
 		return 0;
 	}
 
-	internal static unsafe awk* lgj(awk* b)
+	internal static unsafe awk* AwkInit(awk* b)
 	{
 		*(int*)((nint)b + 4) = 0;
 		*(int*)((nint)b + 8) = 0;
@@ -167,7 +167,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awe* lgm(std.awl* b, std.awe* d)
+	internal static unsafe std.awe* AwoPointerVectorBegin(std.awl* b, std.awe* d)
 	{
 		awo** e = (awo**)*(int*)((nint)b + 4);
 		*(int*)d = 0;
@@ -180,7 +180,7 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.awe* lgn(std.awl* b, std.awe* d)
+	internal static unsafe std.awe* AwoPointerVectorEnd(std.awl* b, std.awe* d)
 	{
 		awo** e = (awo**)*(int*)((nint)b + 8);
 		*(int*)d = 0;
@@ -193,28 +193,28 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.awf.iterator* lgr(std.awf* b, std.awf.iterator* d)
+	internal static unsafe std.awf.iterator* DataViewCmdMapEnd(std.awf* b, std.awf.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
 		*(int*)d = (int)b;
 		return d;
 	}
 
-	internal static unsafe std.awg.iterator* lgv(std.awg* b, std.awg.iterator* d)
+	internal static unsafe std.awg.iterator* DataViewCheckMapEnd(std.awg* b, std.awg.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
 		*(int*)d = (int)b;
 		return d;
 	}
 
-	internal static unsafe std.awf.iterator* lgx(std.awf.iterator* b)
+	internal static unsafe std.awf.iterator* DataViewCmdMapIteratorInit(std.awf.iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
 		return b;
 	}
 
-	internal static unsafe std.awf.const_iterator* lgz(std.awf.const_iterator* b)
+	internal static unsafe std.awf.const_iterator* DataViewCmdMapConstIteratorInit(std.awf.const_iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -222,7 +222,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lhc(std.awf.const_iterator* b, std.awf.const_iterator* _Right)
+	internal static unsafe bool DataViewCmdMapIteratorNotEquals(std.awf.const_iterator* b, std.awf.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -232,7 +232,7 @@ internal partial class Module1
 		return (byte)((byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awe* lhe(std.awe* b)
+	internal static unsafe std.awe* AwoPointerVectorIteratorInit(std.awe* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -240,7 +240,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lhh(std.awp* b, std.awp* _Right)
+	internal static unsafe bool AwoPointerVectorConstIteratorNotEquals(std.awp* b, std.awp* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -250,7 +250,7 @@ internal partial class Module1
 		return (byte)((byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awg.iterator* lhi(std.awg.iterator* b)
+	internal static unsafe std.awg.iterator* DataViewCheckMapIteratorInit(std.awg.iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -258,7 +258,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lhk(std.awg.const_iterator* b, std.awg.const_iterator* _Right)
+	internal static unsafe bool DataViewCheckMapIteratorNotEquals(std.awg.const_iterator* b, std.awg.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -268,13 +268,13 @@ internal partial class Module1
 		return (byte)((byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awr* lhl(std.awr* b)
+	internal static unsafe std.awr* ClearPointer(std.awr* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe std.awl* lhn(std.awl* b)
+	internal static unsafe std.awl* AwoPointerVectorInit(std.awl* b)
 	{
 		*(int*)((nint)b + 4) = 0;
 		*(int*)((nint)b + 8) = 0;
@@ -282,7 +282,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe void lho(std.awl* b)
+	internal static unsafe void AwoPointerVectorDestroy(std.awl* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		if (d != 0u)
@@ -294,7 +294,7 @@ internal partial class Module1
 		*(int*)((nint)b + 12) = 0;
 	}
 
-	internal static unsafe uint lhp(std.awl* b)
+	internal static unsafe uint AwoPointerVectorCapacity(std.awl* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -309,7 +309,7 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe uint lhq(std.awl* b)
+	internal static unsafe uint AwoPointerVectorSize(std.awl* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -324,33 +324,33 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe uint lhr(std.awl* b)
+	internal static unsafe uint AwoPointerVectorMaxSize(std.awl* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe void lhs(std.awl* b, awo** _First, awo** _Last)
+	internal static unsafe void AwoPointerVectorDestroyRange(std.awl* b, awo** _First, awo** _Last)
 	{
 	}
 
-	internal static unsafe void lhu(std.aws* b, awo** _Ptr, uint __unnamed001)
+	internal static unsafe void AwoPointerAllocatorDeallocate(std.aws* b, awo** _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe MaxCmdKey* lhw(std.awu._Node* _Pnode)
+	internal static unsafe MaxCmdKey* DataViewCmdMapNodeKey(std.awu._Node* _Pnode)
 	{
 		return (MaxCmdKey*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.awm* lhx(std.awu._Node* _Pnode)
+	internal static unsafe std.awm* DataViewCmdMapNodeValue(std.awu._Node* _Pnode)
 	{
 		return (std.awm*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.awf.iterator* lhz(std.awf* b, std.awf.iterator* d, MaxCmdKey* _Keyval)
+	internal static unsafe std.awf.iterator* DataViewCmdMapLowerBound(std.awf* b, std.awf.iterator* d, MaxCmdKey* _Keyval)
 	{
-		std.awu._Node* e = lje(b, _Keyval);
+		std.awu._Node* e = DataViewCmdMapLbound(b, _Keyval);
 		*(int*)d = 0;
 		*(int*)((nint)d + 4) = (int)e;
 		if (b == null)
@@ -361,24 +361,24 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.awu._Node** lia(std.awf* b)
+	internal static unsafe std.awu._Node** DataViewCmdMapLmost(std.awf* b)
 	{
 		return (std.awu._Node**)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.awv* lic(std.awv* b)
+	internal static unsafe std.awv* DataViewCmdMapAllocatorInit(std.awv* b)
 	{
 		return b;
 	}
 
-	internal static unsafe MaxCmdKey* lid(std.axb._Node* _Pnode)
+	internal static unsafe MaxCmdKey* DataViewCheckMapNodeKey(std.axb._Node* _Pnode)
 	{
 		return (MaxCmdKey*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.awg.iterator* lif(std.awg* b, std.awg.iterator* d, MaxCmdKey* _Keyval)
+	internal static unsafe std.awg.iterator* DataViewCheckMapLowerBound(std.awg* b, std.awg.iterator* d, MaxCmdKey* _Keyval)
 	{
-		std.axb._Node* e = ljq(b, _Keyval);
+		std.axb._Node* e = DataViewCheckMapLbound(b, _Keyval);
 		*(int*)d = 0;
 		*(int*)((nint)d + 4) = (int)e;
 		if (b == null)
@@ -389,12 +389,12 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.axc* lih(std.axc* b)
+	internal static unsafe std.axc* DataViewCheckMapAllocatorInit(std.axc* b)
 	{
 		return b;
 	}
 
-	internal static unsafe std.awf.iterator* lgx(std.awf.iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
+	internal static unsafe std.awf.iterator* DataViewCmdMapIteratorInit(std.awf.iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -406,14 +406,14 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awf.const_iterator* lhb(std.awf.const_iterator* b)
+	internal static unsafe std.awf.const_iterator* DataViewCmdMapConstIteratorPreIncrement(std.awf.const_iterator* b)
 	{
-		ljv(b);
+		DataViewCmdMapIteratorInc(b);
 		return b;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lii(std.awf.const_iterator* b, std.awf.const_iterator* _Right)
+	internal static unsafe bool DataViewCmdMapIteratorEquals(std.awf.const_iterator* b, std.awf.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -423,12 +423,12 @@ internal partial class Module1
 		return (byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awu._Node* lij(std.awf.const_iterator* b)
+	internal static unsafe std.awu._Node* DataViewCmdMapIteratorNode(std.awf.const_iterator* b)
 	{
 		return (std.awu._Node*)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.awe* lhe(std.awe* b, awo** _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.awe* AwoPointerVectorIteratorInit(std.awe* b, awo** _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -440,7 +440,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awp* lik(std.awp* b)
+	internal static unsafe std.awp* AwoPointerVectorConstIteratorInit(std.awp* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -448,7 +448,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lin(std.awp* b, std.awp* _Right)
+	internal static unsafe bool AwoPointerVectorConstIteratorEquals(std.awp* b, std.awp* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -458,7 +458,7 @@ internal partial class Module1
 		return (byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awg.iterator* lhi(std.awg.iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
+	internal static unsafe std.awg.iterator* DataViewCheckMapIteratorInit(std.awg.iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -470,7 +470,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awg.const_iterator* lio(std.awg.const_iterator* b)
+	internal static unsafe std.awg.const_iterator* DataViewCheckMapConstIteratorInit(std.awg.const_iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -478,7 +478,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool liq(std.awg.const_iterator* b, std.awg.const_iterator* _Right)
+	internal static unsafe bool DataViewCheckMapIteratorEquals(std.awg.const_iterator* b, std.awg.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -488,25 +488,25 @@ internal partial class Module1
 		return (byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.axb._Node* lir(std.awg.const_iterator* b)
+	internal static unsafe std.axb._Node* DataViewCheckMapIteratorNode(std.awg.const_iterator* b)
 	{
 		return (std.axb._Node*)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.axi* lis(std.axi* b)
+	internal static unsafe std.axi* ClearPointer(std.axi* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe std.axj* lit(std.axj* b)
+	internal static unsafe std.axj* ClearPointer(std.axj* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool liu(std.awl* b, uint _Capacity)
+	internal static unsafe bool AwoPointerVectorBuy(std.awl* b, uint _Capacity)
 	{
 		*(int*)((nint)b + 4) = 0;
 		*(int*)((nint)b + 8) = 0;
@@ -517,16 +517,16 @@ internal partial class Module1
 		}
 		if (1073741823u < _Capacity)
 		{
-			lht();
+			AwoPointerVectorThrowTooLong();
 		}
-		awo** d = lhv((std.aws*)b, _Capacity);
+		awo** d = AwoPointerAllocatorAllocate((std.aws*)b, _Capacity);
 		*(int*)((nint)b + 4) = (int)d;
 		*(int*)((nint)b + 8) = (int)d;
 		*(int*)((nint)b + 12) = (int)((int)_Capacity * 4 + (nint)d);
 		return true;
 	}
 
-	internal static unsafe void liv(std.awl* b)
+	internal static unsafe void AwoPointerVectorTidy(std.awl* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		if (d != 0u)
@@ -538,115 +538,115 @@ internal partial class Module1
 		*(int*)((nint)b + 12) = 0;
 	}
 
-	internal static unsafe std.axk* liw(std.axk* b, std.aws* _Al)
+	internal static unsafe std.axk* AwoPointerVectorBaseInit(std.axk* b, std.aws* _Al)
 	{
 		return b;
 	}
 
-	internal static unsafe std.aws* lix(std.aws* b)
+	internal static unsafe std.aws* AwoPointerAllocatorInit(std.aws* b)
 	{
 		return b;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.aws* lix(std.aws* b, std.aws* d)
+	internal static unsafe std.aws* AwoPointerAllocatorInit(std.aws* b, std.aws* d)
 	{
 		return b;
 	}
 
-	internal static unsafe uint liy(std.aws* b)
+	internal static unsafe uint AwoPointerAllocatorMaxSize(std.aws* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe std.awu._Node** liz(std.awu._Node* _Pnode)
+	internal static unsafe std.awu._Node** DataViewCmdMapNodeLeft(std.awu._Node* _Pnode)
 	{
 		return (std.awu._Node**)_Pnode;
 	}
 
-	internal static unsafe std.awu._Node** lja(std.awu._Node* _Pnode)
+	internal static unsafe std.awu._Node** DataViewCmdMapNodeParent(std.awu._Node* _Pnode)
 	{
 		return (std.awu._Node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe std.awu._Node** ljb(std.awu._Node* _Pnode)
+	internal static unsafe std.awu._Node** DataViewCmdMapNodeRight(std.awu._Node* _Pnode)
 	{
 		return (std.awu._Node**)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.axl* ljf(std.axl* b, std.bp* _Parg, std.awv* _Al)
+	internal static unsafe std.axl* DataViewCmdMapTreeInit(std.axl* b, std.bp* _Parg, std.awv* _Al)
 	{
 		std.bp d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe MaxCmdKey* ljg(std.awm* _Val)
+	internal static unsafe MaxCmdKey* DataViewCmdMapValueKey(std.awm* _Val)
 	{
 		return (MaxCmdKey*)_Val;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.awv* lic(std.awv* b, std.awv* d)
+	internal static unsafe std.awv* DataViewCmdMapAllocatorInit(std.awv* b, std.awv* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void ljh(std.axn* b, std.awu._Node* _Ptr, uint __unnamed001)
+	internal static unsafe void DataViewCmdMapNodeAllocatorDeallocate(std.axn* b, std.awu._Node* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void lji(std.axo* b, std.awu._Node** _Ptr)
+	internal static unsafe void DataViewCmdMapNodePtrAllocatorDestroy(std.axo* b, std.awu._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe std.axb._Node** ljj(std.axb._Node* _Pnode)
+	internal static unsafe std.axb._Node** DataViewCheckMapNodeLeft(std.axb._Node* _Pnode)
 	{
 		return (std.axb._Node**)_Pnode;
 	}
 
-	internal static unsafe std.axb._Node** ljk(std.axb._Node* _Pnode)
+	internal static unsafe std.axb._Node** DataViewCheckMapNodeParent(std.axb._Node* _Pnode)
 	{
 		return (std.axb._Node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe std.axb._Node** ljl(std.axb._Node* _Pnode)
+	internal static unsafe std.axb._Node** DataViewCheckMapNodeRight(std.axb._Node* _Pnode)
 	{
 		return (std.axb._Node**)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.awq* ljm(std.axb._Node* _Pnode)
+	internal static unsafe std.awq* DataViewCheckMapNodeValue(std.axb._Node* _Pnode)
 	{
 		return (std.awq*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.axp* ljr(std.axp* b, std.bp* _Parg, std.axc* _Al)
+	internal static unsafe std.axp* DataViewCheckMapTreeInit(std.axp* b, std.bp* _Parg, std.axc* _Al)
 	{
 		std.bp d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe MaxCmdKey* ljs(std.awq* _Val)
+	internal static unsafe MaxCmdKey* DataViewCheckMapValueKey(std.awq* _Val)
 	{
 		return (MaxCmdKey*)_Val;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.axc* lih(std.axc* b, std.axc* d)
+	internal static unsafe std.axc* DataViewCheckMapAllocatorInit(std.axc* b, std.axc* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void ljt(std.axr* b, std.axb._Node* _Ptr, uint __unnamed001)
+	internal static unsafe void DataViewCheckMapNodeAllocatorDeallocate(std.axr* b, std.axb._Node* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void lju(std.axs* b, std.axb._Node** _Ptr)
+	internal static unsafe void DataViewCheckMapNodePtrAllocatorDestroy(std.axs* b, std.axb._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe std.awf.const_iterator* lgz(std.awf.const_iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
+	internal static unsafe std.awf.const_iterator* DataViewCmdMapConstIteratorInit(std.awf.const_iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -658,7 +658,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awp* lik(std.awp* b, awo** _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.awp* AwoPointerVectorConstIteratorInit(std.awp* b, awo** _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -670,7 +670,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awg.const_iterator* lio(std.awg.const_iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
+	internal static unsafe std.awg.const_iterator* DataViewCheckMapConstIteratorInit(std.awg.const_iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -682,65 +682,65 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe sbyte* ljw(std.awu._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCmdMapNodeIsNil(std.awu._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 73);
 	}
 
-	internal static unsafe std.awu._Node** ljz(std.awf* b)
+	internal static unsafe std.awu._Node** DataViewCmdMapRmost(std.awf* b)
 	{
 		return (std.awu._Node**)(*(int*)((nint)b + 4) + 8);
 	}
 
-	internal static unsafe std.awu._Node** lka(std.awf* b)
+	internal static unsafe std.awu._Node** DataViewCmdMapRoot(std.awf* b)
 	{
 		return (std.awu._Node**)(*(int*)((nint)b + 4) + 4);
 	}
 
-	internal static unsafe std.axt* lkc(std.axt* b, std.bp* _Parg, std.awv* _Al)
+	internal static unsafe std.axt* DataViewCmdMapTreeInit(std.axt* b, std.bp* _Parg, std.awv* _Al)
 	{
 		std.bp d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe sbyte* lkd(std.axb._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCheckMapNodeIsNil(std.axb._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 81);
 	}
 
-	internal static unsafe std.axb._Node** lkf(std.awg* b)
+	internal static unsafe std.axb._Node** DataViewCheckMapLmost(std.awg* b)
 	{
 		return (std.axb._Node**)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.axb._Node** lkg(std.awg* b)
+	internal static unsafe std.axb._Node** DataViewCheckMapRmost(std.awg* b)
 	{
 		return (std.axb._Node**)(*(int*)((nint)b + 4) + 8);
 	}
 
-	internal static unsafe std.axb._Node** lkh(std.awg* b)
+	internal static unsafe std.axb._Node** DataViewCheckMapRoot(std.awg* b)
 	{
 		return (std.axb._Node**)(*(int*)((nint)b + 4) + 4);
 	}
 
-	internal static unsafe std.axu* lkj(std.axu* b, std.bp* _Parg, std.axc* _Al)
+	internal static unsafe std.axu* DataViewCheckMapTreeInit(std.axu* b, std.bp* _Parg, std.axc* _Al)
 	{
 		std.bp d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe sbyte* lkm(std.awu._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCmdMapNodeColor(std.awu._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 72);
 	}
 
-	internal static unsafe std.awu* lkr(std.awu* b, std.bp* _Parg, std.awv* _Al)
+	internal static unsafe std.awu* DataViewCmdMapTreeInit(std.awu* b, std.bp* _Parg, std.awv* _Al)
 	{
 		std.bp d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe void lku(std.axo* b, std.awu._Node** _Ptr, std.awu._Node** _Val)
+	internal static unsafe void DataViewCmdMapNodePtrAllocatorConstruct(std.axo* b, std.awu._Node** _Ptr, std.awu._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -748,19 +748,19 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe sbyte* lkv(std.axb._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCheckMapNodeColor(std.axb._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 80);
 	}
 
-	internal static unsafe void lkw(std.awg* b, std.axb._Node* _Rootnode)
+	internal static unsafe void DataViewCheckMapErase(std.awg* b, std.axb._Node* _Rootnode)
 	{
 		std.axb._Node* d = _Rootnode;
 		if (*(sbyte*)((nint)_Rootnode + 81) == 0)
 		{
 			do
 			{
-				lkw(b, (std.axb._Node*)*(int*)((nint)d + 8));
+				DataViewCheckMapErase(b, (std.axb._Node*)*(int*)((nint)d + 8));
 				d = (std.axb._Node*)*(int*)d;
 				delete((void*)_Rootnode);
 				_Rootnode = d;
@@ -769,17 +769,17 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.axb* llb(std.axb* b, std.bp* _Parg, std.axc* _Al)
+	internal static unsafe std.axb* DataViewCheckMapTreeInit(std.axb* b, std.bp* _Parg, std.axc* _Al)
 	{
 		std.bp d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe void lld(std.axr* b, std.axb._Node* _Ptr)
+	internal static unsafe void DataViewCheckMapNodeAllocatorDestroy(std.axr* b, std.axb._Node* _Ptr)
 	{
 	}
 
-	internal static unsafe void lle(std.axs* b, std.axb._Node** _Ptr, std.axb._Node** _Val)
+	internal static unsafe void DataViewCheckMapNodePtrAllocatorConstruct(std.axs* b, std.axb._Node** _Ptr, std.axb._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -787,146 +787,146 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.awf.iterator* lkk(std.awf.iterator* b)
+	internal static unsafe std.awf.iterator* DataViewCmdMapIteratorPreIncrement(std.awf.iterator* b)
 	{
-		ljv((std.awf.const_iterator*)b);
+		DataViewCmdMapIteratorInc((std.awf.const_iterator*)b);
 		return b;
 	}
 
-	internal static unsafe std.awg.iterator* lkl(std.awg.iterator* b)
+	internal static unsafe std.awg.iterator* DataViewCheckMapIteratorPreIncrement(std.awg.iterator* b)
 	{
-		lli((std.awg.const_iterator*)b);
+		DataViewCheckMapIteratorInc((std.awg.const_iterator*)b);
 		return b;
 	}
 
-	internal static unsafe std.axm* llf(std.axm* b, std.bp _Parg)
-	{
-		return b;
-	}
-
-	internal static unsafe std.axq* llg(std.axq* b, std.bp _Parg)
+	internal static unsafe std.axm* DataViewCmdMapTraitsInit(std.axm* b, std.bp _Parg)
 	{
 		return b;
 	}
 
-	internal static unsafe std.awg.const_iterator* llh(std.awg.const_iterator* b)
+	internal static unsafe std.axq* DataViewCheckMapTraitsInit(std.axq* b, std.bp _Parg)
 	{
-		lli(b);
 		return b;
 	}
 
-	internal static unsafe std._Nonscalar_ptr_iterator_tag llj(cd** b, cd** d)
+	internal static unsafe std.awg.const_iterator* DataViewCheckMapConstIteratorPreIncrement(std.awg.const_iterator* b)
+	{
+		DataViewCheckMapIteratorInc(b);
+		return b;
+	}
+
+	internal static unsafe std._Nonscalar_ptr_iterator_tag PointerCategory(cd** b, cd** d)
 	{
 		std._Nonscalar_ptr_iterator_tag e;
 		return e;
 	}
 
-	internal static unsafe cd* lln(cd** _It)
+	internal static unsafe cd* Unwrap(cd** _It)
 	{
 		return (cd*)*(int*)_It;
 	}
 
-	internal static unsafe void llo(cd* _First, cd* _Last, cd* _Val)
+	internal static unsafe void Fill(cd* _First, cd* _Last, cd* _Val)
 	{
 		if ((nint)_First != (nint)_Last)
 		{
 			do
 			{
-				lnj(_First, _Val);
+				CdAssign(_First, _Val);
 				_First = (cd*)((nint)_First + 4);
 			}
 			while ((nint)_First != (nint)_Last);
 		}
 	}
 
-	internal static unsafe std.random_access_iterator_tag* llp(std.random_access_iterator_tag* b, cd** d, cd** e)
+	internal static unsafe std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag* b, cd** d, cd** e)
 	{
 		return b;
 	}
 
-	internal static unsafe std._Undefined_move_tag llq(cd** b)
+	internal static unsafe std._Undefined_move_tag MoveCategory(cd** b)
 	{
 		std._Undefined_move_tag d;
 		return d;
 	}
 
-	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView llt(Microsoft.VisualC.MFC.awj* b)
+	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView DataViewGetControl(Microsoft.VisualC.MFC.awj* b)
 	{
 		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 80);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
-			e = jhl(d);
+			e = ControlSiteGetControl(d);
 		}
 		return (NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e;
 	}
 
-	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView llu(Microsoft.VisualC.MFC.awj* b)
+	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView DataViewControlOperatorArrow(Microsoft.VisualC.MFC.awj* b)
 	{
 		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 80);
 		System.Windows.Forms.Control? e = null;
 		if (d != null)
 		{
-			e = jhl(d);
+			e = ControlSiteGetControl(d);
 		}
 		return (NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e;
 	}
 
-	internal static unsafe axv* llw(axv* b)
+	internal static unsafe axv* ChooseDataDropTargetPtrInit(axv* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe CmxwChooseDataDropTarget* llz(axv* b)
+	internal static unsafe CmxwChooseDataDropTarget* ChooseDataDropTargetPtrGet(axv* b)
 	{
 		return (CmxwChooseDataDropTarget*)*(int*)b;
 	}
 
-	internal static unsafe CmxwChooseDataDropTarget* lma(axv* b)
+	internal static unsafe CmxwChooseDataDropTarget* ChooseDataDropTargetPtrDereference(axv* b)
 	{
 		return (CmxwChooseDataDropTarget*)*(int*)b;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lme(axw* b)
+	internal static unsafe bool EData7PtrIsNull(axw* b)
 	{
 		return (byte)((*(int*)b == 0) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe ImxwEData7* lmf(axw* b)
+	internal static unsafe ImxwEData7* EData7PtrGet(axw* b)
 	{
 		return (ImxwEData7*)*(int*)b;
 	}
 
-	internal static unsafe void lmj(awo** _First, awo** _Last, std.aws* _Al)
+	internal static unsafe void DestroyRange(awo** _First, awo** _Last, std.aws* _Al)
 	{
 	}
 
-	internal static unsafe void lml(std.awu._Node** _Ptr)
+	internal static unsafe void DataViewCmdMapNodePtrDestroy(std.awu._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe void lmm(std.axb._Node** _Ptr)
+	internal static unsafe void DataViewCheckMapNodePtrDestroy(std.axb._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe std.axo* lmn(std.axo* b, std.awv* d)
-	{
-		return b;
-	}
-
-	internal static unsafe std.axs* lmo(std.axs* b, std.axc* d)
+	internal static unsafe std.axo* DataViewCmdMapNodePtrAllocatorInit(std.axo* b, std.awv* d)
 	{
 		return b;
 	}
 
-	internal static unsafe std.axn* lmp(std.axn* b, std.awv* d)
+	internal static unsafe std.axs* DataViewCheckMapNodePtrAllocatorInit(std.axs* b, std.axc* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void lms(std.awu._Node** _Ptr, std.awu._Node** _Val)
+	internal static unsafe std.axn* DataViewCmdMapNodeAllocatorInit(std.axn* b, std.awv* d)
+	{
+		return b;
+	}
+
+	internal static unsafe void StoreNode(std.awu._Node** _Ptr, std.awu._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -934,16 +934,16 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.axr* lmt(std.axr* b, std.axc* d)
+	internal static unsafe std.axr* DataViewCheckMapNodeAllocatorInit(std.axr* b, std.axc* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void lmv(std.axb._Node* _Ptr)
+	internal static unsafe void DataViewCheckMapNodeDestroy(std.axb._Node* _Ptr)
 	{
 	}
 
-	internal static unsafe void lmw(std.axb._Node** _Ptr, std.axb._Node** _Val)
+	internal static unsafe void StoreNode(std.axb._Node** _Ptr, std.axb._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -956,39 +956,39 @@ internal partial class Module1
 		return 0;
 	}
 
-	internal static unsafe cd* lln(cd** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+	internal static unsafe cd* Unwrap(cd** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
 		return (cd*)*(int*)_It;
 	}
 
-	internal static unsafe std._Scalar_ptr_iterator_tag lns(awo*** b, awo*** d)
+	internal static unsafe std._Scalar_ptr_iterator_tag PointerCategory(awo*** b, awo*** d)
 	{
 		std._Scalar_ptr_iterator_tag e;
 		return e;
 	}
 
-	internal static unsafe void lmj(awo** _First, awo** _Last, std.aws* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+	internal static unsafe void DestroyRange(awo** _First, awo** _Last, std.aws* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool lnx(cd* b, cd* other)
+	internal static unsafe bool CdNotEquals(cd* b, cd* other)
 	{
-		return (byte)((!lod(b, *(int*)other)) ? 1 : 0) != 0;
+		return (byte)((!CdEquals(b, *(int*)other)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe awo** loa(std.awe* _It)
+	internal static unsafe awo** Unwrap(std.awe* _It)
 	{
 		return (awo**)*(int*)((nint)_It + 4);
 	}
 
-	internal static unsafe std._Undefined_move_tag lob(awo*** b)
+	internal static unsafe std._Undefined_move_tag MoveCategory(awo*** b)
 	{
 		std._Undefined_move_tag d;
 		return d;
 	}
 
-	internal static unsafe awo** loc(awo** _First, awo** _Last, awo** _Dest, std.aws* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal static unsafe awo** UninitMove(awo** _First, awo** _Last, awo** _Dest, std.aws* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int b;
 		uint d = (uint)(int)((nint)_Last - (nint)_First >> 2);
@@ -1001,12 +1001,12 @@ internal partial class Module1
 		return (awo**)e;
 	}
 
-	internal static unsafe awo** lof(std.awe* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
+	internal static unsafe awo** Unwrap(std.awe* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
 	{
 		return (awo**)*(int*)((nint)_It + 4);
 	}
 
-	internal static unsafe awo** log(awo** _First, awo** _Last, awo** _Dest, std.aws* _Al)
+	internal static unsafe awo** UninitCopy(awo** _First, awo** _Last, awo** _Dest, std.aws* _Al)
 	{
 		int b;
 		uint d = (uint)(int)((nint)_Last - (nint)_First >> 2);
@@ -1019,17 +1019,17 @@ internal partial class Module1
 		return (awo**)e;
 	}
 
-	internal static unsafe awo** loh(std.awe* b)
+	internal static unsafe awo** AwoPointerVectorIteratorBase(std.awe* b)
 	{
 		return (awo**)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe awo** loj(awo*** _It)
+	internal static unsafe awo** Unwrap(awo*** _It)
 	{
 		return (awo**)*(int*)_It;
 	}
 
-	internal static unsafe awo** lok(awo** _First, awo** _Last, awo** _Dest, std.aws* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal static unsafe awo** UninitCopy(awo** _First, awo** _Last, awo** _Dest, std.aws* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int b;
 		uint d = (uint)(int)((nint)_Last - (nint)_First >> 2);
@@ -1042,12 +1042,12 @@ internal partial class Module1
 		return (awo**)e;
 	}
 
-	internal static unsafe awo** loj(awo*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
+	internal static unsafe awo** Unwrap(awo*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
 		return (awo**)*(int*)_It;
 	}
 
-	internal static unsafe uint lon(std.agp* b)
+	internal static unsafe uint CdVectorSize(std.agp* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -1062,7 +1062,7 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe uint loo(std.agp* b)
+	internal static unsafe uint CdVectorCapacity(std.agp* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -1077,7 +1077,7 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe int los(std.ae* b, std.aip* _Right)
+	internal static unsafe int CdVectorIteratorDifference(std.ae* b, std.aip* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -1087,7 +1087,7 @@ internal partial class Module1
 		return *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
 	}
 
-	internal static unsafe int lot(std.aip* b, std.aip* _Right)
+	internal static unsafe int CdVectorIteratorDifference(std.aip* b, std.aip* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -1097,37 +1097,37 @@ internal partial class Module1
 		return *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
 	}
 
-	internal static unsafe uint low(std.agp* b)
+	internal static unsafe uint CdVectorMaxSize(std.agp* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe uint lox(std.il* b)
+	internal static unsafe uint CdAllocatorMaxSize(std.il* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe void lpa(std.il* b, cd* _Ptr, uint __unnamed001)
+	internal static unsafe void CdAllocatorDeallocate(std.il* b, cd* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void lpe(cd* _First, cd* _Last, cd* _Val)
+	internal static unsafe void FillRange(cd* _First, cd* _Last, cd* _Val)
 	{
 		cd* b = _First;
 		if ((nint)_First != (nint)_Last)
 		{
 			do
 			{
-				lnj(b, _Val);
+				CdAssign(b, _Val);
 				b = (cd*)((nint)b + 4);
 			}
 			while ((nint)b != (nint)_Last);
 		}
 	}
 
-	internal static unsafe void lpi(std.agp* b)
+	internal static unsafe void CdVectorDestroy(std.agp* b)
 	{
-		lpj(b);
+		CdVectorTidy(b);
 	}
 }

@@ -31,16 +31,16 @@ internal partial class Module1
 		internal const int VoidMinMaxInfo = 7;
 	}
 
-	internal static unsafe AFX_MSGMAP* lfi()
+	internal static unsafe AFX_MSGMAP* DataViewGetThisMessageMap()
 	{
 		if (dataViewMessageMap == null)
 		{
 			dataViewMessageMap = ViewMessageMap(
 				ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CmxwDataViewToolView*, tagCREATESTRUCTW*, int>)&DataViewOnCreate,
-				ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwDataViewToolView*, CDC*, int>)&lfq,
-				ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwDataViewToolView*, uint, int, int, void>)&lfr,
-				ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwDataViewToolView*, CWnd*, void>)&lft,
-				ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwDataViewToolView*, void>)&lfu);
+				ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwDataViewToolView*, CDC*, int>)&DataViewOnEraseBkgnd,
+				ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwDataViewToolView*, uint, int, int, void>)&DataViewOnSize,
+				ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwDataViewToolView*, CWnd*, void>)&DataViewOnSetFocus,
+				ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwDataViewToolView*, void>)&DataViewOnDestroy);
 		}
 		return dataViewMessageMap;
 	}
@@ -62,7 +62,7 @@ internal partial class Module1
 		return (AFX_MSGMAP*)map;
 	}
 
-	internal static unsafe void lfv(CmxwDataViewToolView* b)
+	internal static unsafe void DataViewFitHostedControl(CmxwDataViewToolView* b)
 	{
 		FitHostedControl((CWnd*)b, (CWnd*)((nint)b + DataViewControlOffset));
 	}
@@ -74,7 +74,7 @@ internal partial class Module1
 		{
 			int* rect = stackalloc int[4];
 			GetClientRect((HWND__*)*(int*)((nint)view + 32), (tagRECT*)rect);
-			jhl((Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)holder + 80)).SetBounds(rect[0], rect[1], rect[2] - rect[0], rect[3] - rect[1]);
+			ControlSiteGetControl((Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)holder + 80)).SetBounds(rect[0], rect[1], rect[2] - rect[0], rect[3] - rect[1]);
 		}
 	}
 
@@ -89,7 +89,7 @@ internal partial class Module1
 
 	internal static unsafe int DataViewOnCreate(CmxwDataViewToolView* b, tagCREATESTRUCTW* cs)
 	{
-		if (nys((CWnd*)b) == -1)
+		if (WndDefault((CWnd*)b) == -1)
 		{
 			return -1;
 		}
@@ -107,12 +107,12 @@ internal partial class Module1
 		return control;
 	}
 
-	internal static void lht()
+	internal static void AwoPointerVectorThrowTooLong()
 	{
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static unsafe awo** lhv(std.aws* b, uint _Count)
+	internal static unsafe awo** AwoPointerAllocatorAllocate(std.aws* b, uint _Count)
 	{
 		if (1073741823u < _Count)
 		{
@@ -121,32 +121,32 @@ internal partial class Module1
 		return (awo**)@new(_Count * 4);
 	}
 
-	internal static unsafe void ljv(std.awf.const_iterator* b)
+	internal static unsafe void DataViewCmdMapIteratorInc(std.awf.const_iterator* b)
 	{
 		TreeIteratorInc((byte*)b, 73);
 	}
 
-	internal static unsafe void lli(std.awg.const_iterator* b)
+	internal static unsafe void DataViewCheckMapIteratorInc(std.awg.const_iterator* b)
 	{
 		TreeIteratorInc((byte*)b, 81);
 	}
 
-	internal static unsafe void lnj(cd* b, cd* _Right)
+	internal static unsafe void CdAssign(cd* b, cd* _Right)
 	{
 		*(int*)b = *(int*)_Right;
 	}
 
-	internal static unsafe bool lod(cd* b, int _Right)
+	internal static unsafe bool CdEquals(cd* b, int _Right)
 	{
 		return *(int*)b == _Right;
 	}
 
-	internal static unsafe void lpj(std.agp* b)
+	internal static unsafe void CdVectorTidy(std.agp* b)
 	{
 		int first = *(int*)((nint)b + 4);
 		if (first != 0)
 		{
-			lpa((std.il*)b, (cd*)first, loo(b));
+			CdAllocatorDeallocate((std.il*)b, (cd*)first, CdVectorCapacity(b));
 		}
 		*(int*)((nint)b + 4) = 0;
 		*(int*)((nint)b + 8) = 0;

@@ -18,9 +18,9 @@
 
         internal static unsafe int CreateToolViews(CmxwBaseEventViewer* viewer, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
         {
-            bfg* views = nbs(outer, toolViews);
+            bfg* views = EventViewerToolViewsCreateInstance(outer, toolViews);
             CmxwBaseEventViewer* tool = (CmxwBaseEventViewer*)((byte*)viewer - 4);
-            oaz((CmxwToolViews*)views, (CmxwTool*)tool, container);
+            ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
             *(CmxwBaseEventViewer**)((byte*)views + ToolViewsToolOffset) = tool;
             return 0;
         }
@@ -42,14 +42,14 @@
             {
                 ClearView(view);
             }
-            nbo(viewer, 219u);
+            EventViewerNotifyToolUpdate(viewer, 219u);
         }
 
         internal static unsafe void OnShow(CmxwBaseEventViewer* viewer, [MarshalAs(UnmanagedType.U1)] bool visible)
         {
             if (visible)
             {
-                nbo(viewer, 219u);
+                EventViewerNotifyToolUpdate(viewer, 219u);
             }
         }
 
@@ -83,7 +83,7 @@
 
         internal static unsafe void InitializeToolViews(bfg* views, CmxwBaseEventViewer* tool, ImxwToolViewsContainer* container)
         {
-            oaz((CmxwToolViews*)views, (CmxwTool*)tool, container);
+            ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
             *(CmxwBaseEventViewer**)((byte*)views + ToolViewsToolOffset) = tool;
         }
 
@@ -95,12 +95,12 @@
 
         internal static unsafe int QueryCommandEnabled(CmxwEventView* view, _mxCmdID* cmd)
         {
-            return obq((CmxItemUITearoff*)view, cmd) != 0 ? 1 : 0;
+            return ItemUITearoffQueryCommandEnabled((CmxItemUITearoff*)view, cmd) != 0 ? 1 : 0;
         }
 
         internal static unsafe int QueryCommandChecked(CmxwEventView* view, _mxCmdID* cmd)
         {
-            return obp((CmxItemUITearoff*)view, cmd) != 0 ? 1 : 0;
+            return ItemUITearoffQueryCommandChecked((CmxItemUITearoff*)view, cmd) != 0 ? 1 : 0;
         }
 
         internal static unsafe int OnEraseBackground(CmxwEventView* view, CDC* dc)
@@ -110,7 +110,7 @@
 
         internal static unsafe void OnSize(CmxwEventView* view, uint type, int width, int height)
         {
-            nfs(view);
+            EventViewResizeControl(view);
         }
 
         internal static unsafe Control GetViewControl(CmxwEventView* view)
@@ -119,7 +119,7 @@
             Control control = null;
             if (site != null)
             {
-                control = jhl(site);
+                control = ControlSiteGetControl(site);
             }
             return control;
         }
@@ -135,7 +135,7 @@
             ((EventViewer)GetViewControl(view)).GoToItemSource -= new EventItem.GoToEventSourceHandler(GetDelegateProxy(delegateMap, view).OnGoToItem);
             ((EventViewer)GetViewControl(view)).ViewCleared -= new EventHandler(GetDelegateProxy(delegateMap, view).OnViewCleared);
             ((EventViewer)GetViewControl(view)).ItemDoubleClicked -= new EventHandler(GetDelegateProxy(delegateMap, view).OnItemDoubleClicked);
-            nyt((CWnd*)view);
+            WndOnDestroy((CWnd*)view);
         }
 
         internal static unsafe void ClearView(CmxwEventView* view)

@@ -10,14 +10,14 @@ internal partial class Module1
     private const int EventToolViewsSize = 132;
     private const int EventViewSize = 244;
 
-    internal static unsafe bfg* nbs(IUnknown* outer, IUnknown** toolViews)
+    internal static unsafe bfg* EventViewerToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
     {
         bfg* views = (bfg*)@new(EventToolViewsSize);
         *toolViews = (IUnknown*)views;
         return views;
     }
 
-    internal static unsafe void nbo(CmxwBaseEventViewer* viewer, uint hint)
+    internal static unsafe void EventViewerNotifyToolUpdate(CmxwBaseEventViewer* viewer, uint hint)
     {
         CmxwEventView* view = *(CmxwEventView**)((byte*)viewer + BaseViewerEventViewOffset);
         if (view != null)
@@ -26,7 +26,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void nfs(CmxwEventView* view)
+    internal static unsafe void EventViewResizeControl(CmxwEventView* view)
     {
         if (IsViewCreated(view))
         {

@@ -8,61 +8,61 @@ using MFC = Microsoft.VisualC.MFC;
 
 internal partial class Module1
 {
-  internal static unsafe std.bcj* moh(std.bcj* self, std.bp _Parg)
+  internal static unsafe std.bcj* PropertiesCmdMapTraitsInit(std.bcj* self, std.bp _Parg)
   {
     return self;
   }
 
-  internal static unsafe std.bcn* moi(std.bcn* self, std.bp _Parg)
+  internal static unsafe std.bcn* PropertiesCheckMapTraitsInit(std.bcn* self, std.bp _Parg)
   {
     return self;
   }
 
-  internal static unsafe std.bbd.const_iterator* moj(std.bbd.const_iterator* self)
+  internal static unsafe std.bbd.const_iterator* PropertiesCheckMapConstIteratorInc(std.bbd.const_iterator* self)
   {
-    mok(self);
+    PropertiesCheckMapIteratorInc(self);
     return self;
   }
 
-  internal static unsafe PropertyView mom(MFC.bbg* self)
+  internal static unsafe PropertyView PropertiesViewGetControl(MFC.bbg* self)
   {
     MFC.CWinFormsControlSite* site = (MFC.CWinFormsControlSite*)*(int*)((nint)self + 80);
     Control control = null;
     if (site != null)
     {
-      control = jhl(site);
+      control = ControlSiteGetControl(site);
     }
     return (PropertyView)control;
   }
 
-  internal static unsafe void mop(bbl** _First, bbl** _Last, std.bbp* _Al)
+  internal static unsafe void DestroyRange(bbl** _First, bbl** _Last, std.bbp* _Al)
   {
   }
 
-  internal static unsafe void mor(std.bbr._Node** _Ptr)
+  internal static unsafe void PropertiesCmdMapNodePtrDestroy(std.bbr._Node** _Ptr)
   {
   }
 
-  internal static unsafe void mos(std.bby._Node** _Ptr)
+  internal static unsafe void PropertiesCheckMapNodePtrDestroy(std.bby._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.bcl* mot(std.bcl* self, std.bbs* other)
-  {
-    return self;
-  }
-
-  internal static unsafe std.bcp* mou(std.bcp* self, std.bbz* other)
+  internal static unsafe std.bcl* PropertiesCmdMapNodePtrAllocatorInit(std.bcl* self, std.bbs* other)
   {
     return self;
   }
 
-  internal static unsafe std.bck* mov(std.bck* self, std.bbs* other)
+  internal static unsafe std.bcp* PropertiesCheckMapNodePtrAllocatorInit(std.bcp* self, std.bbz* other)
   {
     return self;
   }
 
-  internal static unsafe void moy(std.bbr._Node** _Ptr, std.bbr._Node** _Val)
+  internal static unsafe std.bck* PropertiesCmdMapNodeAllocatorInit(std.bck* self, std.bbs* other)
+  {
+    return self;
+  }
+
+  internal static unsafe void StoreNode(std.bbr._Node** _Ptr, std.bbr._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -70,16 +70,16 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe std.bco* moz(std.bco* self, std.bbz* other)
+  internal static unsafe std.bco* PropertiesCheckMapNodeAllocatorInit(std.bco* self, std.bbz* other)
   {
     return self;
   }
 
-  internal static unsafe void mpb(std.bby._Node* _Ptr)
+  internal static unsafe void PropertiesCheckMapNodeDestroy(std.bby._Node* _Ptr)
   {
   }
 
-  internal static unsafe void mpc(std.bby._Node** _Ptr, std.bby._Node** _Val)
+  internal static unsafe void StoreNode(std.bby._Node** _Ptr, std.bby._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -87,37 +87,37 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe PropertyView mph(MFC.bbg* self)
+  internal static unsafe PropertyView PropertiesViewControlOperator(MFC.bbg* self)
   {
     MFC.CWinFormsControlSite* site = (MFC.CWinFormsControlSite*)*(int*)((nint)self + 80);
     Control control = null;
     if (site != null)
     {
-      control = jhl(site);
+      control = ControlSiteGetControl(site);
     }
     return (PropertyView)control;
   }
 
-  internal static unsafe std._Scalar_ptr_iterator_tag mpk(bbl*** self, bbl*** other)
+  internal static unsafe std._Scalar_ptr_iterator_tag PointerCategory(bbl*** self, bbl*** other)
   {
     return default(std._Scalar_ptr_iterator_tag);
   }
 
-  internal static unsafe void mop(bbl** _First, bbl** _Last, std.bbp* _Al, std._Scalar_ptr_iterator_tag tag)
+  internal static unsafe void DestroyRange(bbl** _First, bbl** _Last, std.bbp* _Al, std._Scalar_ptr_iterator_tag tag)
   {
   }
 
-  internal static unsafe bbl** mpl(std.bbb* _It)
+  internal static unsafe bbl** Unwrap(std.bbb* _It)
   {
     return (bbl**)*(int*)((nint)_It + 4);
   }
 
-  internal static unsafe std._Undefined_move_tag mpm(bbl*** self)
+  internal static unsafe std._Undefined_move_tag MoveCategory(bbl*** self)
   {
     return default(std._Undefined_move_tag);
   }
 
-  internal static unsafe bbl** mpn(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+  internal static unsafe bbl** UninitMove(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
   {
     uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
     int byteCount = (int)count * 4;
@@ -129,12 +129,12 @@ internal partial class Module1
     return (bbl**)end;
   }
 
-  internal static unsafe bbl** mpo(std.bbb* _It, std._Different_checked_iterator_base_type_tag tag)
+  internal static unsafe bbl** Unwrap(std.bbb* _It, std._Different_checked_iterator_base_type_tag tag)
   {
     return (bbl**)*(int*)((nint)_It + 4);
   }
 
-  internal static unsafe bbl** mpp(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* _Al)
+  internal static unsafe bbl** UninitCopy(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* _Al)
   {
     uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
     int byteCount = (int)count * 4;
@@ -146,17 +146,17 @@ internal partial class Module1
     return (bbl**)end;
   }
 
-  internal static unsafe bbl** mpq(std.bbb* self)
+  internal static unsafe bbl** PropertiesPtrVectorIteratorPointer(std.bbb* self)
   {
     return (bbl**)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe bbl** mpr(bbl*** _It)
+  internal static unsafe bbl** Unwrap(bbl*** _It)
   {
     return (bbl**)*(int*)_It;
   }
 
-  internal static unsafe bbl** mps(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
+  internal static unsafe bbl** UninitCopy(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
   {
     uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
     int byteCount = (int)count * 4;
@@ -168,52 +168,52 @@ internal partial class Module1
     return (bbl**)end;
   }
 
-  internal static unsafe bbl** mpr(bbl*** _It, std._Unchanged_checked_iterator_base_type_tag tag)
+  internal static unsafe bbl** Unwrap(bbl*** _It, std._Unchanged_checked_iterator_base_type_tag tag)
   {
     return (bbl**)*(int*)_It;
   }
 
-  internal static unsafe int mqd(CmxwToolboxTool* self)
+  internal static unsafe int ToolboxToolInit(CmxwToolboxTool* self)
   {
-    obc((CmxwTool*)self);
+    ToolBaseInit((CmxwTool*)self);
     return 0;
   }
 
-  internal static unsafe int mqe(CmxwToolboxTool* self)
+  internal static unsafe int ToolboxToolTerm(CmxwToolboxTool* self)
   {
-    obb((CmxwTool*)self);
+    ToolBaseTerm((CmxwTool*)self);
     return 0;
   }
 
-  internal static unsafe int mqf(CmxwToolboxTool* self, IniStream* storage)
+  internal static unsafe int ToolboxToolLoadIni(CmxwToolboxTool* self, IniStream* storage)
   {
-    ocb((CmxwTool*)self, storage);
+    ToolBaseLoadIni((CmxwTool*)self, storage);
     return 0;
   }
 
-  internal static unsafe int mqg(CmxwToolboxTool* self, IniStream* storage)
+  internal static unsafe int ToolboxToolSaveIni(CmxwToolboxTool* self, IniStream* storage)
   {
-    oca((CmxwTool*)self, storage);
+    ToolBaseSaveIni((CmxwTool*)self, storage);
     return 0;
   }
 
-  internal static unsafe int mqh(CmxwToolboxTool* self, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
+  internal static unsafe int ToolboxToolCreateToolViews(CmxwToolboxTool* self, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
   {
-    bdb* views = mql(outer, toolViews);
+    bdb* views = CreateToolboxToolViews(outer, toolViews);
     CmxwToolboxTool* tool = (CmxwToolboxTool*)((nint)self - 4);
-    oaz((CmxwToolViews*)views, (CmxwTool*)tool, container);
+    ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
     *(int*)((nint)views + 124) = (int)tool;
     return 0;
   }
 
-  internal static unsafe void mqi(CmxwToolboxTool* self, CmxwInStream* ar)
+  internal static unsafe void ToolboxToolLoadStream(CmxwToolboxTool* self, CmxwInStream* ar)
   {
-    obz((CmxwTool*)self, ar);
+    ToolBaseLoadStream((CmxwTool*)self, ar);
   }
 
-  internal static unsafe void mqj(CmxwToolboxTool* self, CmxwOutStream* ar)
+  internal static unsafe void ToolboxToolSaveStream(CmxwToolboxTool* self, CmxwOutStream* ar)
   {
-    oby((CmxwTool*)self, ar);
+    ToolBaseSaveStream((CmxwTool*)self, ar);
   }
 
   internal static unsafe int mqk(CmxwToolboxTool* self)
@@ -221,13 +221,13 @@ internal partial class Module1
     return 1;
   }
 
-  internal static unsafe void mqn(bdb* self, CmxwToolboxTool* tool, ImxwToolViewsContainer* container)
+  internal static unsafe void ToolboxToolViewsInit(bdb* self, CmxwToolboxTool* tool, ImxwToolViewsContainer* container)
   {
-    oaz((CmxwToolViews*)self, (CmxwTool*)tool, container);
+    ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
     *(int*)((nint)self + 124) = (int)tool;
   }
 
-  internal static unsafe void mqo(bdb* self)
+  internal static unsafe void ToolboxToolViewsConstruct(bdb* self)
   {
     *(int*)((nint)self + 128) = 0;
     *(int*)((nint)self + 104) = 0;
@@ -237,55 +237,55 @@ internal partial class Module1
   {
   }
 
-  internal static unsafe void mta()
+  internal static unsafe void ToolboxStaticInitRegisterCommandMapFree()
   {
-    _atexit_m((delegate*<void>)&mtb);
+    _atexit_m((delegate*<void>)&ToolboxFreeCommandMap);
   }
 
-  internal static unsafe void mtc()
+  internal static unsafe void ToolboxStaticInitRegisterCheckMapFree()
   {
-    _atexit_m((delegate*<void>)&mtd);
+    _atexit_m((delegate*<void>)&ToolboxFreeCheckMap);
   }
 
-  internal static void mte()
+  internal static void ToolboxStaticInitBuildMaps()
   {
-    evd = mtk();
+    ToolboxCommandMapsCreated = ToolboxCreateCommandMaps();
   }
 
-  internal static unsafe int mtl(CmxwToolboxToolView* self, _mxCmdID* cmd) =>
-    obq((CmxItemUITearoff*)self, cmd) != 0 ? 1 : 0;
+  internal static unsafe int ToolboxViewQueryCommandEnabled(CmxwToolboxToolView* self, _mxCmdID* cmd) =>
+    ItemUITearoffQueryCommandEnabled((CmxItemUITearoff*)self, cmd) != 0 ? 1 : 0;
 
-  internal static unsafe int mtm(CmxwToolboxToolView* self, _mxCmdID* cmd) =>
-    obp((CmxItemUITearoff*)self, cmd) != 0 ? 1 : 0;
+  internal static unsafe int ToolboxViewQueryCommandChecked(CmxwToolboxToolView* self, _mxCmdID* cmd) =>
+    ItemUITearoffQueryCommandChecked((CmxItemUITearoff*)self, cmd) != 0 ? 1 : 0;
 
-  internal static unsafe AFX_MSGMAP* mtq(CmxwToolboxToolView* self) =>
-    mtr();
+  internal static unsafe AFX_MSGMAP* ToolboxViewGetMessageMap(CmxwToolboxToolView* self) =>
+    ToolboxViewGetThisMessageMap();
 
-  internal static unsafe void mtu(MFC.bdl* self)
+  internal static unsafe void ToolboxViewControlDestroy(MFC.bdl* self)
   {
-    nyu((CWnd*)self);
+    WndDestructor((CWnd*)self);
   }
 
-  internal static unsafe int mty(CmxwToolboxToolView* self, CDC* _dc) =>
+  internal static unsafe int ToolboxViewOnEraseBkgnd(CmxwToolboxToolView* self, CDC* _dc) =>
     1;
 
-  internal static unsafe void mtz(CmxwToolboxToolView* self, uint nType, int cx, int cy)
+  internal static unsafe void ToolboxViewOnSize(CmxwToolboxToolView* self, uint nType, int cx, int cy)
   {
-    mud(self);
+    ToolboxViewFitControl(self);
   }
 
-  internal static unsafe void mub(CmxwToolboxToolView* self, CWnd* previous)
+  internal static unsafe void ToolboxViewOnSetFocus(CmxwToolboxToolView* self, CWnd* previous)
   {
     MFC.CWinFormsControlSite* site = (MFC.CWinFormsControlSite*)*(int*)((nint)self + 228);
     Control control = null;
     if (site != null)
     {
-      control = jhl(site);
+      control = ControlSiteGetControl(site);
     }
     control.Focus();
   }
 
-  internal static unsafe void muc(CmxwToolboxToolView* self)
+  internal static unsafe void ToolboxViewOnDestroy(CmxwToolboxToolView* self)
   {
     RevokeDragDrop(*(int*)((nint)self + 32));
     CWnd* hostWindow = (CWnd*)((nint)self + 148);
@@ -295,14 +295,14 @@ internal partial class Module1
       Control control = null;
       if (site != null)
       {
-        control = jhl(site);
+        control = ControlSiteGetControl(site);
       }
-      ((Toolbox)control).ActivateMe -= new EventHandler(muk((msclr.delegate_map.@internal.bcz*)((nint)self + 108), self).OnActivateMe);
+      ((Toolbox)control).ActivateMe -= new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.bcz*)((nint)self + 108), self).OnActivateMe);
     }
-    nyt((CWnd*)self);
+    WndOnDestroy((CWnd*)self);
   }
 
-  internal static unsafe CmxwToolboxToolView.delegate_proxy_type muk(msclr.delegate_map.@internal.bcz* map, CmxwToolboxToolView* pNativeTarget)
+  internal static unsafe CmxwToolboxToolView.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.bcz* map, CmxwToolboxToolView* pNativeTarget)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)((nint)map + 4));
     if (handle.Target == null)
@@ -314,7 +314,7 @@ internal partial class Module1
     return (CmxwToolboxToolView.delegate_proxy_type)((GCHandle)new IntPtr(*(int*)((nint)map + 4))).Target;
   }
 
-  internal static unsafe bdm* mul(bdm* self)
+  internal static unsafe bdm* ToolboxVectorObjectInit(bdm* self)
   {
     *(int*)((nint)self + 4) = 0;
     *(int*)((nint)self + 8) = 0;
@@ -322,7 +322,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdg* muo(std.bdn* self, std.bdg* result)
+  internal static unsafe std.bdg* ToolboxPtrVectorBegin(std.bdn* self, std.bdg* result)
   {
     bdq** first = (bdq**)*(int*)((nint)self + 4);
     *(int*)result = 0;
@@ -335,7 +335,7 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bdg* mup(std.bdn* self, std.bdg* result)
+  internal static unsafe std.bdg* ToolboxPtrVectorEnd(std.bdn* self, std.bdg* result)
   {
     bdq** last = (bdq**)*(int*)((nint)self + 8);
     *(int*)result = 0;
@@ -348,28 +348,28 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bdh.iterator* mut(std.bdh* self, std.bdh.iterator* result)
+  internal static unsafe std.bdh.iterator* ToolboxCmdMapEnd(std.bdh* self, std.bdh.iterator* result)
   {
     *(int*)((nint)result + 4) = *(int*)((nint)self + 4);
     *(int*)result = (int)self;
     return result;
   }
 
-  internal static unsafe std.bdi.iterator* mux(std.bdi* self, std.bdi.iterator* result)
+  internal static unsafe std.bdi.iterator* ToolboxCheckMapEnd(std.bdi* self, std.bdi.iterator* result)
   {
     *(int*)((nint)result + 4) = *(int*)((nint)self + 4);
     *(int*)result = (int)self;
     return result;
   }
 
-  internal static unsafe std.bdh.iterator* muz(std.bdh.iterator* self)
+  internal static unsafe std.bdh.iterator* ToolboxCmdMapIteratorInit(std.bdh.iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
     return self;
   }
 
-  internal static unsafe std.bdh.const_iterator* mvb(std.bdh.const_iterator* self)
+  internal static unsafe std.bdh.const_iterator* ToolboxCmdMapConstIteratorInit(std.bdh.const_iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -377,7 +377,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mve(std.bdh.const_iterator* self, std.bdh.const_iterator* _Right)
+  internal static unsafe bool ToolboxCmdMapIteratorNotEquals(std.bdh.const_iterator* self, std.bdh.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -387,7 +387,7 @@ internal partial class Module1
     return *(int*)((nint)self + 4) != *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdg* mvg(std.bdg* self)
+  internal static unsafe std.bdg* ToolboxPtrVectorIteratorInit(std.bdg* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -395,7 +395,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mvj(std.bdr* self, std.bdr* _Right)
+  internal static unsafe bool ToolboxPtrVectorIteratorNotEquals(std.bdr* self, std.bdr* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -405,7 +405,7 @@ internal partial class Module1
     return *(int*)((nint)self + 4) != *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdi.iterator* mvk(std.bdi.iterator* self)
+  internal static unsafe std.bdi.iterator* ToolboxCheckMapIteratorInit(std.bdi.iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -413,7 +413,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mvm(std.bdi.const_iterator* self, std.bdi.const_iterator* _Right)
+  internal static unsafe bool ToolboxCheckMapIteratorNotEquals(std.bdi.const_iterator* self, std.bdi.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -423,14 +423,14 @@ internal partial class Module1
     return *(int*)((nint)self + 4) != *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdt* mvo(std.bdt* self)
+  internal static unsafe std.bdt* ToolboxIteratorBaseInit(std.bdt* self)
   {
     *(int*)self = 0;
     return self;
   }
 
   [System.Diagnostics.DebuggerStepThrough]
-  internal static unsafe bda* mvq(bda* self)
+  internal static unsafe bda* ToolboxProxyRootInit(bda* self)
   {
     IntPtr handle = (IntPtr)GCHandle.Alloc(null);
     *(int*)self = (int)handle.ToPointer();
@@ -438,7 +438,7 @@ internal partial class Module1
   }
 
   [System.Diagnostics.DebuggerStepThrough]
-  internal static unsafe void mvr(bda* self)
+  internal static unsafe void ToolboxProxyRootFree(bda* self)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     handle.Free();
@@ -446,26 +446,26 @@ internal partial class Module1
   }
 
   [System.Diagnostics.DebuggerStepThrough]
-  internal static unsafe bda* mvs(bda* self, CmxwToolboxToolView.delegate_proxy_type t)
+  internal static unsafe bda* ToolboxProxyRootSetTarget(bda* self, CmxwToolboxToolView.delegate_proxy_type t)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     handle.Target = t;
     return self;
   }
 
-  internal static unsafe CmxwToolboxToolView.delegate_proxy_type mvt(bda* self)
+  internal static unsafe CmxwToolboxToolView.delegate_proxy_type ToolboxProxyRootTarget(bda* self)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     return (CmxwToolboxToolView.delegate_proxy_type)handle.Target;
   }
 
-  internal static unsafe CmxwToolboxToolView.delegate_proxy_type mvu(bda* self)
+  internal static unsafe CmxwToolboxToolView.delegate_proxy_type ToolboxProxyRootValue(bda* self)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     return (CmxwToolboxToolView.delegate_proxy_type)handle.Target;
   }
 
-  internal static unsafe std.bdn* mvv(std.bdn* self)
+  internal static unsafe std.bdn* ToolboxPtrVectorInit(std.bdn* self)
   {
     *(int*)((nint)self + 4) = 0;
     *(int*)((nint)self + 8) = 0;
@@ -473,7 +473,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe void mvw(std.bdn* self)
+  internal static unsafe void ToolboxPtrVectorDestroy(std.bdn* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     if (first != 0u)
@@ -485,7 +485,7 @@ internal partial class Module1
     *(int*)((nint)self + 12) = 0;
   }
 
-  internal static unsafe uint mvx(std.bdn* self)
+  internal static unsafe uint ToolboxPtrVectorCapacity(std.bdn* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     int capacity;
@@ -500,7 +500,7 @@ internal partial class Module1
     return (uint)capacity;
   }
 
-  internal static unsafe uint mvy(std.bdn* self)
+  internal static unsafe uint ToolboxPtrVectorSize(std.bdn* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     int size;
@@ -515,33 +515,33 @@ internal partial class Module1
     return (uint)size;
   }
 
-  internal static unsafe uint mvz(std.bdn* self)
+  internal static unsafe uint ToolboxPtrVectorMaxSize(std.bdn* self)
   {
     return 1073741823u;
   }
 
-  internal static unsafe void mwa(std.bdn* self, bdq** _First, bdq** _Last)
+  internal static unsafe void ToolboxPtrVectorDestroyRange(std.bdn* self, bdq** _First, bdq** _Last)
   {
   }
 
-  internal static unsafe void mwc(std.bdu* self, bdq** _Ptr, uint count)
+  internal static unsafe void ToolboxPtrVectorDeallocate(std.bdu* self, bdq** _Ptr, uint count)
   {
     delete((void*)_Ptr);
   }
 
-  internal static unsafe MaxCmdKey* mwe(std.bdw._Node* _Pnode)
+  internal static unsafe MaxCmdKey* ToolboxCmdMapNodeKey(std.bdw._Node* _Pnode)
   {
     return (MaxCmdKey*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.bdo* mwf(std.bdw._Node* _Pnode)
+  internal static unsafe std.bdo* ToolboxCmdMapNodeValue(std.bdw._Node* _Pnode)
   {
     return (std.bdo*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.bdh.iterator* mwh(std.bdh* self, std.bdh.iterator* result, MaxCmdKey* _Keyval)
+  internal static unsafe std.bdh.iterator* ToolboxCmdMapLowerBound(std.bdh* self, std.bdh.iterator* result, MaxCmdKey* _Keyval)
   {
-    std.bdw._Node* node = mxm(self, _Keyval);
+    std.bdw._Node* node = ToolboxCmdMapLbound(self, _Keyval);
     *(int*)result = 0;
     *(int*)((nint)result + 4) = (int)node;
     if (self == null)
@@ -552,24 +552,24 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bdw._Node** mwi(std.bdh* self)
+  internal static unsafe std.bdw._Node** ToolboxCmdMapLmost(std.bdh* self)
   {
     return (std.bdw._Node**)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bdx* mwk(std.bdx* self)
+  internal static unsafe std.bdx* ToolboxCmdMapAllocatorInit(std.bdx* self)
   {
     return self;
   }
 
-  internal static unsafe MaxCmdKey* mwl(std.bed._Node* _Pnode)
+  internal static unsafe MaxCmdKey* ToolboxCheckMapNodeKey(std.bed._Node* _Pnode)
   {
     return (MaxCmdKey*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.bdi.iterator* mwn(std.bdi* self, std.bdi.iterator* result, MaxCmdKey* _Keyval)
+  internal static unsafe std.bdi.iterator* ToolboxCheckMapLowerBound(std.bdi* self, std.bdi.iterator* result, MaxCmdKey* _Keyval)
   {
-    std.bed._Node* node = mxy(self, _Keyval);
+    std.bed._Node* node = ToolboxCheckMapLbound(self, _Keyval);
     *(int*)result = 0;
     *(int*)((nint)result + 4) = (int)node;
     if (self == null)
@@ -580,12 +580,12 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bee* mwp(std.bee* self)
+  internal static unsafe std.bee* ToolboxCheckMapAllocatorInit(std.bee* self)
   {
     return self;
   }
 
-  internal static unsafe std.bdh.iterator* muz(std.bdh.iterator* self, std.bdw._Node* _Pnode, std.bdh* _Plist)
+  internal static unsafe std.bdh.iterator* ToolboxCmdMapIteratorInit(std.bdh.iterator* self, std.bdw._Node* _Pnode, std.bdh* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -597,14 +597,14 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdh.const_iterator* mvd(std.bdh.const_iterator* self)
+  internal static unsafe std.bdh.const_iterator* ToolboxCmdMapConstIteratorInc(std.bdh.const_iterator* self)
   {
-    myd(self);
+    ToolboxCmdMapIteratorNextNode(self);
     return self;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mwq(std.bdh.const_iterator* self, std.bdh.const_iterator* _Right)
+  internal static unsafe bool ToolboxCmdMapIteratorEquals(std.bdh.const_iterator* self, std.bdh.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -614,12 +614,12 @@ internal partial class Module1
     return *(int*)((nint)self + 4) == *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdw._Node* mwr(std.bdh.const_iterator* self)
+  internal static unsafe std.bdw._Node* ToolboxCmdMapIteratorNode(std.bdh.const_iterator* self)
   {
     return (std.bdw._Node*)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bdg* mvg(std.bdg* self, bdq** _Ptr, std._Container_base* _Pvector)
+  internal static unsafe std.bdg* ToolboxPtrVectorIteratorInit(std.bdg* self, bdq** _Ptr, std._Container_base* _Pvector)
   {
     *(int*)self = 0;
     if (_Pvector == null || (uint)*(int*)((nint)_Pvector + 4) > (nuint)_Ptr || !((nuint)_Ptr <= (uint)*(int*)((nint)_Pvector + 8)))
@@ -631,7 +631,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdr* mws(std.bdr* self)
+  internal static unsafe std.bdr* ToolboxPtrVectorConstIteratorInit(std.bdr* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -639,7 +639,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mwv(std.bdr* self, std.bdr* _Right)
+  internal static unsafe bool ToolboxPtrVectorIteratorEquals(std.bdr* self, std.bdr* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -649,7 +649,7 @@ internal partial class Module1
     return *(int*)((nint)self + 4) == *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdi.iterator* mvk(std.bdi.iterator* self, std.bed._Node* _Pnode, std.bdi* _Plist)
+  internal static unsafe std.bdi.iterator* ToolboxCheckMapIteratorInit(std.bdi.iterator* self, std.bed._Node* _Pnode, std.bdi* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -661,7 +661,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdi.const_iterator* mww(std.bdi.const_iterator* self)
+  internal static unsafe std.bdi.const_iterator* ToolboxCheckMapConstIteratorInit(std.bdi.const_iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -669,7 +669,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mwy(std.bdi.const_iterator* self, std.bdi.const_iterator* _Right)
+  internal static unsafe bool ToolboxCheckMapIteratorEquals(std.bdi.const_iterator* self, std.bdi.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -679,25 +679,25 @@ internal partial class Module1
     return *(int*)((nint)self + 4) == *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bed._Node* mwz(std.bdi.const_iterator* self)
+  internal static unsafe std.bed._Node* ToolboxCheckMapIteratorNode(std.bdi.const_iterator* self)
   {
     return (std.bed._Node*)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bek* mxa(std.bek* self)
+  internal static unsafe std.bek* ToolboxIteratorBaseInit(std.bek* self)
   {
     *(int*)self = 0;
     return self;
   }
 
-  internal static unsafe std.bel* mxb(std.bel* self)
+  internal static unsafe std.bel* ToolboxIteratorBaseInit(std.bel* self)
   {
     *(int*)self = 0;
     return self;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool mxc(std.bdn* self, uint _Capacity)
+  internal static unsafe bool ToolboxPtrVectorBuy(std.bdn* self, uint _Capacity)
   {
     *(int*)((nint)self + 4) = 0;
     *(int*)((nint)self + 8) = 0;
@@ -708,16 +708,16 @@ internal partial class Module1
     }
     if (1073741823u < _Capacity)
     {
-      mwb();
+      ToolboxPtrVectorTooLong();
     }
-    bdq** buffer = mwd((std.bdu*)self, _Capacity);
+    bdq** buffer = ToolboxPtrVectorAllocate((std.bdu*)self, _Capacity);
     *(int*)((nint)self + 4) = (int)buffer;
     *(int*)((nint)self + 8) = (int)buffer;
     *(int*)((nint)self + 12) = (int)((int)_Capacity * 4 + (nint)buffer);
     return true;
   }
 
-  internal static unsafe void mxd(std.bdn* self)
+  internal static unsafe void ToolboxPtrVectorTidy(std.bdn* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     if (first != 0u)
@@ -729,113 +729,113 @@ internal partial class Module1
     *(int*)((nint)self + 12) = 0;
   }
 
-  internal static unsafe std.bem* mxe(std.bem* self, std.bdu* _Al)
+  internal static unsafe std.bem* ToolboxPtrVectorValInit(std.bem* self, std.bdu* _Al)
   {
     return self;
   }
 
-  internal static unsafe std.bdu* mxf(std.bdu* self)
+  internal static unsafe std.bdu* ToolboxPtrVectorAllocatorInit(std.bdu* self)
   {
     return self;
   }
 
   [SpecialName]
-  internal static unsafe std.bdu* mxf(std.bdu* self, std.bdu* other)
+  internal static unsafe std.bdu* ToolboxPtrVectorAllocatorInit(std.bdu* self, std.bdu* other)
   {
     return self;
   }
 
-  internal static unsafe uint mxg(std.bdu* self)
+  internal static unsafe uint ToolboxPtrVectorAllocatorMaxSize(std.bdu* self)
   {
     return 1073741823u;
   }
 
-  internal static unsafe std.bdw._Node** mxh(std.bdw._Node* _Pnode)
+  internal static unsafe std.bdw._Node** ToolboxCmdMapNodeLeft(std.bdw._Node* _Pnode)
   {
     return (std.bdw._Node**)_Pnode;
   }
 
-  internal static unsafe std.bdw._Node** mxi(std.bdw._Node* _Pnode)
+  internal static unsafe std.bdw._Node** ToolboxCmdMapNodeParent(std.bdw._Node* _Pnode)
   {
     return (std.bdw._Node**)((nint)_Pnode + 4);
   }
 
-  internal static unsafe std.bdw._Node** mxj(std.bdw._Node* _Pnode)
+  internal static unsafe std.bdw._Node** ToolboxCmdMapNodeRight(std.bdw._Node* _Pnode)
   {
     return (std.bdw._Node**)((nint)_Pnode + 8);
   }
 
-  internal static unsafe std.ben* mxn(std.ben* self, std.bp* _Parg, std.bdx* _Al)
+  internal static unsafe std.ben* ToolboxCmdMapBaseInit(std.ben* self, std.bp* _Parg, std.bdx* _Al)
   {
     return self;
   }
 
-  internal static unsafe MaxCmdKey* mxo(std.bdo* _Val)
+  internal static unsafe MaxCmdKey* ToolboxCmdMapValueKey(std.bdo* _Val)
   {
     return (MaxCmdKey*)_Val;
   }
 
   [SpecialName]
-  internal static unsafe std.bdx* mwk(std.bdx* self, std.bdx* other)
+  internal static unsafe std.bdx* ToolboxCmdMapAllocatorInit(std.bdx* self, std.bdx* other)
   {
     return self;
   }
 
-  internal static unsafe void mxp(std.bep* self, std.bdw._Node* _Ptr, uint count)
+  internal static unsafe void ToolboxCmdMapNodeDeallocate(std.bep* self, std.bdw._Node* _Ptr, uint count)
   {
     delete((void*)_Ptr);
   }
 
-  internal static unsafe void mxq(std.beq* self, std.bdw._Node** _Ptr)
+  internal static unsafe void ToolboxCmdMapNodePtrAllocatorDestroy(std.beq* self, std.bdw._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.bed._Node** mxr(std.bed._Node* _Pnode)
+  internal static unsafe std.bed._Node** ToolboxCheckMapNodeLeft(std.bed._Node* _Pnode)
   {
     return (std.bed._Node**)_Pnode;
   }
 
-  internal static unsafe std.bed._Node** mxs(std.bed._Node* _Pnode)
+  internal static unsafe std.bed._Node** ToolboxCheckMapNodeParent(std.bed._Node* _Pnode)
   {
     return (std.bed._Node**)((nint)_Pnode + 4);
   }
 
-  internal static unsafe std.bed._Node** mxt(std.bed._Node* _Pnode)
+  internal static unsafe std.bed._Node** ToolboxCheckMapNodeRight(std.bed._Node* _Pnode)
   {
     return (std.bed._Node**)((nint)_Pnode + 8);
   }
 
-  internal static unsafe std.bds* mxu(std.bed._Node* _Pnode)
+  internal static unsafe std.bds* ToolboxCheckMapNodeValue(std.bed._Node* _Pnode)
   {
     return (std.bds*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.ber* mxz(std.ber* self, std.bp* _Parg, std.bee* _Al)
+  internal static unsafe std.ber* ToolboxCheckMapBaseInit(std.ber* self, std.bp* _Parg, std.bee* _Al)
   {
     return self;
   }
 
-  internal static unsafe MaxCmdKey* mya(std.bds* _Val)
+  internal static unsafe MaxCmdKey* ToolboxCheckMapValueKey(std.bds* _Val)
   {
     return (MaxCmdKey*)_Val;
   }
 
   [SpecialName]
-  internal static unsafe std.bee* mwp(std.bee* self, std.bee* other)
+  internal static unsafe std.bee* ToolboxCheckMapAllocatorInit(std.bee* self, std.bee* other)
   {
     return self;
   }
 
-  internal static unsafe void myb(std.bet* self, std.bed._Node* _Ptr, uint count)
+  internal static unsafe void ToolboxCheckMapNodeDeallocate(std.bet* self, std.bed._Node* _Ptr, uint count)
   {
     delete((void*)_Ptr);
   }
 
-  internal static unsafe void myc(std.beu* self, std.bed._Node** _Ptr)
+  internal static unsafe void ToolboxCheckMapNodePtrAllocatorDestroy(std.beu* self, std.bed._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.bdh.const_iterator* mvb(std.bdh.const_iterator* self, std.bdw._Node* _Pnode, std.bdh* _Plist)
+  internal static unsafe std.bdh.const_iterator* ToolboxCmdMapConstIteratorInit(std.bdh.const_iterator* self, std.bdw._Node* _Pnode, std.bdh* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -847,7 +847,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdr* mws(std.bdr* self, bdq** _Ptr, std._Container_base* _Pvector)
+  internal static unsafe std.bdr* ToolboxPtrVectorConstIteratorInit(std.bdr* self, bdq** _Ptr, std._Container_base* _Pvector)
   {
     *(int*)self = 0;
     if (_Pvector == null || (uint)*(int*)((nint)_Pvector + 4) > (nuint)_Ptr || !((nuint)_Ptr <= (uint)*(int*)((nint)_Pvector + 8)))
@@ -859,7 +859,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdi.const_iterator* mww(std.bdi.const_iterator* self, std.bed._Node* _Pnode, std.bdi* _Plist)
+  internal static unsafe std.bdi.const_iterator* ToolboxCheckMapConstIteratorInit(std.bdi.const_iterator* self, std.bed._Node* _Pnode, std.bdi* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -871,62 +871,62 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe sbyte* mye(std.bdw._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCmdMapNodeIsNil(std.bdw._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 73);
   }
 
-  internal static unsafe std.bdw._Node** myh(std.bdh* self)
+  internal static unsafe std.bdw._Node** ToolboxCmdMapRmost(std.bdh* self)
   {
     return (std.bdw._Node**)(*(int*)((nint)self + 4) + 8);
   }
 
-  internal static unsafe std.bdw._Node** myi(std.bdh* self)
+  internal static unsafe std.bdw._Node** ToolboxCmdMapRoot(std.bdh* self)
   {
     return (std.bdw._Node**)(*(int*)((nint)self + 4) + 4);
   }
 
-  internal static unsafe std.bev* myk(std.bev* self, std.bp* _Parg, std.bdx* _Al)
+  internal static unsafe std.bev* ToolboxCmdMapBaseInit(std.bev* self, std.bp* _Parg, std.bdx* _Al)
   {
     return self;
   }
 
-  internal static unsafe sbyte* myl(std.bed._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCheckMapNodeIsNil(std.bed._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 81);
   }
 
-  internal static unsafe std.bed._Node** myn(std.bdi* self)
+  internal static unsafe std.bed._Node** ToolboxCheckMapLmost(std.bdi* self)
   {
     return (std.bed._Node**)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bed._Node** myo(std.bdi* self)
+  internal static unsafe std.bed._Node** ToolboxCheckMapRmost(std.bdi* self)
   {
     return (std.bed._Node**)(*(int*)((nint)self + 4) + 8);
   }
 
-  internal static unsafe std.bed._Node** myp(std.bdi* self)
+  internal static unsafe std.bed._Node** ToolboxCheckMapRoot(std.bdi* self)
   {
     return (std.bed._Node**)(*(int*)((nint)self + 4) + 4);
   }
 
-  internal static unsafe std.bew* myr(std.bew* self, std.bp* _Parg, std.bee* _Al)
+  internal static unsafe std.bew* ToolboxCheckMapBaseInit(std.bew* self, std.bp* _Parg, std.bee* _Al)
   {
     return self;
   }
 
-  internal static unsafe sbyte* myu(std.bdw._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCmdMapNodeColor(std.bdw._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 72);
   }
 
-  internal static unsafe std.bdw* myz(std.bdw* self, std.bp* _Parg, std.bdx* _Al)
+  internal static unsafe std.bdw* ToolboxCmdMapBaseInit(std.bdw* self, std.bp* _Parg, std.bdx* _Al)
   {
     return self;
   }
 
-  internal static unsafe void mzc(std.beq* self, std.bdw._Node** _Ptr, std.bdw._Node** _Val)
+  internal static unsafe void ToolboxCmdMapNodePtrAllocatorConstruct(std.beq* self, std.bdw._Node** _Ptr, std.bdw._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -934,19 +934,19 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe sbyte* mzd(std.bed._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCheckMapNodeColor(std.bed._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 80);
   }
 
-  internal static unsafe void mze(std.bdi* self, std.bed._Node* _Rootnode)
+  internal static unsafe void ToolboxCheckMapErase(std.bdi* self, std.bed._Node* _Rootnode)
   {
     std.bed._Node* node = _Rootnode;
     if (*(sbyte*)((nint)_Rootnode + 81) == 0)
     {
       do
       {
-        mze(self, (std.bed._Node*)*(int*)((nint)node + 8));
+        ToolboxCheckMapErase(self, (std.bed._Node*)*(int*)((nint)node + 8));
         node = (std.bed._Node*)*(int*)node;
         delete((void*)_Rootnode);
         _Rootnode = node;
@@ -954,16 +954,16 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe std.bed* mzj(std.bed* self, std.bp* _Parg, std.bee* _Al)
+  internal static unsafe std.bed* ToolboxCheckMapBaseInit(std.bed* self, std.bp* _Parg, std.bee* _Al)
   {
     return self;
   }
 
-  internal static unsafe void mzl(std.bet* self, std.bed._Node* _Ptr)
+  internal static unsafe void ToolboxCheckMapNodeAllocatorDestroy(std.bet* self, std.bed._Node* _Ptr)
   {
   }
 
-  internal static unsafe void mzm(std.beu* self, std.bed._Node** _Ptr, std.bed._Node** _Val)
+  internal static unsafe void ToolboxCheckMapNodePtrAllocatorConstruct(std.beu* self, std.bed._Node** _Ptr, std.bed._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -971,68 +971,68 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe std.bdh.iterator* mys(std.bdh.iterator* self)
+  internal static unsafe std.bdh.iterator* ToolboxCmdMapIteratorInc(std.bdh.iterator* self)
   {
-    myd((std.bdh.const_iterator*)self);
+    ToolboxCmdMapIteratorNextNode((std.bdh.const_iterator*)self);
     return self;
   }
 
-  internal static unsafe std.bdi.iterator* myt(std.bdi.iterator* self)
+  internal static unsafe std.bdi.iterator* ToolboxCheckMapIteratorInc(std.bdi.iterator* self)
   {
-    mzq((std.bdi.const_iterator*)self);
+    ToolboxCheckMapIteratorNextNode((std.bdi.const_iterator*)self);
     return self;
   }
 
-  internal static unsafe std.beo* mzn(std.beo* self, std.bp _Parg)
-  {
-    return self;
-  }
-
-  internal static unsafe std.bes* mzo(std.bes* self, std.bp _Parg)
+  internal static unsafe std.beo* ToolboxCmdMapTraitsInit(std.beo* self, std.bp _Parg)
   {
     return self;
   }
 
-  internal static unsafe std.bdi.const_iterator* mzp(std.bdi.const_iterator* self)
+  internal static unsafe std.bes* ToolboxCheckMapTraitsInit(std.bes* self, std.bp _Parg)
   {
-    mzq(self);
     return self;
   }
 
-  internal static unsafe Toolbox mzs(MFC.bdl* self)
+  internal static unsafe std.bdi.const_iterator* ToolboxCheckMapConstIteratorInc(std.bdi.const_iterator* self)
+  {
+    ToolboxCheckMapIteratorNextNode(self);
+    return self;
+  }
+
+  internal static unsafe Toolbox ToolboxViewGetControl(MFC.bdl* self)
   {
     MFC.CWinFormsControlSite* site = (MFC.CWinFormsControlSite*)*(int*)((nint)self + 80);
     Control control = null;
     if (site != null)
     {
-      control = jhl(site);
+      control = ControlSiteGetControl(site);
     }
     return (Toolbox)control;
   }
 
-  internal static unsafe void mzv(bdq** _First, bdq** _Last, std.bdu* _Al)
+  internal static unsafe void DestroyRange(bdq** _First, bdq** _Last, std.bdu* _Al)
   {
   }
 
-  internal static unsafe void mzx(std.bdw._Node** _Ptr)
+  internal static unsafe void ToolboxCmdMapNodePtrDestroy(std.bdw._Node** _Ptr)
   {
   }
 
-  internal static unsafe void mzy(std.bed._Node** _Ptr)
+  internal static unsafe void ToolboxCheckMapNodePtrDestroy(std.bed._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.beq* mzz(std.beq* self, std.bdx* other)
-  {
-    return self;
-  }
-
-  internal static unsafe std.beu* naa(std.beu* self, std.bee* other)
+  internal static unsafe std.beq* ToolboxCmdMapNodePtrAllocatorInit(std.beq* self, std.bdx* other)
   {
     return self;
   }
 
-  internal static unsafe std.bep* nab(std.bep* self, std.bdx* other)
+  internal static unsafe std.beu* ToolboxCheckMapNodePtrAllocatorInit(std.beu* self, std.bee* other)
+  {
+    return self;
+  }
+
+  internal static unsafe std.bep* ToolboxCmdMapNodeAllocatorInit(std.bep* self, std.bdx* other)
   {
     return self;
   }

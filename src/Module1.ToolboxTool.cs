@@ -34,16 +34,16 @@ internal partial class Module1
 
   private static unsafe AFX_MSGMAP* toolboxMessageMap;
 
-  // the tool as the plugin's class factory makes it; the host holds its interface at +4 (mqd..mqk take that)
+  // the tool as the plugin's class factory makes it; the host holds its interface at +4 (ToolboxToolInit..mqk take that)
   internal static unsafe CmxwToolboxTool* CreateToolboxTool()
   {
     return (CmxwToolboxTool*)@new(ToolboxToolSize);
   }
 
-  internal static unsafe bdb* mql(IUnknown* outer, IUnknown** toolViews)
+  internal static unsafe bdb* CreateToolboxToolViews(IUnknown* outer, IUnknown** toolViews)
   {
     void* views = @new(ToolboxToolViewsSize);
-    mqo((bdb*)views);
+    ToolboxToolViewsConstruct((bdb*)views);
     *(int*)toolViews = (int)views;
     return (bdb*)views;
   }
@@ -54,33 +54,33 @@ internal partial class Module1
     void* view = @new(ToolboxToolViewSize);
     *(int*)((nint)view + 32) = hwnd;
     *(int*)((nint)view + ToolboxViewViewsOffset) = (int)views;
-    mvq((bda*)((nint)view + ToolboxDelegateMapOffset + 4));
+    ToolboxProxyRootInit((bda*)((nint)view + ToolboxDelegateMapOffset + 4));
     RegisterCommandView((CmxwToolboxToolView*)((nint)view + ToolboxInterfaceOffset));
     return (CmxwToolboxToolView*)view;
   }
 
-  internal static unsafe AFX_MSGMAP* mtr()
+  internal static unsafe AFX_MSGMAP* ToolboxViewGetThisMessageMap()
   {
     if (toolboxMessageMap == null)
     {
       toolboxMessageMap = ViewMessageMap(
         ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CmxwToolboxToolView*, tagCREATESTRUCTW*, int>)&ToolboxViewOnCreate,
-        ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwToolboxToolView*, CDC*, int>)&mty,
-        ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwToolboxToolView*, uint, int, int, void>)&mtz,
-        ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwToolboxToolView*, CWnd*, void>)&mub,
-        ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwToolboxToolView*, void>)&muc);
+        ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwToolboxToolView*, CDC*, int>)&ToolboxViewOnEraseBkgnd,
+        ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwToolboxToolView*, uint, int, int, void>)&ToolboxViewOnSize,
+        ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwToolboxToolView*, CWnd*, void>)&ToolboxViewOnSetFocus,
+        ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwToolboxToolView*, void>)&ToolboxViewOnDestroy);
     }
     return toolboxMessageMap;
   }
 
   internal static unsafe int ToolboxViewOnCreate(CmxwToolboxToolView* self, tagCREATESTRUCTW* cs)
   {
-    if (nys((CWnd*)self) == -1)
+    if (WndDefault((CWnd*)self) == -1)
     {
       return -1;
     }
     Control control = CreateHostedControl((CWnd*)self, (CWnd*)((nint)self + ToolboxControlOffset), new Toolbox());
-    ((Toolbox)control).ActivateMe += new EventHandler(muk((msclr.delegate_map.@internal.bcz*)((nint)self + ToolboxDelegateMapOffset), self).OnActivateMe);
+    ((Toolbox)control).ActivateMe += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.bcz*)((nint)self + ToolboxDelegateMapOffset), self).OnActivateMe);
     return 0;
   }
 
@@ -91,27 +91,27 @@ internal partial class Module1
     Host.Implementation<HostToolboxContainer>((void*)*(int*)((nint)views + ToolViewsBaseContainerOffset)).ActivateToolViews((int)views);
   }
 
-  internal static unsafe void mud(CmxwToolboxToolView* self)
+  internal static unsafe void ToolboxViewFitControl(CmxwToolboxToolView* self)
   {
     FitHostedControl((CWnd*)self, (CWnd*)((nint)self + ToolboxControlOffset));
   }
 
-  internal static void mwb()
+  internal static void ToolboxPtrVectorTooLong()
   {
-    lht();
+    AwoPointerVectorThrowTooLong();
   }
 
-  internal static unsafe bdq** mwd(std.bdu* self, uint count)
+  internal static unsafe bdq** ToolboxPtrVectorAllocate(std.bdu* self, uint count)
   {
-    return (bdq**)lhv((std.aws*)self, count);
+    return (bdq**)AwoPointerAllocatorAllocate((std.aws*)self, count);
   }
 
-  internal static unsafe void myd(std.bdh.const_iterator* self)
+  internal static unsafe void ToolboxCmdMapIteratorNextNode(std.bdh.const_iterator* self)
   {
     TreeIteratorInc((byte*)self, 73);
   }
 
-  internal static unsafe void mzq(std.bdi.const_iterator* self)
+  internal static unsafe void ToolboxCheckMapIteratorNextNode(std.bdi.const_iterator* self)
   {
     TreeIteratorInc((byte*)self, 81);
   }

@@ -47,8 +47,8 @@ internal unsafe partial class Module1
     internal static CSharedVariableBlock* CreateSharedVariableBlock()
     {
         byte* b = (byte*)@new(SharedVariableBlockSize);
-        iyj((aai*)(b + SharedVariableBlockPathsOffset));
-        iyl((aai*)(b + SharedVariableBlockPathsOffset), new List<string>());
+        InitPathListRoot((aai*)(b + SharedVariableBlockPathsOffset));
+        SetPathListRoot((aai*)(b + SharedVariableBlockPathsOffset), new List<string>());
         InitBlockRoot((aaf*)(b + SharedVariableBlockSubscriberOffset));
         return (CSharedVariableBlock*)b;
     }
@@ -56,19 +56,19 @@ internal unsafe partial class Module1
     // CSharedVariableBlock::Acquire: subscribe to the block's path `index` and read its sample with the block's reader
     internal static int AcquireSharedVariable(CSharedVariableBlock* b, int index, byte* dataHandle, delegate*<CSharedVariableBlock*, byte*, NetworkVariableData<object>, int> read)
     {
-        List<string> paths = iym((aai*)((byte*)b + SharedVariableBlockPathsOffset));
+        List<string> paths = PathListRootTarget((aai*)((byte*)b + SharedVariableBlockPathsOffset));
         NetworkVariableBufferedSubscriber<object> subscriber = new NetworkVariableBufferedSubscriber<object>(paths[index]);
         subscriber.Connect();
-        ixt((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset), subscriber);
-        return read(b, dataHandle, ixu((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset)).ReadData());
+        SetBlockRoot((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset), subscriber);
+        return read(b, dataHandle, BlockRootTarget((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset)).ReadData());
     }
 
-    internal static List<string> iwo(int block)
+    internal static List<string> SharedVariableBlockPathList(int block)
     {
-        return iym((aai*)(block + SharedVariableBlockPathsOffset));
+        return PathListRootTarget((aai*)(block + SharedVariableBlockPathsOffset));
     }
 
-    internal static double iws(int block)
+    internal static double SharedVariableBlockUpdateRate(int block)
     {
         return *(double*)(block + SharedVariableBlockRateOffset);
     }
@@ -85,40 +85,40 @@ internal unsafe partial class Module1
         byte* view = (byte*)@new(SharedVariableViewSize);
         *(int*)(view + 32) = hwnd;
         *(int*)(view + SharedVariableViewBlockOffset) = (int)block;
-        jfu((CSharedVariableBlockView*)view, (tagRECT*)(view + SharedVariableViewRectOffset));
-        jgo((aaw*)(view + SharedVariableViewDelegateMapOffset + 4));
+        SharedVariableViewGetDefaultRect((CSharedVariableBlockView*)view, (tagRECT*)(view + SharedVariableViewRectOffset));
+        InitProxyRoot((aaw*)(view + SharedVariableViewDelegateMapOffset + 4));
         *(int*)((byte*)views + 136) = (int)view;
         return (CSharedVariableBlockView*)view;
     }
 
-    internal static AFX_MSGMAP* jfm()
+    internal static AFX_MSGMAP* SharedVariableViewGetThisMessageMap()
     {
         if (sharedVariableViewMessageMap == null)
         {
             sharedVariableViewMessageMap = ViewMessageMap(
                 ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CSharedVariableBlockView*, tagCREATESTRUCTW*, int>)&SharedVariableViewOnCreate,
-                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CSharedVariableBlockView*, uint, int, int, void>)&jfy,
-                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CSharedVariableBlockView*, CDC*, int>)&jgc,
-                ToolViewMsg.WM_GETMINMAXINFO, ToolViewMsg.VoidMinMaxInfo, (nint)(delegate*<CSharedVariableBlockView*, tagMINMAXINFO*, void>)&jge,
-                ToolViewMsg.WM_KILLFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CSharedVariableBlockView*, CWnd*, void>)&jgf,
-                ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CSharedVariableBlockView*, void>)&jfx);
+                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CSharedVariableBlockView*, uint, int, int, void>)&SharedVariableViewOnSize,
+                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CSharedVariableBlockView*, CDC*, int>)&SharedVariableViewOnEraseBkgnd,
+                ToolViewMsg.WM_GETMINMAXINFO, ToolViewMsg.VoidMinMaxInfo, (nint)(delegate*<CSharedVariableBlockView*, tagMINMAXINFO*, void>)&SharedVariableViewOnGetMinMaxInfo,
+                ToolViewMsg.WM_KILLFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CSharedVariableBlockView*, CWnd*, void>)&SharedVariableViewOnKillFocus,
+                ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CSharedVariableBlockView*, void>)&SharedVariableViewOnDestroy);
         }
         return sharedVariableViewMessageMap;
     }
 
     internal static int SharedVariableViewOnCreate(CSharedVariableBlockView* b, tagCREATESTRUCTW* cs)
     {
-        if (nys((CWnd*)b) == -1)
+        if (WndDefault((CWnd*)b) == -1)
         {
             return -1;
         }
         mxwSharedVariableView control = (mxwSharedVariableView)CreateHostedControl((CWnd*)b, (CWnd*)((byte*)b + SharedVariableViewControlOffset), new mxwSharedVariableView());
-        control.ApplyEvent += new EventHandler(jgm((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnApplyEvent);
-        control.MouseEnterEvent += new mxwSharedVariableView.MouseEnterEventHandler(jgm((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnMouseEnter);
+        control.ApplyEvent += new EventHandler(GetDelegateProxy((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnApplyEvent);
+        control.MouseEnterEvent += new mxwSharedVariableView.MouseEnterEventHandler(GetDelegateProxy((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnMouseEnter);
         return 0;
     }
 
-    internal static void jfz(CSharedVariableBlockView* b)
+    internal static void SharedVariableViewFitControl(CSharedVariableBlockView* b)
     {
         FitHostedControl((CWnd*)b, (CWnd*)((byte*)b + SharedVariableViewControlOffset));
     }
@@ -126,7 +126,7 @@ internal unsafe partial class Module1
     // Apply: the pane's paths and update rate become the block's
     internal static void SharedVariableViewOnApply(CSharedVariableBlockView* b, object sender, EventArgs e)
     {
-        mxwSharedVariableView control = jgu((abr*)((byte*)b + SharedVariableViewControlOffset));
+        mxwSharedVariableView control = SharedVariableViewGetControl((abr*)((byte*)b + SharedVariableViewControlOffset));
         CSharedVariableBlock* block = (CSharedVariableBlock*)(*(int*)((byte*)b + SharedVariableViewBlockOffset));
         ClearPaths(block);
         foreach (string path in control.NetworkPathList)
@@ -139,9 +139,9 @@ internal unsafe partial class Module1
         SetUpdateRate(block, control.UpdateRate);
     }
 
-    // the pointer over the pane takes the keyboard to it; leaving it validates (jgf)
+    // the pointer over the pane takes the keyboard to it; leaving it validates (SharedVariableViewOnKillFocus)
     internal static void SharedVariableViewOnMouseEnter(CSharedVariableBlockView* b, object sender, EventArgs e)
     {
-        jgu((abr*)((byte*)b + SharedVariableViewControlOffset)).Focus();
+        SharedVariableViewGetControl((abr*)((byte*)b + SharedVariableViewControlOffset)).Focus();
     }
 }

@@ -14,26 +14,26 @@ using NationalInstruments.SignalExpress.Plugins;
 internal unsafe partial class Module1
 {
     [DebuggerStepThrough()]
-    internal static aaf* ixt(aaf* b, NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> t)
+    internal static aaf* SetBlockRoot(aaf* b, NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> t)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Target = t;
         return b;
     }
 
-    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> ixu(aaf* b)
+    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> BlockRootTarget(aaf* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object>)h.Target;
     }
 
-    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> ixv(aaf* b)
+    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> BlockRootValue(aaf* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object>)h.Target;
     }
 
-    internal static aag* ixw(aag* b)
+    internal static aag* SharedVariableComPtrVectorInit(aag* b)
     {
 
         *(int*)((int)b + 4) = 0;
@@ -42,13 +42,13 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static void ixx(aag* b)
+    internal static void SharedVariableComPtrVectorDestroy(aag* b)
     {
 
-        iyt(b);
+        SharedVariableComPtrVectorTidy(b);
     }
 
-    internal static aac.iterator* iyd(aac* b, aac.iterator* d)
+    internal static aac.iterator* SharedVariableWStringMapEnd(aac* b, aac.iterator* d)
     {
 
         *(int*)((int)d + 4) = *(int*)((int)b + 4);
@@ -56,13 +56,13 @@ internal unsafe partial class Module1
         return d;
     }
 
-    internal static uint iye(aac* b)
+    internal static uint SharedVariableWStringMapSize(aac* b)
     {
         return (uint)(*(int*)((int)b + 8));
     }
 
     [DebuggerStepThrough()]
-    internal static aai* iyj(aai* b)
+    internal static aai* InitPathListRoot(aai* b)
     {
 
         *(int*)(b) = (int)(IntPtr)GCHandle.Alloc(null);
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static void iyk(aai* b)
+    internal static void FreePathListRoot(aai* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Free();
@@ -78,34 +78,34 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static aai* iyl(aai* b, List<string> t)
+    internal static aai* SetPathListRoot(aai* b, List<string> t)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Target = t;
         return b;
     }
 
-    internal static List<string> iym(aai* b)
+    internal static List<string> PathListRootTarget(aai* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (List<string>)h.Target;
     }
 
-    internal static List<string> iyn(aai* b)
+    internal static List<string> PathListRootValue(aai* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (List<string>)h.Target;
     }
 
-    internal static aac.iterator* iyp(aac.iterator* b)
+    internal static aac.iterator* SharedVariableWStringMapIteratorInc(aac.iterator* b)
     {
 
-        jap((aac.const_iterator*)(aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepNext((aac.const_iterator*)(aac.const_iterator*)(b));
         return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool iyq(aac.const_iterator* b, aac.const_iterator* _Right)
+    internal static bool SharedVariableWStringMapIteratorNotEquals(aac.const_iterator* b, aac.const_iterator* _Right)
     {
 
         if (*(int*)(b) == 0 || *(int*)(b) != *(int*)(_Right))
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool iys(aag* b, uint _Capacity)
+    internal static bool SharedVariableComPtrVectorBuy(aag* b, uint _Capacity)
     {
 
         *(int*)((int)b + 4) = 0;
@@ -128,63 +128,63 @@ internal unsafe partial class Module1
         }
         if (_Capacity > 1073741823U)
         {
-            jac();
+            SharedVariableComPtrVectorThrowTooLong();
         }
-        ch* _Ptr = jae((aak*)(aak*)(b), _Capacity);
+        ch* _Ptr = SharedVariableComPtrAllocatorAllocate((aak*)(aak*)(b), _Capacity);
         *(int*)((int)b + 4) = (int)_Ptr;
         *(int*)((int)b + 8) = (int)_Ptr;
         *(int*)((int)b + 12) = (int)_Capacity * 4 + (int)_Ptr;
         return true;
     }
 
-    internal static aam* iyu(aam* b, aak* _Al)
+    internal static aam* SharedVariableComPtrVectorBaseInit(aam* b, aak* _Al)
     {
         return b;
     }
 
-    internal static aak* iyv(aak* b)
+    internal static aak* SharedVariableComPtrAllocatorInit(aak* b)
     {
         return b;
     }
 
     [SpecialName()]
-    internal static aak* iyv(aak* b, aak* d)
+    internal static aak* SharedVariableComPtrAllocatorInit(aak* b, aak* d)
     {
         return b;
     }
 
-    internal static sbyte* iyw(aan._Node* _Pnode)
+    internal static sbyte* SharedVariableWStringMapNodeColor(aan._Node* _Pnode)
     {
         return (((sbyte*)_Pnode) + 48);
     }
-    internal static sbyte* iyx(aan._Node* _Pnode)
+    internal static sbyte* SharedVariableWStringMapNodeIsNil(aan._Node* _Pnode)
     {
         return (((sbyte*)_Pnode) + 49);
     }
-    internal static br* iyy(aan._Node* _Pnode)
+    internal static br* SharedVariableWStringMapNodeKey(aan._Node* _Pnode)
     {
         return ((br*)(((sbyte*)_Pnode) + 12));
     }
 
-    internal static aan._Node** iyz(aan._Node* _Pnode)
+    internal static aan._Node** SharedVariableWStringMapNodeLeft(aan._Node* _Pnode)
     {
         return (aan._Node**)_Pnode;
     }
 
-    internal static aan._Node** iza(aan._Node* _Pnode)
+    internal static aan._Node** SharedVariableWStringMapNodeParent(aan._Node* _Pnode)
     {
         return (aan._Node**)(((sbyte*)_Pnode) + 4);
     }
 
-    internal static aan._Node** izb(aan._Node* _Pnode)
+    internal static aan._Node** SharedVariableWStringMapNodeRight(aan._Node* _Pnode)
     {
         return (aan._Node**)(((sbyte*)_Pnode) + 8);
     }
 
-    internal static aac.iterator* izd(aac* b, aac.iterator* d, br* _Keyval)
+    internal static aac.iterator* SharedVariableWStringMapLowerBound(aac* b, aac.iterator* d, br* _Keyval)
     {
 
-        aan._Node* _Pnode = jai(b, _Keyval);
+        aan._Node* _Pnode = SharedVariableWStringMapLbound(b, _Keyval);
         *(int*)(d) = 0;
         *(int*)((int)d + 4) = (int)_Pnode;
         if (b == null)
@@ -195,37 +195,37 @@ internal unsafe partial class Module1
         return d;
     }
 
-    internal static aan._Node** izh(aac* b)
+    internal static aan._Node** SharedVariableWStringMapLmost(aac* b)
     {
         return (aan._Node**)(*(int*)((int)b + 4));
     }
 
-    internal static aan._Node** izl(aac* b)
+    internal static aan._Node** SharedVariableWStringMapRmost(aac* b)
     {
         return (aan._Node**)(*(int*)((int)b + 4) + 8);
     }
 
-    internal static aan._Node** izm(aac* b)
+    internal static aan._Node** SharedVariableWStringMapRoot(aac* b)
     {
         return (aan._Node**)(*(int*)((int)b + 4) + 4);
     }
 
-    internal static br* izp(aae* _Val)
+    internal static br* SharedVariableWStringMapValueKey(aae* _Val)
     {
         return (br*)(_Val);
     }
 
-    internal static aao* izq(aao* b)
+    internal static aao* SharedVariableWStringMapAllocatorInit(aao* b)
     {
         return b;
     }
 
-    internal static void izr(aav* b, aan._Node* _Ptr, uint count)
+    internal static void SharedVariableWStringMapDeallocateNode(aav* b, aan._Node* _Ptr, uint count)
     {
         delete((void*)(_Ptr));
     }
 
-    internal static aac.iterator* izt(aac.iterator* b, aan._Node* _Pnode, aac* _Plist)
+    internal static aac.iterator* SharedVariableWStringMapIteratorInit(aac.iterator* b, aan._Node* _Pnode, aac* _Plist)
     {
 
         *(int*)(b) = 0;
@@ -238,22 +238,22 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aac.iterator* izv(aac.iterator* b)
+    internal static aac.iterator* SharedVariableWStringMapIteratorDec(aac.iterator* b)
     {
 
-        jav((aac.const_iterator*)(aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepPrevious((aac.const_iterator*)(aac.const_iterator*)(b));
         return b;
     }
 
-    internal static aac.const_iterator* izw(aac.const_iterator* b)
+    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorInc(aac.const_iterator* b)
     {
 
-        jap((aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepNext((aac.const_iterator*)(b));
         return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool izx(aac.const_iterator* b, aac.const_iterator* _Right)
+    internal static bool SharedVariableWStringMapIteratorEquals(aac.const_iterator* b, aac.const_iterator* _Right)
     {
 
         if (*(int*)(b) == 0 || *(int*)(b) != *(int*)(_Right))
@@ -263,32 +263,32 @@ internal unsafe partial class Module1
         return (*(int*)((int)b + 4) == *(int*)((int)_Right + 4)) != false ? true : false;
     }
 
-    internal static aan._Node* izy(aac.const_iterator* b)
+    internal static aan._Node* SharedVariableWStringMapIteratorNode(aac.const_iterator* b)
     {
         return (aan._Node*)(*(int*)((int)b + 4));
     }
 
-    internal static uint jaa(aag* b)
+    internal static uint SharedVariableComPtrVectorMaxSize(aag* b)
     {
         return 1073741823U;
     }
 
-    internal static void jad(aak* b, ch* _Ptr, uint count)
+    internal static void SharedVariableComPtrAllocatorDeallocate(aak* b, ch* _Ptr, uint count)
     {
         delete((void*)(_Ptr));
     }
 
-    internal static aae* jaf(aan._Node* _Pnode)
+    internal static aae* SharedVariableWStringMapNodeValue(aan._Node* _Pnode)
     {
         return (aae*)(((sbyte*)_Pnode) + 12);
     }
 
-    internal static uint jag(aac* b)
+    internal static uint SharedVariableWStringMapMaxSize(aac* b)
     {
         return 119304647U;
     }
 
-    internal static aax* jak(aax* b, rv* _Parg, aao* _Al)
+    internal static aax* SharedVariableWStringMapTreePtrInit(aax* b, rv* _Parg, aao* _Al)
     {
 
         rv _Val = *_Parg;
@@ -296,17 +296,17 @@ internal unsafe partial class Module1
     }
 
     [SpecialName()]
-    internal static aao* izq(aao* b, aao* d)
+    internal static aao* SharedVariableWStringMapAllocatorInit(aao* b, aao* d)
     {
         return b;
     }
 
-    internal static void jal(aay* b, aan._Node** _Ptr)
+    internal static void SharedVariableWStringMapNodePtrAllocatorDestroy(aay* b, aan._Node** _Ptr)
     {
 
     }
 
-    internal static aac.iterator* izt(aac.iterator* b)
+    internal static aac.iterator* SharedVariableWStringMapIteratorInit(aac.iterator* b)
     {
 
         *(int*)(b) = 0;
@@ -314,7 +314,7 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aac.const_iterator* jam(aac.const_iterator* b, aan._Node* _Pnode, aac* _Plist)
+    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorInit(aac.const_iterator* b, aan._Node* _Pnode, aac* _Plist)
     {
 
         *(int*)(b) = 0;
@@ -327,10 +327,10 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aac.const_iterator* jao(aac.const_iterator* b)
+    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorDec(aac.const_iterator* b)
     {
 
-        jav((aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepPrevious((aac.const_iterator*)(b));
         return b;
     }
 
@@ -341,24 +341,24 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static uint jar(aak* b)
+    internal static uint SharedVariableComPtrAllocatorMaxSize(aak* b)
     {
         return 1073741823U;
     }
 
-    internal static aba* jas(aba* b, rv* _Parg, aao* _Al)
+    internal static aba* SharedVariableWStringMapTreeValInit(aba* b, rv* _Parg, aao* _Al)
     {
 
         rv _Val = *_Parg;
         return b;
     }
 
-    internal static uint jat(aao* b)
+    internal static uint SharedVariableWStringMapAllocatorMaxSize(aao* b)
     {
         return 119304647U;
     }
 
-    internal static aac.const_iterator* jam(aac.const_iterator* b)
+    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorInit(aac.const_iterator* b)
     {
 
         *(int*)(b) = 0;
@@ -366,14 +366,14 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aan* jax(aan* b, rv* _Parg, aao* _Al)
+    internal static aan* SharedVariableWStringMapTreeNodInit(aan* b, rv* _Parg, aao* _Al)
     {
 
         rv _Val = *_Parg;
         return b;
     }
 
-    internal static void jay(aay* b, aan._Node** _Ptr, aan._Node** _Val)
+    internal static void SharedVariableWStringMapNodePtrAllocatorConstruct(aay* b, aan._Node** _Ptr, aan._Node** _Val)
     {
 
         if (_Ptr != null)
@@ -382,26 +382,26 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aau* jaz(aau* b, rv _Parg)
+    internal static aau* SharedVariableWStringMapTraitsInit(aau* b, rv _Parg)
     {
         return b;
     }
 
-    internal static void jbf(abb* b)
+    internal static void SharedVariableBlockViewsDestroyParametersWnd(abb* b)
     {
 
-        nzk((CmxwBaseBlockViews*)(CmxwBaseBlockViews*)(b));
+        BlockViewsDestroyParametersWindow((CmxwBaseBlockViews*)(CmxwBaseBlockViews*)(b));
         *(int*)((int)b + 136) = 0;
     }
 
-    internal static void jbg(abb* b)
+    internal static void SharedVariableBlockViewsDestroyPreviewWnd(abb* b)
     {
 
-        nzj((CmxwBaseBlockViews*)(CmxwBaseBlockViews*)(b));
+        BlockViewsDestroyPreviewWindow((CmxwBaseBlockViews*)(CmxwBaseBlockViews*)(b));
         *(int*)((int)b + 140) = 0;
     }
 
-    internal static int jbh(abb* b, ImxwBlockViews* previousViews, HWND__* previousParametersWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
+    internal static int SharedVariableBlockViewsReuseParametersWnd(abb* b, ImxwBlockViews* previousViews, HWND__* previousParametersWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
     {
 
 
@@ -409,61 +409,61 @@ internal unsafe partial class Module1
         return 1;
     }
 
-    internal static int jbi(abb* b, ImxwBlockViews* previousViews, HWND__* previousPreviewWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
+    internal static int SharedVariableBlockViewsReusePreviewWnd(abb* b, ImxwBlockViews* previousViews, HWND__* previousPreviewWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
     {
 
 
         return 1;
     }
 
-    internal static int jbn(abb* b)
+    internal static int SharedVariableBlockViewsReturnFail(abb* b)
     {
         return -2147467259;
     }
 
-    internal static int jbx(abb* b)
+    internal static int SharedVariableBlockViewsReturnOk(abb* b)
     {
         return 0;
     }
 
-    internal static IniLVBroker* jcb(jj* b)
+    internal static IniLVBroker* IniLVBrokerPtrTarget(jj* b)
     {
         return (IniLVBroker*)(*(int*)(b));
     }
 
-    internal static int jcc(CSharedVariableBlock* b, byte* dataHandle, NetworkVariableData<object> dataRead)
+    internal static int ReadBooleanValue(CSharedVariableBlock* b, byte* dataHandle, NetworkVariableData<object> dataRead)
     {
 
         *(bool*)(dataHandle) = (bool)dataRead.GetValue();
         return 0;
     }
 
-    internal static ImxwBlockContainer6* jcd(abc* b)
+    internal static ImxwBlockContainer6* ImxwBlockContainer6PtrTarget(abc* b)
     {
         return (ImxwBlockContainer6*)(*(int*)(b));
     }
 
-    internal static ImxwGenerateCodeTarget6* jci(abd* b)
+    internal static ImxwGenerateCodeTarget6* ImxwGenerateCodeTarget6PtrTarget(abd* b)
     {
         return (ImxwGenerateCodeTarget6*)(*(int*)(b));
     }
 
-    internal static void jcn(aan._Node** _Ptr)
+    internal static void SharedVariableWStringMapNodePtrDestroy(aan._Node** _Ptr)
     {
 
     }
 
-    internal static aay* jco(aay* b, aao* d)
-    {
-        return b;
-    }
-
-    internal static aav* jcq(aav* b, aao* d)
+    internal static aay* SharedVariableWStringMapNodePtrAllocatorInit(aay* b, aao* d)
     {
         return b;
     }
 
-    internal static void jcr(aan._Node** _Ptr, aan._Node** _Val)
+    internal static aav* SharedVariableWStringMapNodeAllocatorInit(aav* b, aao* d)
+    {
+        return b;
+    }
+
+    internal static void SharedVariableWStringMapNodePtrConstruct(aan._Node** _Ptr, aan._Node** _Val)
     {
 
         if (_Ptr != null)
@@ -478,56 +478,56 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool jdk(ch* b, ch* other)
+    internal static bool SharedVariableComPtrNotEquals(ch* b, ch* other)
     {
-        return !jds(b, *(int*)(other)) != false ? true : false;
+        return !SharedVariableComPtrEquals(b, *(int*)(other)) != false ? true : false;
     }
 
-    internal static _Nonscalar_ptr_iterator_tag jdq(ch** b, ch** d)
+    internal static _Nonscalar_ptr_iterator_tag SharedVariableComPtrPointerCategory(ch** b, ch** d)
     {
         _Nonscalar_ptr_iterator_tag _Val = new _Nonscalar_ptr_iterator_tag();
         return _Val;
     }
 
-    internal static ImxwContainer* jev(abn* b)
+    internal static ImxwContainer* ImxwContainerPtrTarget(abn* b)
     {
         return (ImxwContainer*)(*(int*)(b));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool jey(abo* b)
+    internal static bool IniStreamPtrNotNull(abo* b)
     {
         return (*(int*)(b) == 0) == false ? true : false;
     }
 
-    internal static IniStream* jez(abo* b)
+    internal static IniStream* IniStreamPtrTarget(abo* b)
     {
         return (IniStream*)(*(int*)(b));
     }
 
-    internal static CniInStream* jff(CniInStream* b, int* l)
+    internal static CniInStream* CniInStreamRead(CniInStream* b, int* l)
     {
 
 
-        jfg(*(int*)((int)b + 4), (CniStreamBase.ByteOrder)(*(int*)((int)b + 24)), l);
+        NiStreamReadLong(*(int*)((int)b + 4), (CniStreamBase.ByteOrder)(*(int*)((int)b + 24)), l);
         return b;
     }
 
-    internal static CniInStream* ogs(CniInStream* b, int* i)
+    internal static CniInStream* CniInStreamReadInt(CniInStream* b, int* i)
     {
 
-        jfi(*(int*)((int)b + 4), (CniStreamBase.ByteOrder)(*(int*)((int)b + 24)), i);
+        NiStreamReadInt(*(int*)((int)b + 4), (CniStreamBase.ByteOrder)(*(int*)((int)b + 24)), i);
         return b;
     }
 
-    internal static CniInStream* jff(CniInStream* b, double* d)
+    internal static CniInStream* CniInStreamRead(CniInStream* b, double* d)
     {
 
-        jfj(*(int*)((int)b + 4), (CniStreamBase.ByteOrder)(*(int*)((int)b + 24)), d);
+        NiStreamReadDouble(*(int*)((int)b + 4), (CniStreamBase.ByteOrder)(*(int*)((int)b + 24)), d);
         return b;
     }
 
-    internal static void jfk(CmxwMsgInfo* b, __MIDL___MIDL_itf_PluginInterface_0000_0000_0048* message)
+    internal static void MsgInfoAssign(CmxwMsgInfo* b, __MIDL___MIDL_itf_PluginInterface_0000_0000_0048* message)
     {
 
         uint sBStr = (uint)(*(int*)((int)b + 8));
@@ -557,36 +557,36 @@ internal unsafe partial class Module1
 
     internal static void NiAppendDirectory(br* path, br* append)
     {
-        if (nyr(path) != 0U && *(ushort*)(oac(path, nyr(path) - 1U)) != '\\')
+        if (WStringLength(path) != 0U && *(ushort*)(WStringAt(path, WStringLength(path) - 1U)) != '\\')
         {
-            nye(path, '\\');
+            WStringAppend(path, '\\');
         }
-        if (nyr(append) != 0U && *(ushort*)(ogt(append, 0U)) == '\\')
+        if (WStringLength(append) != 0U && *(ushort*)(WStringConstAt(append, 0U)) == '\\')
         {
-            oan(path, append, 1U, nyr(append) - 1U);
+            WStringAppend(path, append, 1U, WStringLength(append) - 1U);
         }
         else
         {
-            nye(path, append);
+            WStringAppend(path, append);
         }
     }
 
-    internal static AFX_MSGMAP* jfl(CSharedVariableBlockView* b)
+    internal static AFX_MSGMAP* SharedVariableViewGetMessageMap(CSharedVariableBlockView* b)
     {
-        return jfm();
+        return SharedVariableViewGetThisMessageMap();
     }
 
-    internal static void jfq(CmxwBlockWnd* b)
+    internal static void BlockWndDestroy(CmxwBlockWnd* b)
     {
-        oal((CmxItemUITearoff*)(b));
+        ItemUITearoffDestructor((CmxItemUITearoff*)(b));
     }
 
-    internal static void jfr(abr* b)
+    internal static void SharedVariableViewControlDestroy(abr* b)
     {
-        nyu((CWnd*)(b));
+        WndDestructor((CWnd*)(b));
     }
 
-    internal static void jfu(CSharedVariableBlockView* b, tagRECT* rect)
+    internal static void SharedVariableViewGetDefaultRect(CSharedVariableBlockView* b, tagRECT* rect)
     {
 
         *(int*)((int)rect + 4) = 0;
@@ -595,53 +595,53 @@ internal unsafe partial class Module1
         *(int*)((int)rect + 12) = 450;
     }
 
-    internal static void jfx(CSharedVariableBlockView* b)
+    internal static void SharedVariableViewOnDestroy(CSharedVariableBlockView* b)
     {
 
         CWinFormsControlSite* controlSite = (CWinFormsControlSite*)(*(int*)((int)b + 216));
         Control control = null;
         if (controlSite != null)
         {
-            control = jhl(controlSite);
+            control = ControlSiteGetControl(controlSite);
         }
         ((mxwSharedVariableView)(control)).ApplyEvent
-         -= new EventHandler(jgm((aaj*)((int)b + 104), b).OnApplyEvent);
+         -= new EventHandler(GetDelegateProxy((aaj*)((int)b + 104), b).OnApplyEvent);
         CWinFormsControlSite* nextControlSite = (CWinFormsControlSite*)(*(int*)((int)b + 216));
         Control nextControl = null;
         if (nextControlSite != null)
         {
-            nextControl = jhl(nextControlSite);
+            nextControl = ControlSiteGetControl(nextControlSite);
         }
         ((mxwSharedVariableView)(nextControl)).MouseEnterEvent
-         -= new mxwSharedVariableView.MouseEnterEventHandler(jgm((aaj*)((int)b + 104), b).OnMouseEnter);
-        nyt((CWnd*)(b));
+         -= new mxwSharedVariableView.MouseEnterEventHandler(GetDelegateProxy((aaj*)((int)b + 104), b).OnMouseEnter);
+        WndOnDestroy((CWnd*)(b));
     }
 
-    internal static void jfy(CSharedVariableBlockView* b, uint nType, int cx, int cy)
+    internal static void SharedVariableViewOnSize(CSharedVariableBlockView* b, uint nType, int cx, int cy)
     {
-        jfz(b);
+        SharedVariableViewFitControl(b);
     }
 
-    internal static int jgb(CSharedVariableBlockView* b, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 why)
+    internal static int SharedVariableViewUpdate(CSharedVariableBlockView* b, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 why)
     {
         CWinFormsControlSite* controlSite = (CWinFormsControlSite*)(*(int*)((int)b + 132));
         Control control = null;
         if (controlSite != null)
         {
-            control = jhl(controlSite);
+            control = ControlSiteGetControl(controlSite);
         }
-        ((mxwSharedVariableView)(control)).NetworkPathList = iwo(*(int*)((int)b + 28));
+        ((mxwSharedVariableView)(control)).NetworkPathList = SharedVariableBlockPathList(*(int*)((int)b + 28));
         CWinFormsControlSite* nextControlSite = (CWinFormsControlSite*)(*(int*)((int)b + 132));
         Control nextControl = null;
         if (nextControlSite != null)
         {
-            nextControl = jhl(nextControlSite);
+            nextControl = ControlSiteGetControl(nextControlSite);
         }
-        ((mxwSharedVariableView)(nextControl)).UpdateRate = iws(*(int*)((int)b + 28));
+        ((mxwSharedVariableView)(nextControl)).UpdateRate = SharedVariableBlockUpdateRate(*(int*)((int)b + 28));
         return 0;
     }
 
-    internal static int jgc(CSharedVariableBlockView* b, CDC* pDC)
+    internal static int SharedVariableViewOnEraseBkgnd(CSharedVariableBlockView* b, CDC* pDC)
     {
 
 
@@ -649,7 +649,7 @@ internal unsafe partial class Module1
         return 1;
     }
 
-    internal static void jge(CSharedVariableBlockView* b, tagMINMAXINFO* lpMMI)
+    internal static void SharedVariableViewOnGetMinMaxInfo(CSharedVariableBlockView* b, tagMINMAXINFO* lpMMI)
     {
         CniRect* viewRect = (CniRect*)((int)b + 120);
 
@@ -661,19 +661,19 @@ internal unsafe partial class Module1
         *(int*)((int)lpMMI + 12) = Math.Abs(*(int*)((int)viewRect + 12) - *(int*)((int)viewRect + 4));
     }
 
-    internal static void jgf(CSharedVariableBlockView* b, CWnd* pNewWnd)
+    internal static void SharedVariableViewOnKillFocus(CSharedVariableBlockView* b, CWnd* pNewWnd)
     {
 
         CWinFormsControlSite* controlSite = (CWinFormsControlSite*)(*(int*)((int)b + 216));
         Control control = null;
         if (controlSite != null)
         {
-            control = jhl(controlSite);
+            control = ControlSiteGetControl(controlSite);
         }
         ((mxwSharedVariableView)(control)).validateView();
     }
 
-    internal static CSharedVariableBlockView.delegate_proxy_type jgm(aaj* b, CSharedVariableBlockView* pNativeTarget)
+    internal static CSharedVariableBlockView.delegate_proxy_type GetDelegateProxy(aaj* b, CSharedVariableBlockView* pNativeTarget)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)((int)b + 4));
         if (h.Target == null)
@@ -687,7 +687,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static aaw* jgo(aaw* b)
+    internal static aaw* InitProxyRoot(aaw* b)
     {
 
         *(int*)(b) = (int)(IntPtr)GCHandle.Alloc(null);
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static void jgp(aaw* b)
+    internal static void ReleaseProxyRoot(aaw* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Free();
@@ -703,58 +703,58 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static aaw* jgq(aaw* b, CSharedVariableBlockView.delegate_proxy_type t)
+    internal static aaw* SetProxyRoot(aaw* b, CSharedVariableBlockView.delegate_proxy_type t)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Target = t;
         return b;
     }
 
-    internal static CSharedVariableBlockView.delegate_proxy_type jgr(aaw* b)
+    internal static CSharedVariableBlockView.delegate_proxy_type ProxyRootTarget(aaw* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CSharedVariableBlockView.delegate_proxy_type)h.Target;
     }
 
-    internal static CSharedVariableBlockView.delegate_proxy_type jgs(aaw* b)
+    internal static CSharedVariableBlockView.delegate_proxy_type ProxyRootValue(aaw* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CSharedVariableBlockView.delegate_proxy_type)h.Target;
     }
 
-    internal static mxwSharedVariableView jgu(abr* b)
+    internal static mxwSharedVariableView SharedVariableViewGetControl(abr* b)
     {
         CWinFormsControlSite* controlSite = (CWinFormsControlSite*)(*(int*)((int)b + 80));
         Control control = null;
         if (controlSite != null)
         {
-            control = jhl(controlSite);
+            control = ControlSiteGetControl(controlSite);
         }
         return ((mxwSharedVariableView)(control));
     }
 
-    internal static ImxwBlockViewsContainer* jgw(abv* b)
+    internal static ImxwBlockViewsContainer* ImxwBlockViewsContainerPtrTarget(abv* b)
     {
         return (ImxwBlockViewsContainer*)(*(int*)(b));
     }
 
-    internal static mxwSharedVariableView jha(abr* b)
+    internal static mxwSharedVariableView SharedVariableViewControlDeref(abr* b)
     {
         CWinFormsControlSite* controlSite = (CWinFormsControlSite*)(*(int*)((int)b + 80));
         Control control = null;
         if (controlSite != null)
         {
-            control = jhl(controlSite);
+            control = ControlSiteGetControl(controlSite);
         }
         return ((mxwSharedVariableView)(control));
     }
 
-    internal static char* jhc(abq* _It)
+    internal static char* WStringIteratorCheckedBase(abq* _It)
     {
         return (char*)(*(int*)((int)_It + 4));
     }
 
-    internal static void jhd(char* _First, char* _Last, sbyte* _Oldval, sbyte* _Newval)
+    internal static void WCharRangeReplace(char* _First, char* _Last, sbyte* _Oldval, sbyte* _Newval)
     {
 
         if (_First != _Last)
@@ -770,17 +770,17 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static char* jhe(abq* _It, _Different_checked_iterator_base_type_tag tag)
+    internal static char* WStringIteratorCheckedBase(abq* _It, _Different_checked_iterator_base_type_tag tag)
     {
         return (char*)(*(int*)((int)_It + 4));
     }
 
-    internal static char* jhf(abq* b)
+    internal static char* WStringIteratorPointer(abq* b)
     {
         return (char*)(*(int*)((int)b + 4));
     }
 
-    internal static CSize* jhh(CRect* b, CSize* d)
+    internal static CSize* CRectSize(CRect* b, CSize* d)
     {
 
         *(int*)(d) = *(int*)((int)b + 8) - *(int*)(b);
@@ -788,7 +788,7 @@ internal unsafe partial class Module1
         return d;
     }
 
-    internal static CSize* jhi(CSize* b, int initCX, int initCY)
+    internal static CSize* CSizeInit(CSize* b, int initCX, int initCY)
     {
 
         *(int*)(b) = initCX;
@@ -796,29 +796,29 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static CPoint* jhj(CRect* b)
+    internal static CPoint* CRectTopLeft(CRect* b)
     {
         return (CPoint*)(b);
     }
 
-    internal static CSize* jhi(CSize* b)
+    internal static CSize* CSizeInit(CSize* b)
     {
         return b;
     }
 
-    internal static CPoint* jhk(CPoint* b)
+    internal static CPoint* CPointInit(CPoint* b)
     {
         return b;
     }
 
-    internal static CRect* ion(CRect* b, tagRECT* srcRect)
+    internal static CRect* CRectInit(CRect* b, tagRECT* srcRect)
     {
 
         CopyRect((tagRECT*)(tagRECT*)(b), srcRect);
         return b;
     }
 
-    internal static Control jhl(CWinFormsControlSite* b)
+    internal static Control ControlSiteGetControl(CWinFormsControlSite* b)
     {
         Control control = ((CWinFormsEventsHelper)(((GCHandle)new IntPtr(*(int*)((int)b + 240))).Target)).m_pControl;
         GCHandle h = (GCHandle)new IntPtr(*(int*)((int)b + 240));
@@ -829,19 +829,19 @@ internal unsafe partial class Module1
         return control;
     }
 
-    internal static CWinFormsEventsHelper jhm(aby* b)
+    internal static CWinFormsEventsHelper EventsHelperRootTarget(aby* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CWinFormsEventsHelper)h.Target;
     }
 
-    internal static CWinFormsEventsHelper jhn(aby* b)
+    internal static CWinFormsEventsHelper EventsHelperRootValue(aby* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CWinFormsEventsHelper)h.Target;
     }
 
-    internal static void jho(CControlCreationInfoEx* b, object p, CControlCreationInfo.HandleKind hk)
+    internal static void ControlCreationInfoExSetObject(CControlCreationInfoEx* b, object p, CControlCreationInfo.HandleKind hk)
     {
 
         GCHandle h = (GCHandle)new IntPtr(*(int*)((int)b + 4));
@@ -849,7 +849,7 @@ internal unsafe partial class Module1
         *(int*)(b) = ((int)(hk));
     }
 
-    internal static void jhp(CControlCreationInfoEx* b)
+    internal static void ControlCreationInfoExFree(CControlCreationInfoEx* b)
     {
 
         GCHandle h = (GCHandle)new IntPtr(*(int*)((int)b + 4));
@@ -857,16 +857,16 @@ internal unsafe partial class Module1
         *(int*)((int)b + 4) = 0;
     }
 
-    internal static CControlCreationInfoEx* jhq(CControlCreationInfoEx* b)
+    internal static CControlCreationInfoEx* ControlCreationInfoExInit(CControlCreationInfoEx* b)
     {
 
-        oae((CControlCreationInfo*)(CControlCreationInfo*)(b));
+        ControlCreationInfoInit((CControlCreationInfo*)(CControlCreationInfo*)(b));
         IntPtr handle = (IntPtr)GCHandle.Alloc(null);
         *(int*)((int)b + 4) = (int)handle;
         return b;
     }
 
-    internal static int jhr(CniRect* b)
+    internal static int CniRectWidth(CniRect* b)
     {
         return Math.Abs(*(int*)((int)b + 8) - *(int*)(b));
     }
@@ -876,19 +876,19 @@ internal unsafe partial class Module1
         return Math.Abs(_X);
     }
 
-    internal static int jhs(CniRect* b)
+    internal static int CniRectHeight(CniRect* b)
     {
         return Math.Abs(*(int*)((int)b + 12) - *(int*)((int)b + 4));
     }
 
-    internal static CniClientRect* jht(CniClientRect* b, HWND__* window)
+    internal static CniClientRect* CniClientRectInit(CniClientRect* b, HWND__* window)
     {
 
         GetClientRect((HWND__*)(HWND__*)(window), (tagRECT*)(tagRECT*)(b));
         return b;
     }
 
-    internal static CniRect* jhu(CniRect* b, HWND__* window, [MarshalAs(UnmanagedType.U1)] bool clientRect)
+    internal static CniRect* CniRectInit(CniRect* b, HWND__* window, [MarshalAs(UnmanagedType.U1)] bool clientRect)
     {
         if (clientRect != false)
         {
@@ -904,7 +904,7 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static CniRect* jhu(CniRect* d, int l, int t, int r, int b)
+    internal static CniRect* CniRectInit(CniRect* d, int l, int t, int r, int b)
     {
 
         *(int*)(d) = l;
@@ -914,7 +914,7 @@ internal unsafe partial class Module1
         return d;
     }
 
-    internal static CniRect* jhv(CniRect* b, CniRect* other)
+    internal static CniRect* CniRectCopy(CniRect* b, CniRect* other)
     {
 
         *(int*)(b) = *(int*)(other);
@@ -924,17 +924,17 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static CniRect* jhu(CniRect* b)
+    internal static CniRect* CniRectInit(CniRect* b)
     {
         return b;
     }
 
-    internal static void jhw(Inconsistent_definition_of_symbol__ATL_MIXED._Please_define_it_the_same_throughout_your_project* b)
+    internal static void AtlMixedCheck(Inconsistent_definition_of_symbol__ATL_MIXED._Please_define_it_the_same_throughout_your_project* b)
     {
 
     }
 
-    internal static void jhy(uint dwExceptionCode, uint dwExceptionFlags)
+    internal static void AtlRaiseException(uint dwExceptionCode, uint dwExceptionFlags)
     {
 
         RaiseException(dwExceptionCode, dwExceptionFlags, 0, null);
@@ -942,7 +942,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName()]
-    internal static CComBSTR* jic(CComBSTR* b, CComBSTR* src)
+    internal static CComBSTR* CComBstrInit(CComBSTR* b, CComBSTR* src)
     {
         uint sourceString = (uint)(*(int*)(src));
         char* copy = (sourceString == 0U)
@@ -950,12 +950,12 @@ internal unsafe partial class Module1
         *(int*)(b) = (int)copy;
         if (*(int*)(src) != 0 && copy == null)
         {
-            ggi(-2147024882);
+            AtlThrow(-2147024882);
         }
         return b;
     }
 
-    internal static char* jid(CComBSTR* b)
+    internal static char* CComBstrCopy(CComBSTR* b)
     {
         uint sBStr = (uint)(*(int*)(b));
         if (sBStr == 0U)
@@ -966,12 +966,12 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool jie(CComBSTR* b)
+    internal static bool CComBstrIsNull(CComBSTR* b)
     {
         return (*(int*)(b) == 0) != false ? true : false;
     }
 
-    internal static void jif(CComBSTR* b)
+    internal static void CComBstrFree(CComBSTR* b)
     {
 
         SysFreeString((uint)(*(int*)(b)));

@@ -4,91 +4,91 @@ using std;
 
 internal unsafe partial class Module1
 {
-    internal static void iyt(aag* b)
+    internal static void SharedVariableComPtrVectorTidy(aag* b)
     {
         if (*(int*)((int)b + 4) != 0)
         {
-            jad((aak*)b, (ch*)(*(int*)((int)b + 4)), (uint)(*(int*)((int)b + 12) - *(int*)((int)b + 4)) / 4U);
+            SharedVariableComPtrAllocatorDeallocate((aak*)b, (ch*)(*(int*)((int)b + 4)), (uint)(*(int*)((int)b + 12) - *(int*)((int)b + 4)) / 4U);
         }
         *(int*)((int)b + 4) = 0;
         *(int*)((int)b + 8) = 0;
         *(int*)((int)b + 12) = 0;
     }
 
-    internal static void jac()
+    internal static void SharedVariableComPtrVectorThrowTooLong()
     {
-        lht();
+        AwoPointerVectorThrowTooLong();
     }
 
-    internal static ch* jae(aak* b, uint count)
+    internal static ch* SharedVariableComPtrAllocatorAllocate(aak* b, uint count)
     {
-        return (ch*)lhv((std.aws*)b, count);
+        return (ch*)AwoPointerAllocatorAllocate((std.aws*)b, count);
     }
 
     // CComPtr<T>::operator==(T*)
-    internal static bool jds(ch* b, int p)
+    internal static bool SharedVariableComPtrEquals(ch* b, int p)
     {
         return *(int*)b == p;
     }
 
     // _Tree::_Lbound: the first node whose key is not less than the key, or the head
-    internal static aan._Node* jai(aac* b, br* _Keyval)
+    internal static aan._Node* SharedVariableWStringMapLbound(aac* b, br* _Keyval)
     {
         aan._Node* _Wherenode = (aan._Node*)(*(int*)((int)b + 4));
-        aan._Node* _Pnode = *iza(_Wherenode);
-        while (*iyx(_Pnode) == 0)
+        aan._Node* _Pnode = *SharedVariableWStringMapNodeParent(_Wherenode);
+        while (*SharedVariableWStringMapNodeIsNil(_Pnode) == 0)
         {
-            if (nyg(iyy(_Pnode), _Keyval))
+            if (WStringLess(SharedVariableWStringMapNodeKey(_Pnode), _Keyval))
             {
-                _Pnode = *izb(_Pnode);
+                _Pnode = *SharedVariableWStringMapNodeRight(_Pnode);
             }
             else
             {
                 _Wherenode = _Pnode;
-                _Pnode = *iyz(_Pnode);
+                _Pnode = *SharedVariableWStringMapNodeLeft(_Pnode);
             }
         }
         return _Wherenode;
     }
 
     // const_iterator::_Inc
-    internal static void jap(aac.const_iterator* b)
+    internal static void SharedVariableWStringMapIteratorStepNext(aac.const_iterator* b)
     {
         TreeIteratorInc((byte*)b, 49);
     }
 
     // const_iterator::_Dec: end() steps to the rightmost node; begin() can't step back
-    internal static void jav(aac.const_iterator* b)
+    internal static void SharedVariableWStringMapIteratorStepPrevious(aac.const_iterator* b)
     {
         if (*(int*)b == 0)
         {
             _invalid_parameter_noinfo();
         }
         aan._Node* _Ptr = (aan._Node*)(*(int*)((int)b + 4));
-        if (*iyx(_Ptr) != 0)
+        if (*SharedVariableWStringMapNodeIsNil(_Ptr) != 0)
         {
-            _Ptr = *izb(_Ptr);
-            if (*iyx(_Ptr) != 0)
+            _Ptr = *SharedVariableWStringMapNodeRight(_Ptr);
+            if (*SharedVariableWStringMapNodeIsNil(_Ptr) != 0)
             {
                 _invalid_parameter_noinfo();
             }
         }
-        else if (*iyx(*iyz(_Ptr)) == 0)
+        else if (*SharedVariableWStringMapNodeIsNil(*SharedVariableWStringMapNodeLeft(_Ptr)) == 0)
         {
-            _Ptr = *iyz(_Ptr);
-            while (*iyx(*izb(_Ptr)) == 0)
+            _Ptr = *SharedVariableWStringMapNodeLeft(_Ptr);
+            while (*SharedVariableWStringMapNodeIsNil(*SharedVariableWStringMapNodeRight(_Ptr)) == 0)
             {
-                _Ptr = *izb(_Ptr);
+                _Ptr = *SharedVariableWStringMapNodeRight(_Ptr);
             }
         }
         else
         {
             aan._Node* _Pnode;
-            while (*iyx(_Pnode = *iza(_Ptr)) == 0 && _Ptr == *iyz(_Pnode))
+            while (*SharedVariableWStringMapNodeIsNil(_Pnode = *SharedVariableWStringMapNodeParent(_Ptr)) == 0 && _Ptr == *SharedVariableWStringMapNodeLeft(_Pnode))
             {
                 _Ptr = _Pnode;
             }
-            if (*iyx(_Pnode) != 0)
+            if (*SharedVariableWStringMapNodeIsNil(_Pnode) != 0)
             {
                 _invalid_parameter_noinfo();
             }
@@ -115,17 +115,17 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void jfg(int stream, CniStreamBase.ByteOrder order, int* l)
+    internal static void NiStreamReadLong(int stream, CniStreamBase.ByteOrder order, int* l)
     {
         NiStreamRead(stream, order, (byte*)l, 4U);
     }
 
-    internal static void jfi(int stream, CniStreamBase.ByteOrder order, int* i)
+    internal static void NiStreamReadInt(int stream, CniStreamBase.ByteOrder order, int* i)
     {
         NiStreamRead(stream, order, (byte*)i, 4U);
     }
 
-    internal static void jfj(int stream, CniStreamBase.ByteOrder order, double* d)
+    internal static void NiStreamReadDouble(int stream, CniStreamBase.ByteOrder order, double* d)
     {
         NiStreamRead(stream, order, (byte*)d, 8U);
     }

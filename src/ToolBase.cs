@@ -17,7 +17,7 @@ internal partial class Module1
     }
 
     // CmxwToolViews::Init
-    internal static unsafe void oaz(CmxwToolViews* views, CmxwTool* tool, ImxwToolViewsContainer* container)
+    internal static unsafe void ToolViewsBaseInit(CmxwToolViews* views, CmxwTool* tool, ImxwToolViewsContainer* container)
     {
         *(int*)((byte*)views + ToolViewsBaseContainerOffset) = (int)container;
         *(int*)((byte*)views + ToolViewsBaseToolOffset) = (int)tool;
@@ -25,45 +25,45 @@ internal partial class Module1
     }
 
     // CmxwTool::Init
-    internal static unsafe int obc(CmxwTool* tool)
+    internal static unsafe int ToolBaseInit(CmxwTool* tool)
     {
         ToolViewsOpen[(int)tool] = false;
         return 0;
     }
 
     // CmxwTool::Term
-    internal static unsafe int obb(CmxwTool* tool)
+    internal static unsafe int ToolBaseTerm(CmxwTool* tool)
     {
         ToolViewsOpen.Remove((int)tool);
         return 0;
     }
 
     // CmxwTool::Load(IniStream*)
-    internal static unsafe int ocb(CmxwTool* tool, IniStream* storage)
+    internal static unsafe int ToolBaseLoadIni(CmxwTool* tool, IniStream* storage)
     {
         ToolViewsOpen[(int)tool] = IniReadInt(storage, ToolOpenSetting, 0) != 0;
         return 0;
     }
 
     // CmxwTool::Save(IniStream*)
-    internal static unsafe int oca(CmxwTool* tool, IniStream* storage)
+    internal static unsafe int ToolBaseSaveIni(CmxwTool* tool, IniStream* storage)
     {
         IniWriteInt(storage, ToolOpenSetting, IsToolViewsOpen(tool) ? 1 : 0);
         return 0;
     }
 
     // CmxwTool::Load(CmxwInStream&)
-    internal static unsafe void obz(CmxwTool* tool, CmxwInStream* stream)
+    internal static unsafe void ToolBaseLoadStream(CmxwTool* tool, CmxwInStream* stream)
     {
         int open = 0;
-        jff((CniInStream*)stream, &open);
+        CniInStreamRead((CniInStream*)stream, &open);
         ToolViewsOpen[(int)tool] = open != 0;
     }
 
     // CmxwTool::Save(CmxwOutStream&)
-    internal static unsafe void oby(CmxwTool* tool, CmxwOutStream* stream)
+    internal static unsafe void ToolBaseSaveStream(CmxwTool* tool, CmxwOutStream* stream)
     {
-        jew((CniOutStream*)stream, IsToolViewsOpen(tool) ? 1 : 0);
+        CniOutStreamWriteInt((CniOutStream*)stream, IsToolViewsOpen(tool) ? 1 : 0);
     }
 
     internal static unsafe void GoToItem(int owner, int id)
@@ -97,12 +97,12 @@ internal partial class Module1
         *(byte**)(iterator + 4) = node;
     }
 
-    internal static unsafe void mok(bbd.const_iterator* iterator)
+    internal static unsafe void PropertiesCheckMapIteratorInc(bbd.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 81);
     }
 
-    internal static unsafe void mok(std.bbd.const_iterator* iterator)
+    internal static unsafe void PropertiesCheckMapIteratorInc(std.bbd.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 81);
     }

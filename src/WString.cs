@@ -30,7 +30,7 @@ internal partial class Module1
         uint newCapacity = Math.Max(size | WStringInlineCapacity, capacity + capacity / 2U);
         char* buffer = (char*)@new((newCapacity + 1U) * 2U);
         char* old = WStringChars(s);
-        uint length = nyr(s);
+        uint length = WStringLength(s);
         Buffer.MemoryCopy(old, buffer, (long)(newCapacity + 1U) * 2, (long)(length + 1U) * 2);
         if (capacity > WStringInlineCapacity)
             delete(old);
@@ -40,7 +40,7 @@ internal partial class Module1
 
     private static unsafe void WStringAppend(std.br* s, char* text, uint count)
     {
-        uint length = nyr(s);
+        uint length = WStringLength(s);
         long inside = text - WStringChars(s);
         WStringReserve(s, length + count);
         if (inside >= 0 && inside <= length)
@@ -49,46 +49,46 @@ internal partial class Module1
         WStringSetSize(s, length + count);
     }
 
-    internal static unsafe void nya(std.br* s)
+    internal static unsafe void WStringInit(std.br* s)
     {
         *(uint*)((byte*)s + WStringCapacityOffset) = WStringInlineCapacity;
         WStringSetSize(s, 0U);
     }
 
-    internal static unsafe void nya(std.br* s, std.br* src)
+    internal static unsafe void WStringInit(std.br* s, std.br* src)
     {
-        nya(s);
-        WStringAppend(s, WStringChars(src), nyr(src));
+        WStringInit(s);
+        WStringAppend(s, WStringChars(src), WStringLength(src));
     }
 
-    internal static unsafe void nyb(std.br* s)
+    internal static unsafe void WStringDestroy(std.br* s)
     {
         if (*(uint*)((byte*)s + WStringCapacityOffset) > WStringInlineCapacity)
             delete(*(void**)((byte*)s + WStringBufferOffset));
-        nya(s);
+        WStringInit(s);
     }
 
-    internal static unsafe char* nxz(std.br* s)
+    internal static unsafe char* WStringCStr(std.br* s)
     {
         return WStringChars(s);
     }
 
-    internal static unsafe uint nyr(std.br* s)
+    internal static unsafe uint WStringLength(std.br* s)
     {
         return *(uint*)((byte*)s + WStringSizeOffset);
     }
 
-    internal static unsafe std.br* nxm(std.br* s, std.br* src)
+    internal static unsafe std.br* WStringAssign(std.br* s, std.br* src)
     {
         if (s != src)
         {
             WStringSetSize(s, 0U);
-            WStringAppend(s, WStringChars(src), nyr(src));
+            WStringAppend(s, WStringChars(src), WStringLength(src));
         }
         return s;
     }
 
-    internal static unsafe void nyh(std.br* left, std.br* right)
+    internal static unsafe void WStringSwap(std.br* left, std.br* right)
     {
         byte* a = (byte*)left + WStringBufferOffset;
         byte* b = (byte*)right + WStringBufferOffset;
@@ -100,9 +100,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe bool nyg(std.br* left, std.br* right)
+    internal static unsafe bool WStringLess(std.br* left, std.br* right)
     {
-        uint leftSize = nyr(left), rightSize = nyr(right);
+        uint leftSize = WStringLength(left), rightSize = WStringLength(right);
         char* l = WStringChars(left);
         char* r = WStringChars(right);
         for (uint i = 0; i < leftSize && i < rightSize; i++)
@@ -113,30 +113,30 @@ internal partial class Module1
         return leftSize < rightSize;
     }
 
-    internal static unsafe char* oac(std.br* s, uint index)
+    internal static unsafe char* WStringAt(std.br* s, uint index)
     {
         return WStringChars(s) + index;
     }
 
-    internal static unsafe char* ogt(std.br* s, uint index)
+    internal static unsafe char* WStringConstAt(std.br* s, uint index)
     {
         return WStringChars(s) + index;
     }
 
-    internal static unsafe std.br* nye(std.br* s, char c)
+    internal static unsafe std.br* WStringAppend(std.br* s, char c)
     {
         WStringAppend(s, &c, 1U);
         return s;
     }
 
-    internal static unsafe std.br* nye(std.br* s, std.br* text)
+    internal static unsafe std.br* WStringAppend(std.br* s, std.br* text)
     {
-        return oan(s, text, 0U, nyr(text));
+        return WStringAppend(s, text, 0U, WStringLength(text));
     }
 
-    internal static unsafe std.br* oan(std.br* s, std.br* text, uint offset, uint count)
+    internal static unsafe std.br* WStringAppend(std.br* s, std.br* text, uint offset, uint count)
     {
-        WStringAppend(s, WStringChars(text) + offset, Math.Min(count, nyr(text) - offset));
+        WStringAppend(s, WStringChars(text) + offset, Math.Min(count, WStringLength(text) - offset));
         return s;
     }
 }

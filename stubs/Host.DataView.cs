@@ -58,13 +58,13 @@ internal static unsafe partial class Host
     internal static CmxwDataViewToolView* OpenDataView(Control pane)
     {
         CmxwDataViewToolView* view = Module1.CreateDataViewToolView((int)pane.Handle);
-        SendViewMessage(Module1.lfh(view), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
+        SendViewMessage(Module1.DataViewGetMessageMap(view), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
         return view;
     }
 
     internal static DataView DataViewOf(CmxwDataViewToolView* view)
     {
-        return Module1.llt((Microsoft.VisualC.MFC.awj*)((byte*)view + 144));
+        return Module1.DataViewGetControl((Microsoft.VisualC.MFC.awj*)((byte*)view + 144));
     }
 
     internal static CmxwDataViewToolView* Tearoff(CmxwDataViewToolView* view)
@@ -86,28 +86,28 @@ internal static unsafe partial class Host
         DataView dataView = DataViewOf(view);
         foreach (string[] item in args.Where(a => !a.Contains(":")).Select(a => a.Split('=')))
             dataView.State[item[0]] = item[1];
-        Module1.lge(Tearoff(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004));
+        Module1.DataViewSyncToState(Tearoff(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004));
         Console.WriteLine("opened, shows: " + Show(dataView.Shown));
 
         foreach (string[] edit in args.Where(a => a.StartsWith("edit:")).Select(a => a.Substring(5).Split('=')))
             dataView.Edit(edit[0], edit[1]);
         Console.WriteLine("edited, shows: " + Show(dataView.Shown) + "; pending edits: " + dataView.PendingEdits
-            + "; validate before run: " + Module1.lgf(Tearoff(view)) + " (view state valid: " + dataView.ValidateState() + ")");
-        Module1.lgd(Tearoff(view));
+            + "; validate before run: " + Module1.DataViewValidateState(Tearoff(view)) + " (view state valid: " + dataView.ValidateState() + ")");
+        Module1.DataViewCommitChanges(Tearoff(view));
         Console.WriteLine("committed, project state: " + Show(dataView.State) + "; pending edits: " + dataView.PendingEdits);
 
         foreach (string[] change in args.Where(a => a.StartsWith("host:")).Select(a => a.Substring(5).Split('=')))
             dataView.State[change[0]] = change[1];
-        Module1.lge(Tearoff(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004));
+        Module1.DataViewSyncToState(Tearoff(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004));
         Console.WriteLine("host reported a change, shows: " + Show(dataView.Shown));
-        Console.WriteLine("validate before run: " + Module1.lgf(Tearoff(view)) + " (view state valid: " + dataView.ValidateState() + ")");
+        Console.WriteLine("validate before run: " + Module1.DataViewValidateState(Tearoff(view)) + " (view state valid: " + dataView.ValidateState() + ")");
 
         _mxCmdID cmd = new _mxCmdID { Id = command };
-        Console.WriteLine("command " + command + ": enabled " + Module1.lfc(Tearoff(view), &cmd) + ", checked " + Module1.lfd(Tearoff(view), &cmd));
+        Console.WriteLine("command " + command + ": enabled " + Module1.DataViewQueryCommandEnabled(Tearoff(view), &cmd) + ", checked " + Module1.DataViewQueryCommandChecked(Tearoff(view), &cmd));
 
-        ResizePane(pane, view, Module1.lfh(view), int.Parse(size[0]), int.Parse(size[1]));
+        ResizePane(pane, view, Module1.DataViewGetMessageMap(view), int.Parse(size[0]), int.Parse(size[1]));
         Console.WriteLine("pane resized to " + size[0] + "x" + size[1] + ", data view control: " + dataView.Width + "x" + dataView.Height);
-        SendViewMessage(Module1.lfh(view), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
+        SendViewMessage(Module1.DataViewGetMessageMap(view), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
         return 0;
     }
 }

@@ -32,14 +32,14 @@ internal static unsafe partial class Host
     {
         switch (item)
         {
-            case "hwtable": { ul* o = Module1.CreateHWTableToolInfo(); return new[] { Ask(t => Module1.hmt(o, t)), Ask(t => Module1.hmu(o, t)), Ask(t => Module1.hmv(o, t)) }; }
-            case "eventviewer": { uo* o = Module1.CreateEventViewerInfo(); return new[] { Ask(t => Module1.hoa(o, t)), Ask(t => Module1.hob(o, t)), Ask(t => Module1.hoc(o, t)) }; }
-            case "designer": { uq* o = Module1.CreateDesignerToolInfo(); return new[] { Ask(t => Module1.hpe(o, t)), Ask(t => Module1.hpf(o, t)), Ask(t => Module1.hpg(o, t)) }; }
-            case "properties": { us* o = Module1.CreatePropertiesToolInfo(); return new[] { Ask(t => Module1.hqi(o, t)), Ask(t => Module1.hqj(o, t)), Ask(t => Module1.hqk(o, t)) }; }
-            case "toolbox": { uu* o = Module1.CreateToolboxToolInfo(); return new[] { Ask(t => Module1.hrm(o, t)), Ask(t => Module1.hrn(o, t)), Ask(t => Module1.hro(o, t)) }; }
-            case "logtable": { uw* o = Module1.CreateLogTableToolInfo(); return new[] { Ask(t => Module1.hsq(o, t)), Ask(t => Module1.hsr(o, t)), Ask(t => Module1.hss(o, t)) }; }
-            case "logeventviewer": { uy* o = Module1.CreateLogEventViewerInfo(); return new[] { Ask(t => Module1.htu(o, t)), Ask(t => Module1.htv(o, t)), Ask(t => Module1.htw(o, t)) }; }
-            default: { uh* o = Module1.CreateSharedVariableBlockInfo(); return new[] { Ask(t => Module1.hlj(o, t)), Ask(t => Module1.hlk(o, t)), Ask(t => Module1.hll(o, t)) }; }
+            case "hwtable": { ul* o = Module1.CreateHWTableToolInfo(); return new[] { Ask(t => Module1.HWTableToolInfoGetName(o, t)), Ask(t => Module1.HWTableToolInfoGetMenu(o, t)), Ask(t => Module1.HWTableToolInfoGetHelpText(o, t)) }; }
+            case "eventviewer": { uo* o = Module1.CreateEventViewerInfo(); return new[] { Ask(t => Module1.EventViewerInfoGetName(o, t)), Ask(t => Module1.EventViewerInfoGetMenu(o, t)), Ask(t => Module1.EventViewerInfoGetHelpText(o, t)) }; }
+            case "designer": { uq* o = Module1.CreateDesignerToolInfo(); return new[] { Ask(t => Module1.DesignerToolInfoGetName(o, t)), Ask(t => Module1.DesignerToolInfoGetMenu(o, t)), Ask(t => Module1.DesignerToolInfoGetHelpText(o, t)) }; }
+            case "properties": { us* o = Module1.CreatePropertiesToolInfo(); return new[] { Ask(t => Module1.PropertiesToolInfoGetName(o, t)), Ask(t => Module1.PropertiesToolInfoGetMenu(o, t)), Ask(t => Module1.PropertiesToolInfoGetHelpText(o, t)) }; }
+            case "toolbox": { uu* o = Module1.CreateToolboxToolInfo(); return new[] { Ask(t => Module1.ToolboxToolInfoGetName(o, t)), Ask(t => Module1.ToolboxToolInfoGetMenu(o, t)), Ask(t => Module1.ToolboxToolInfoGetHelpText(o, t)) }; }
+            case "logtable": { uw* o = Module1.CreateLogTableToolInfo(); return new[] { Ask(t => Module1.LogTableToolInfoGetName(o, t)), Ask(t => Module1.LogTableToolInfoGetMenu(o, t)), Ask(t => Module1.LogTableToolInfoGetHelpText(o, t)) }; }
+            case "logeventviewer": { uy* o = Module1.CreateLogEventViewerInfo(); return new[] { Ask(t => Module1.LogEventViewerInfoGetName(o, t)), Ask(t => Module1.LogEventViewerInfoGetMenu(o, t)), Ask(t => Module1.LogEventViewerInfoGetHelpText(o, t)) }; }
+            default: { uh* o = Module1.CreateSharedVariableBlockInfo(); return new[] { Ask(t => Module1.SharedVariableBlockInfoGetName(o, t)), Ask(t => Module1.SharedVariableBlockInfoGetMenu(o, t)), Ask(t => Module1.SharedVariableBlockInfoGetHelpText(o, t)) }; }
         }
     }
 
@@ -47,7 +47,7 @@ internal static unsafe partial class Host
     {
         _GUID* ids;
         uint count;
-        Module1.hko(info, &ids, &count);
+        Module1.FileTypeInfoGetCategoryIDs(info, &ids, &count);
         Guid[] result = new Guid[count];
         for (int i = 0; i < count; i++)
             result[i] = ((Guid*)ids)[i];
@@ -62,8 +62,8 @@ internal static unsafe partial class Host
             if (item == "filetype")
             {
                 uj* o = Module1.CreateFileTypeInfo();
-                Console.WriteLine("file type: name \"" + Ask(t => Module1.hkc(o, t)) + "\", description \"" + Ask(t => Module1.hkd(o, t))
-                    + "\", filter \"" + Ask(t => Module1.hkf(o, t)) + "\", extension \"" + Ask(t => Module1.hkg(o, t))
+                Console.WriteLine("file type: name \"" + Ask(t => Module1.FileTypeInfoGetName(o, t)) + "\", description \"" + Ask(t => Module1.FileTypeInfoGetDescription(o, t))
+                    + "\", filter \"" + Ask(t => Module1.FileTypeInfoGetFilter(o, t)) + "\", extension \"" + Ask(t => Module1.FileTypeInfoGetExtension(o, t))
                     + "\", categories " + string.Join(", ", Categories(o)));
                 continue;
             }

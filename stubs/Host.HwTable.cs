@@ -19,7 +19,7 @@ internal static unsafe partial class Host
 
     internal static ChannelView ChannelViewOf(CmxwTableToolView* view)
     {
-        return (ChannelView)Module1.jhl(*(Microsoft.VisualC.MFC.CWinFormsControlSite**)((byte*)view + 228));
+        return (ChannelView)Module1.ControlSiteGetControl(*(Microsoft.VisualC.MFC.CWinFormsControlSite**)((byte*)view + 228));
     }
 
     internal static string Machines(ChannelView control)
@@ -32,7 +32,7 @@ internal static unsafe partial class Host
         CmxwHWTableTool* tool = Module1.CreateHWTableTool();
         CmxwTableToolView* view = OpenHWTable(tool);
         ChannelView control = ChannelViewOf(view);
-        AFX_MSGMAP* map = Module1.jrc();
+        AFX_MSGMAP* map = Module1.TableToolViewGetThisMessageMap();
         Module1.ResizeToDefault(view, 0, 0);
         SendViewMessage(map, view, Module1.ToolViewMsg.WM_SIZE, 0, (500 << 16) | 500);
         Console.WriteLine("opened at its default size: table " + control.Width + "x" + control.Height + ", showing " + control.VisibleViewType);

@@ -71,7 +71,7 @@ internal static unsafe partial class Host
         std.ru* map = (std.ru*)((byte*)menu + Module1.MenuMapOffset);
         Module1.FindMenuInfo(map, (std.ru.iterator*)found, (std.br*)key);
         Module1.MenuMapEnd(map, (std.ru.iterator*)end);
-        Module1.nyb((std.br*)key);
+        Module1.WStringDestroy((std.br*)key);
         return found[1] == end[1] ? null : (byte*)*(int*)(found[1] + Module1.MenuNodeValueOffset);
     }
 }

@@ -1,4 +1,4 @@
-// Host side of plugin messages: a person's message (text, code, help string) handed to the plugin, whose jfk copies it into
+// Host side of plugin messages: a person's message (text, code, help string) handed to the plugin, whose MsgInfoAssign copies it into
 // the host's CmxwMsgInfo; and the plugin's debug messages and asserts, shown by the vendor's runtime with their place.
 //   DotNetPlugin.exe message TEXT CODE [HELP]
 //   DotNetPlugin.exe debug LEVEL FILE LINE FUNCTION TEXT
@@ -16,7 +16,7 @@ internal static unsafe partial class Host
         return bstr == 0 ? null : new string((char*)bstr, 0, (int)Module1.SysStringByteLen((uint)bstr) / 2);
     }
 
-    // the plugin copies the person's message into the host's message info (jfk)
+    // the plugin copies the person's message into the host's message info (MsgInfoAssign)
     internal static CmxwMsgInfo* SendMessage(string text, int code, string help)
     {
         byte* message = (byte*)Module1.@new(MsgInfoSize);
@@ -27,7 +27,7 @@ internal static unsafe partial class Host
             *(int*)(message + 16) = (int)Marshal.StringToHGlobalUni(help);
         byte* copy = (byte*)Module1.@new(MsgInfoSize);
         *(int*)copy = MsgInfoSize;
-        Module1.jfk((CmxwMsgInfo*)copy, (__MIDL___MIDL_itf_PluginInterface_0000_0000_0048*)message);
+        Module1.MsgInfoAssign((CmxwMsgInfo*)copy, (__MIDL___MIDL_itf_PluginInterface_0000_0000_0048*)message);
         Marshal.FreeHGlobal((IntPtr)(*(int*)(message + 8)));
         Marshal.FreeHGlobal((IntPtr)(*(int*)(message + 16)));
         Module1.delete(message);

@@ -34,9 +34,9 @@ internal static unsafe partial class Host
     internal static CmxwPropertiesToolView* OpenProperties(CmxwPropertiesTool* tool, Control pane)
     {
         IUnknown* views;
-        Module1.mey((CmxwPropertiesTool*)((byte*)tool + 4), (ImxwToolViewsContainer*)Interface(new object()), null, &views);
+        Module1.PropertiesToolCreateToolViews((CmxwPropertiesTool*)((byte*)tool + 4), (ImxwToolViewsContainer*)Interface(new object()), null, &views);
         CmxwPropertiesToolView* view = Module1.CreatePropertiesToolView((int)pane.Handle);
-        SendViewMessage(Module1.mis(), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
+        SendViewMessage(Module1.PropertiesViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
         return view;
     }
 
@@ -58,7 +58,7 @@ internal static unsafe partial class Host
         frame.Controls.Add(otherPane);
         frame.Show();
         CmxwPropertiesToolView* view = OpenProperties(tool, pane);
-        ResizePane(pane, view, Module1.mis(), int.Parse(size[0]), int.Parse(size[1]));
+        ResizePane(pane, view, Module1.PropertiesViewGetThisMessageMap(), int.Parse(size[0]), int.Parse(size[1]));
         PropertyView control = Module1.PropertyViewOf(view);
         control.Grid.SelectedObject = step;
         Console.WriteLine("panel opened " + control.Width + "x" + control.Height + ", shows: " + GridShows(control));
@@ -66,25 +66,25 @@ internal static unsafe partial class Host
         otherPane.Focus();
         Application.DoEvents();
         Console.WriteLine("another pane focused: grid has the focus " + control.ContainsFocus);
-        SendViewMessage(Module1.mis(), view, Module1.ToolViewMsg.WM_SETFOCUS, 0, 0);
+        SendViewMessage(Module1.PropertiesViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_SETFOCUS, 0, 0);
         Application.DoEvents();
         Console.WriteLine("focused: grid has the focus " + control.ContainsFocus);
 
         HostIniStream ini = new HostIniStream();
         MemoryStream project = new MemoryStream();
-        Module1.mex(tool, (IniStream*)Interface(ini));
-        Module1.mfa(tool, (CmxwOutStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
+        Module1.PropertiesToolSaveIni(tool, (IniStream*)Interface(ini));
+        Module1.PropertiesToolSaveStream(tool, (CmxwOutStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
         Console.WriteLine("saved: settings " + string.Join(" ", ini.Values.Select(v => v.Key + "=" + v.Value)) + ", project stream " + BitConverter.ToString(project.ToArray()));
 
-        SendViewMessage(Module1.mis(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
-        Module1.mev(tool);
+        SendViewMessage(Module1.PropertiesViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
+        Module1.PropertiesToolTerm(tool);
         Console.WriteLine("closed: panel open " + Module1.IsToolViewsOpen((CmxwTool*)tool));
 
         CmxwPropertiesTool* fromSettings = Module1.CreatePropertiesTool();
-        Module1.mew(fromSettings, (IniStream*)Interface(ini));
+        Module1.PropertiesToolLoadIni(fromSettings, (IniStream*)Interface(ini));
         CmxwPropertiesTool* fromProject = Module1.CreatePropertiesTool();
         project.Position = 0;
-        Module1.mez(fromProject, (CmxwInStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
+        Module1.PropertiesToolLoadStream(fromProject, (CmxwInStream*)CniStreamBase.Create(project, CniStreamBase.ByteOrder.LittleEndian));
         Console.WriteLine("loaded: panel open from settings " + Module1.IsToolViewsOpen((CmxwTool*)fromSettings)
             + ", from project " + Module1.IsToolViewsOpen((CmxwTool*)fromProject));
         frame.Dispose();

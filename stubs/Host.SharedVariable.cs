@@ -22,7 +22,7 @@ internal static unsafe partial class Host
     {
         uint count;
         Module1.GetNumPaths(block, &count);
-        return count + " [" + string.Join(", ", Module1.iwo((int)block)) + "]";
+        return count + " [" + string.Join(", ", Module1.SharedVariableBlockPathList((int)block)) + "]";
     }
 
     private static int Job_sharedvariable(string[] args)
@@ -77,7 +77,7 @@ internal static unsafe partial class Host
                         break;
                     case "bool":
                         bool b;
-                        Module1.AcquireSharedVariable(block, int.Parse(value), (byte*)&b, &Module1.jcc);
+                        Module1.AcquireSharedVariable(block, int.Parse(value), (byte*)&b, &Module1.ReadBooleanValue);
                         Console.WriteLine("path " + value + " as Boolean: " + b);
                         break;
                     case "types":
@@ -108,11 +108,11 @@ internal static unsafe partial class Host
     internal static CSharedVariableBlockView* OpenSharedVariablePane(abb* views, CSharedVariableBlock* block)
     {
         int* rect = stackalloc int[4];
-        Module1.jfu(null, (tagRECT*)rect);
+        Module1.SharedVariableViewGetDefaultRect(null, (tagRECT*)rect);
         Control pane = DockPane(rect[2] - rect[0], rect[3] - rect[1]);
         CSharedVariableBlockView* view = Module1.CreateSharedVariableBlockView(views, block, (int)pane.Handle);
-        SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
-        SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_SIZE, 0, (rect[3] << 16) | rect[2]);
+        SendViewMessage(Module1.SharedVariableViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
+        SendViewMessage(Module1.SharedVariableViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_SIZE, 0, (rect[3] << 16) | rect[2]);
         return view;
     }
 
@@ -124,7 +124,7 @@ internal static unsafe partial class Host
 
     internal static mxwSharedVariableView SharedVariableViewOf(CSharedVariableBlockView* view)
     {
-        return Module1.jgu((abr*)((byte*)view + 136));
+        return Module1.SharedVariableViewGetControl((abr*)((byte*)view + 136));
     }
 
     private static int Job_sharedvariablepane(string[] args)
@@ -141,25 +141,25 @@ internal static unsafe partial class Host
         CSharedVariableBlockView* view = OpenSharedVariablePane(views, block);
         mxwSharedVariableView control = SharedVariableViewOf(view);
         int* mmi = stackalloc int[10];
-        Module1.jge(view, (tagMINMAXINFO*)mmi);
+        Module1.SharedVariableViewOnGetMinMaxInfo(view, (tagMINMAXINFO*)mmi);
         Console.WriteLine("pane opened: " + control.Width + "x" + control.Height + ", min/max track size " + mmi[6] + "x" + mmi[7] + " / " + mmi[8] + "x" + mmi[9]);
-        Console.WriteLine("update: " + Module1.jgb(BlockWnd(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004)) + ", pane shows " + PaneShows(control));
+        Console.WriteLine("update: " + Module1.SharedVariableViewUpdate(BlockWnd(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004)) + ", pane shows " + PaneShows(control));
 
         if (all("edit-path").Length > 0)
             control.PathsBox.Lines = all("edit-path");
         foreach (string rate in all("edit-rate"))
             control.RateBox.Text = rate;
         Console.WriteLine("typed, pane shows " + PaneShows(control) + "; block holds " + BlockPaths(block));
-        SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_KILLFOCUS, 0, 0);
+        SendViewMessage(Module1.SharedVariableViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_KILLFOCUS, 0, 0);
         Console.WriteLine("left the pane (validated), pane shows " + PaneShows(control));
         control.ApplyButton.PerformClick();
         double applied;
         Module1.GetUpdateRate(block, &applied);
         Console.WriteLine("applied, block holds " + BlockPaths(block) + ", rate " + applied.ToString(CultureInfo.InvariantCulture));
 
-        SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
-        Module1.jbf(views);
-        Console.WriteLine("closed: parameters window " + *(int*)((byte*)views + 136) + ", reuse previous " + Module1.jbh(views, null, null, null));
+        SendViewMessage(Module1.SharedVariableViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
+        Module1.SharedVariableBlockViewsDestroyParametersWnd(views);
+        Console.WriteLine("closed: parameters window " + *(int*)((byte*)views + 136) + ", reuse previous " + Module1.SharedVariableBlockViewsReuseParametersWnd(views, null, null, null));
         return 0;
     }
 }

@@ -31,10 +31,10 @@ internal static unsafe partial class Host
     {
         switch (kind)
         {
-            case "byte": byte b; Module1.jff(stream, &b); return b.ToString();
-            case "int": int i; Module1.ogs(stream, &i); return i.ToString();
-            case "long": int l; Module1.jff(stream, &l); return l.ToString();
-            default: double d; Module1.jff(stream, &d); return d.ToString(CultureInfo.InvariantCulture);
+            case "byte": byte b; Module1.CniInStreamRead(stream, &b); return b.ToString();
+            case "int": int i; Module1.CniInStreamReadInt(stream, &i); return i.ToString();
+            case "long": int l; Module1.CniInStreamRead(stream, &l); return l.ToString();
+            default: double d; Module1.CniInStreamRead(stream, &d); return d.ToString(CultureInfo.InvariantCulture);
         }
     }
 

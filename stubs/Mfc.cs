@@ -37,7 +37,7 @@ internal unsafe partial class Module1
     }
 
     // CWnd::OnDestroy: the window's timers end with it
-    internal static void nyt(CWnd* wnd)
+    internal static void WndOnDestroy(CWnd* wnd)
     {
         HWND__* hWnd = *(HWND__**)((byte*)wnd + CWndHwndOffset);
         WindowState state;
@@ -47,30 +47,30 @@ internal unsafe partial class Module1
     }
 
     // CWnd::~CWnd
-    internal static void nyu(CWnd* wnd)
+    internal static void WndDestructor(CWnd* wnd)
     {
         DestroyCWnd(wnd);
     }
 
     // CWnd::OnCreate -> Default(): DefWindowProc answers WM_CREATE with 0 (go on creating)
-    internal static int nys(CWnd* wnd)
+    internal static int WndDefault(CWnd* wnd)
     {
         return 0;
     }
 
     // CWinThread::ExitInstance
-    internal static int nyw(CWinThread* thread)
+    internal static int WinThreadExitInstance(CWinThread* thread)
     {
         return AfxCurrentMessageWParam;
     }
 
     // CWinApp::~CWinApp: the stand-in application object owns nothing further
-    internal static void nyq(CWinApp* app)
+    internal static void WinAppDestructor(CWinApp* app)
     {
     }
 
     // CWnd::SetWindowPos (z-order and activation are not kept)
-    internal static int obg(CWnd* wnd, CWnd* insertAfter, int x, int y, int cx, int cy, uint flags)
+    internal static int WndSetWindowPos(CWnd* wnd, CWnd* insertAfter, int x, int y, int cx, int cy, uint flags)
     {
         HWND__* hWnd = *(HWND__**)((byte*)wnd + CWndHwndOffset);
         int* r = stackalloc int[4];
@@ -93,19 +93,19 @@ internal unsafe partial class Module1
     }
 
     // CmxItemUITearoff::~CmxItemUITearoff: the tear-off holds no resources of its own
-    internal static void oal(CmxItemUITearoff* tearoff)
+    internal static void ItemUITearoffDestructor(CmxItemUITearoff* tearoff)
     {
     }
 
     // CControlCreationInfo::CControlCreationInfo: m_hk = NullHandle, m_nHandle = 0
-    internal static void oae(CControlCreationInfo* info)
+    internal static void ControlCreationInfoInit(CControlCreationInfo* info)
     {
         *(int*)info = 0;
         *(int*)((byte*)info + 4) = 0;
     }
 
     // CWinFormsControlSite::OnHandleCreatedHandler -> AttachWindow: the site and its CWnd take the control's handle
-    internal static void oas(CWinFormsControlSite* site)
+    internal static void ControlSiteAttachWindow(CWinFormsControlSite* site)
     {
         CWinFormsEventsHelper helper = (CWinFormsEventsHelper)GCHandle.FromIntPtr((IntPtr)(*(int*)((byte*)site + ControlSiteHelperOffset))).Target;
         int hWnd = (int)helper.m_pControl.Handle;
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
     }
 
     // COleControlSite::DetachWindow
-    internal static void oar(COleControlSite* site)
+    internal static void ControlSiteDetachWindow(COleControlSite* site)
     {
         CWnd* wnd = *(CWnd**)((byte*)site + ControlSiteWndCtrlOffset);
         if (wnd != null)
@@ -125,14 +125,14 @@ internal unsafe partial class Module1
     }
 
     // CmxwBaseBlockViews: destroy the parameters window / the preview window
-    internal static void nzk(CmxwBaseBlockViews* views)
+    internal static void BlockViewsDestroyParametersWindow(CmxwBaseBlockViews* views)
     {
         CWnd* wnd = *(CWnd**)((byte*)views + BlockViewsParametersOffset);
         if (wnd != null)
             DestroyCWnd(wnd);
     }
 
-    internal static void nzj(CmxwBaseBlockViews* views)
+    internal static void BlockViewsDestroyPreviewWindow(CmxwBaseBlockViews* views)
     {
         CWnd* wnd = *(CWnd**)((byte*)views + BlockViewsPreviewOffset);
         if (wnd != null)
@@ -140,7 +140,7 @@ internal unsafe partial class Module1
     }
 
     // CString::Empty on CArchive::m_strFileName: point at the shared empty string data (header 16 bytes, then L"")
-    internal static void oao(ATL.oo* str)
+    internal static void CStringEmpty(ATL.oo* str)
     {
         if (nilStringData == null)
         {
@@ -151,13 +151,13 @@ internal unsafe partial class Module1
     }
 
     // ATL::AtlThrow
-    internal static void ggi(int hr)
+    internal static void AtlThrow(int hr)
     {
         throw new COMException("ATL exception", hr);
     }
 
     // wcsstr
-    internal static char* ogr(char* str, char* sub)
+    internal static char* FindWideSubstring(char* str, char* sub)
     {
         for (char* s = str; ; s++)
         {

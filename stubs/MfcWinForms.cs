@@ -1,5 +1,5 @@
 // Stand-in for MFC's WinForms hosting (afxwinforms, CWinFormsControl<T>): a control site is native memory whose
-// slot at +240 holds a GCHandle to the events helper that keeps the hosted control (read back by jhl).
+// slot at +240 holds a GCHandle to the events helper that keeps the hosted control (read back by ControlSiteGetControl).
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Microsoft.VisualC.MFC;

@@ -10,13 +10,13 @@ public unsafe class BaseLibraryTests
     {
         std.br* s = (std.br*)Module1.InitStrVal((CmxwOptionsDlg.StrVal*)Marshal.AllocHGlobal(28));
         foreach (char c in text)
-            Module1.nye(s, c);
+            Module1.WStringAppend(s, c);
         return s;
     }
 
     private static string Text(std.br* s)
     {
-        return new string(Module1.nxz(s));
+        return new string(Module1.WStringCStr(s));
     }
 
     [Fact]
@@ -27,11 +27,11 @@ public unsafe class BaseLibraryTests
         Assert.Equal(@"C:\Users\lab\run 1\data.tdms", Text(path));
 
         std.br* copy = NewString("");
-        Module1.ieq(copy, path);
+        Module1.WStringConstructInPlace(copy, path);
         Module1.NiAppendDirectory(path, NewString("x"));
         Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(path));
         Assert.Equal(@"C:\Users\lab\run 1\data.tdms", Text(copy));
-        Module1.ier(path);
+        Module1.WStringDestroyInPlace(path);
         Assert.Equal("", Text(path));
         Module1.NiAppendDirectory(copy, NewString("x"));
         Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(copy));
@@ -52,7 +52,7 @@ public unsafe class BaseLibraryTests
         Buffer.MemoryCopy(NewString("Temperature sensor 12"), slots + 28, 28, 28);
         Buffer.MemoryCopy(NewString(""), slots + 56, 28, 28);
         std.br* first = (std.br*)slots;
-        std.br* dest = Module1.ien(first, (std.br*)(slots + 56), (std.br*)(slots + 84),
+        std.br* dest = Module1.MoveBackward(first, (std.br*)(slots + 56), (std.br*)(slots + 84),
             default(std.forward_iterator_tag), default(std._Swap_move_tag), default(std._Range_checked_iterator_tag));
         Assert.Equal((IntPtr)(slots + 28), (IntPtr)dest);
         Assert.Equal("", Text(first));

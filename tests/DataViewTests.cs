@@ -15,20 +15,20 @@ public unsafe class DataViewTests
         CmxwDataViewToolView* tearoff = Host.Tearoff(view);
         DataView dataView = Host.DataViewOf(view);
         dataView.State["Voltage"] = "1.5";
-        Module1.lge(tearoff, Changed);
+        Module1.DataViewSyncToState(tearoff, Changed);
         Assert.Equal("1.5", dataView.Shown["Voltage"]);
 
         dataView.Edit("Voltage", "2.5");
-        Module1.lgd(tearoff);
+        Module1.DataViewCommitChanges(tearoff);
         Assert.Equal("2.5", dataView.State["Voltage"]);
         Assert.Equal(0, dataView.PendingEdits);
 
         dataView.State["Current"] = "0.3";
-        Module1.lge(tearoff, Changed);
+        Module1.DataViewSyncToState(tearoff, Changed);
         Assert.Equal("0.3", dataView.Shown["Current"]);
-        Assert.Equal(0, Module1.lgf(tearoff));
+        Assert.Equal(0, Module1.DataViewValidateState(tearoff));
 
-        Host.ResizePane(pane, view, Module1.lfh(view), 640, 480);
+        Host.ResizePane(pane, view, Module1.DataViewGetMessageMap(view), 640, 480);
         Assert.Equal(640, dataView.Width);
         Assert.Equal(480, dataView.Height);
     }

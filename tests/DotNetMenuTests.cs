@@ -1,4 +1,4 @@
-// A plugin's context menu registered as host commands (MenuRegister -> gwq), found by name, bound to a task, clicked.
+// A plugin's context menu registered as host commands (MenuRegister -> MenuRegisterItemAndChildren), found by name, bound to a task, clicked.
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;

@@ -1,4 +1,4 @@
-// Plugin messages copied to the host (jfk), debug messages and asserts shown with their place.
+// Plugin messages copied to the host (MsgInfoAssign), debug messages and asserts shown with their place.
 using System;
 using System.IO;
 using System.Runtime.InteropServices;
@@ -47,7 +47,7 @@ public unsafe class MessagesTests
         *(int*)(older + 16) = (int)Marshal.StringToHGlobalUni("not part of a 16-byte message");
         *(int*)(older + 20) = 7;
 
-        Module1.jfk((CmxwMsgInfo*)info, (__MIDL___MIDL_itf_PluginInterface_0000_0000_0048*)older);
+        Module1.MsgInfoAssign((CmxwMsgInfo*)info, (__MIDL___MIDL_itf_PluginInterface_0000_0000_0048*)older);
 
         Assert.Equal("second", Host.BstrText(*(int*)(info + 8)));
         Assert.Equal(3, *(int*)(info + 12));

@@ -11,8 +11,8 @@ public unsafe class PluginInfoTests
         Assert.Equal("Log Event Viewer", Host.Describe("logeventviewer")[0]);
         Assert.Equal(new[] { "Shared Variable", "Acquire Signals/Network/Shared Variable", "Reads the values of network shared variables at the update rate you set." }, Host.Describe("block"));
         uj* fileType = Module1.CreateFileTypeInfo();
-        Assert.Equal(".nianalysis", Host.Ask(t => Module1.hkg(fileType, t)));
-        Assert.Equal("Project Analysis (*.nianalysis)|*.nianalysis", Host.Ask(t => Module1.hkf(fileType, t)));
+        Assert.Equal(".nianalysis", Host.Ask(t => Module1.FileTypeInfoGetExtension(fileType, t)));
+        Assert.Equal("Project Analysis (*.nianalysis)|*.nianalysis", Host.Ask(t => Module1.FileTypeInfoGetFilter(fileType, t)));
         Assert.Equal(new[] { new Guid("6E5B2C3A-1F47-4B8E-9C1D-3A7F0E2B5D61") }, Host.Categories(fileType));
     }
 
@@ -22,12 +22,12 @@ public unsafe class PluginInfoTests
         uh* block = Module1.CreateSharedVariableBlockInfo();
         byte* info = (byte*)*(int*)((byte*)block + 20);
         Module1.InitWStringVector((std.tx*)(info + 64), new[] { "Signale erfassen/Netzwerk/Shared Variable" });
-        Assert.Equal("Signale erfassen/Netzwerk/Shared Variable", Host.Ask(t => Module1.hlk(block, t)));
+        Assert.Equal("Signale erfassen/Netzwerk/Shared Variable", Host.Ask(t => Module1.SharedVariableBlockInfoGetMenu(block, t)));
         *(int*)(info + 64 + 8) = *(int*)(info + 64 + 4);
-        Assert.Equal("Acquire Signals/Network/Shared Variable", Host.Ask(t => Module1.hlk(block, t)));
+        Assert.Equal("Acquire Signals/Network/Shared Variable", Host.Ask(t => Module1.SharedVariableBlockInfoGetMenu(block, t)));
         *(int*)(info + 48 + 8) = *(int*)(info + 48 + 4);
         int hr;
-        Assert.Null(Host.Ask(t => Module1.hlk(block, t), out hr));
+        Assert.Null(Host.Ask(t => Module1.SharedVariableBlockInfoGetMenu(block, t), out hr));
         Assert.Equal(1, hr);
     }
 }

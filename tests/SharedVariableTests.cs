@@ -29,7 +29,7 @@ public unsafe class SharedVariableTests
         fixed (char* p = @"\\pc\lib\flow")
             Module1.RemovePath(block, p);
         Assert.Equal(2u, Count(block));
-        Assert.Equal(new[] { @"\\pc\lib\temp", @"\\pc\lib\valve" }, Module1.iwo((int)block));
+        Assert.Equal(new[] { @"\\pc\lib\temp", @"\\pc\lib\valve" }, Module1.SharedVariableBlockPathList((int)block));
 
         double rate;
         Module1.SetUpdateRate(block, 0.25);
@@ -43,7 +43,7 @@ public unsafe class SharedVariableTests
         bool b;
         Module1.AcquireSharedVariable(block, 0, (byte*)&d, &Module1.ReadDoubleValue);
         Module1.AcquireSharedVariable(block, 0, (byte*)&u, &Module1.ReadUInt32Value);
-        Module1.AcquireSharedVariable(block, 1, (byte*)&b, &Module1.jcc);
+        Module1.AcquireSharedVariable(block, 1, (byte*)&b, &Module1.ReadBooleanValue);
         Assert.Equal(21.5, d);
         Assert.Equal(22u, u);
         Assert.True(b);
@@ -64,23 +64,23 @@ public unsafe class SharedVariableTests
         Assert.Equal(540, control.Width);
         Assert.Equal(450, control.Height);
 
-        Assert.Equal(0, Module1.jgb(Host.BlockWnd(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004)));
+        Assert.Equal(0, Module1.SharedVariableViewUpdate(Host.BlockWnd(view), default(__MIDL___MIDL_itf_PluginInterface_0000_0000_0004)));
         Assert.Equal(new[] { @"\\pc\lib\temp" }, control.NetworkPathList);
         Assert.Equal(0.5, control.UpdateRate);
 
         control.PathsBox.Lines = new[] { @"\\pc\lib\flow", @"\\pc\lib\level" };
         control.RateBox.Text = "2";
-        Host.SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_KILLFOCUS, 0, 0);
+        Host.SendViewMessage(Module1.SharedVariableViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_KILLFOCUS, 0, 0);
         Assert.Equal(2, control.UpdateRate);
         Assert.Equal(1u, Count(block));
         control.ApplyButton.PerformClick();
         double rate;
         Module1.GetUpdateRate(block, &rate);
         Assert.Equal(2, rate);
-        Assert.Equal(new[] { @"\\pc\lib\flow", @"\\pc\lib\level" }, Module1.iwo((int)block));
+        Assert.Equal(new[] { @"\\pc\lib\flow", @"\\pc\lib\level" }, Module1.SharedVariableBlockPathList((int)block));
 
-        Host.SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
-        Module1.jbf(views);
+        Host.SendViewMessage(Module1.SharedVariableViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
+        Module1.SharedVariableBlockViewsDestroyParametersWnd(views);
         Assert.Equal(0, *(int*)((byte*)views + 136));
     }
 
@@ -90,7 +90,7 @@ public unsafe class SharedVariableTests
         CSharedVariableBlock* block = Module1.CreateSharedVariableBlock();
         CSharedVariableBlockView* view = Host.OpenSharedVariablePane(Module1.CreateSharedVariableBlockViews(), block);
         mxwSharedVariableView control = Host.SharedVariableViewOf(view);
-        Host.SendViewMessage(Module1.jfm(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
+        Host.SendViewMessage(Module1.SharedVariableViewGetThisMessageMap(), view, Module1.ToolViewMsg.WM_DESTROY, 0, 0);
         control.PathsBox.Lines = new[] { @"\\pc\lib\flow" };
         control.ApplyButton.PerformClick();
         Assert.Equal(0u, Count(block));

@@ -26,8 +26,8 @@ public unsafe class StreamTests
     public void ByteOrderDecidesTheValue()
     {
         int big, little;
-        Module1.ogs(Over(CniStreamBase.ByteOrder.BigEndian, 0, 0, 1, 2), &big);
-        Module1.ogs(Over(CniStreamBase.ByteOrder.LittleEndian, 0, 0, 1, 2), &little);
+        Module1.CniInStreamReadInt(Over(CniStreamBase.ByteOrder.BigEndian, 0, 0, 1, 2), &big);
+        Module1.CniInStreamReadInt(Over(CniStreamBase.ByteOrder.LittleEndian, 0, 0, 1, 2), &little);
         Assert.Equal(0x0102, big);
         Assert.Equal(0x02010000, little);
     }
@@ -37,8 +37,8 @@ public unsafe class StreamTests
     {
         CniInStream* stream = Over(CniStreamBase.ByteOrder.LittleEndian, 1, 2, 3, 4, 5);
         int l;
-        Module1.jff(stream, &l);
-        var e = Assert.Throws<CniStreamException.Thrown>(() => { double x; Module1.jff(stream, &x); });
+        Module1.CniInStreamRead(stream, &l);
+        var e = Assert.Throws<CniStreamException.Thrown>(() => { double x; Module1.CniInStreamRead(stream, &x); });
         Assert.Equal("Unexpected end of stream: the stream holds fewer bytes than the value needs.", new string(Module1.ExceptionMessage(e.Exception)));
     }
 }

@@ -15,26 +15,26 @@ internal partial class Module1
 
     private static unsafe AFX_MSGMAP* designerViewMessageMap;
 
-    internal static unsafe ayi* lqo(IUnknown* outer, IUnknown** toolViews)
+    internal static unsafe ayi* DesignerToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
     {
         ayi* views = (ayi*)@new(DesignerToolViewsSize);
         *toolViews = (IUnknown*)views;
         return views;
     }
 
-    internal static unsafe AFX_MSGMAP* lty()
+    internal static unsafe AFX_MSGMAP* DesignerViewGetThisMessageMap()
     {
         if (designerViewMessageMap == null)
         {
             designerViewMessageMap = ViewMessageMap(
-                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwDesignerToolView*, CDC*, int>)&lug,
-                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwDesignerToolView*, uint, int, int, void>)&luh,
-                ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwDesignerToolView*, CWnd*, void>)&luj);
+                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwDesignerToolView*, CDC*, int>)&DesignerViewOnEraseBkgnd,
+                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwDesignerToolView*, uint, int, int, void>)&DesignerViewOnSize,
+                ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwDesignerToolView*, CWnd*, void>)&DesignerViewOnSetFocus);
         }
         return designerViewMessageMap;
     }
 
-    internal static unsafe void lul(CmxwDesignerToolView* self)
+    internal static unsafe void DesignerViewFitControl(CmxwDesignerToolView* self)
     {
         FitHostedControl((CWnd*)self, (CWnd*)((nint)self + DesignerViewControlOffset));
     }
@@ -42,7 +42,7 @@ internal partial class Module1
     internal static unsafe CmxwDesignerTool* CreateDesignerTool()
     {
         CmxwDesignerTool* tool = (CmxwDesignerTool*)@new(DesignerToolSize);
-        lqi((ayf*)((nint)tool + 56));
+        DesignerDataRootInit((ayf*)((nint)tool + 56));
         return tool;
     }
 
@@ -52,14 +52,14 @@ internal partial class Module1
         CmxwDesignerToolView* self = (CmxwDesignerToolView*)@new(DesignerToolViewSize);
         *(int*)((nint)self + 32) = hwnd;
         *(int*)((nint)self + DesignerViewToolOffset) = (int)tool;
-        lxc((ayh*)((nint)self + DesignerViewDelegateMapOffset + 4));
+        DesignerViewProxyRootInit((ayh*)((nint)self + DesignerViewDelegateMapOffset + 4));
         DesignerView designer = new DesignerView();
-        if (lqd(tool) != null)
+        if (DesignerToolData(tool) != null)
         {
-            designer.Layout = lqd(tool);
+            designer.Layout = DesignerToolData(tool);
         }
         CreateHostedControl((CWnd*)self, (CWnd*)((nint)self + DesignerViewControlOffset), designer);
-        designer.ComponentsChanged += new EventHandler(lvq((msclr.delegate_map.@internal.ayg*)((nint)self + DesignerViewDelegateMapOffset), self).OnComponentsChanged);
+        designer.ComponentsChanged += new EventHandler(DesignerViewGetDelegateProxy((msclr.delegate_map.@internal.ayg*)((nint)self + DesignerViewDelegateMapOffset), self).OnComponentsChanged);
         return self;
     }
 
@@ -67,8 +67,8 @@ internal partial class Module1
     internal static unsafe void OnDesignerComponentsChanged(CmxwDesignerToolView* self, object sender, EventArgs e)
     {
         CmxwDesignerTool* tool = *(CmxwDesignerTool**)((nint)self + DesignerViewToolOffset);
-        byte[] layout = lvg(self).Layout;
-        lqk((ayf*)((nint)tool + 56), layout);
+        byte[] layout = DesignerViewGetControl(self).Layout;
+        DesignerDataRootSetTarget((ayf*)((nint)tool + 56), layout);
         *(int*)((nint)tool + 60) = layout.Length;
     }
 }

@@ -1,7 +1,7 @@
 using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1 {
-  internal static void hey(CmxwDotNetMenu.ManagedItem** _First, uint _Count, CmxwDotNetMenu.ManagedItem** _Val, std._Range_checked_iterator_tag __unnamed003) {
+  internal static void FillN(CmxwDotNetMenu.ManagedItem** _First, uint _Count, CmxwDotNetMenu.ManagedItem** _Val, std._Range_checked_iterator_tag __unnamed003) {
     if (_Count > 0) {
       do {
         *(int*) _First = *(int*) _Val;
@@ -12,7 +12,7 @@ internal unsafe partial class Module1 {
     return;
   }
 
-  internal static CmxwDotNetMenu.ManagedItem** hfc(CmxwDotNetMenu.ManagedItem** _First, CmxwDotNetMenu.ManagedItem** _Last, CmxwDotNetMenu.ManagedItem** _Dest, std.sh* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+  internal static CmxwDotNetMenu.ManagedItem** UninitCopy(CmxwDotNetMenu.ManagedItem** _First, CmxwDotNetMenu.ManagedItem** _Last, CmxwDotNetMenu.ManagedItem** _Dest, std.sh* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
     int __drv_theNumBytesAliased2;
     uint _Count = (uint) (((sbyte*) _Last - (sbyte*) _First) >> 2);
     __drv_theNumBytesAliased2 = (int) (uint) _Count * 4;
@@ -23,7 +23,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int hfd(_GUID* guidOne, _GUID* guidOther) {
+  internal static int GuidsNotEqual(_GUID* guidOne, _GUID* guidOther) {
     int _Ans;
     _Ans = 1;
     if (IsEqualGUID(guidOne, guidOther) != 0) {
@@ -36,16 +36,16 @@ internal unsafe partial class Module1 {
     mxwDisplayDebugAssertW(traceLevel, expression, fileName, lineNumber, functionName, msg);
   }
 
-  internal static void hfs(CmxwDotNetPluginsApp* _This) {
-    nyq((CWinApp*) _This);
+  internal static void DotNetPluginsAppDestroy(CmxwDotNetPluginsApp* _This) {
+    WinAppDestructor((CWinApp*) _This);
     return;
   }
 
   internal static void mxwFinalize() {
-    inw();
+    PluginModuleTerm();
   }
 
-  internal static uint hgy(std.tw* _This) {
+  internal static uint GuidVectorCapacity(std.tw* _This) {
     uint _Ans;
     uint _Count = *(uint*) ((sbyte*) _This + 4);
     if (_Count == 0) {
@@ -58,7 +58,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tk* hgz(std.tw* _This, std.tk* _Ans) {
+  internal static std.tk* GuidVectorEnd(std.tw* _This, std.tk* _Ans) {
     _GUID* _Ptr = (_GUID*) *(int*) ((sbyte*) _This + 8);
     *(int*) _Ans = 0;
     if ((uint) (*(int*) ((sbyte*) _This + 4)) > (uint) _Ptr) {
@@ -69,7 +69,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static uint hhc(std.tx* _This) {
+  internal static uint WStringVectorCapacity(std.tx* _This) {
     uint _Ans;
     uint _Count = *(uint*) ((sbyte*) _This + 4);
     if (_Count == 0u) {
@@ -82,7 +82,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tl* hhd(std.tx* _This, std.tl* _Ans) {
+  internal static std.tl* WStringVectorEnd(std.tx* _This, std.tl* _Ans) {
     std.br* _Ptr = (std.br*) *(int*) ((sbyte*) _This + 8);
     *(int*) _Ans = 0;
     if ((uint) (*(int*) ((sbyte*) _This + 4)) > (uint) _Ptr) {
@@ -93,7 +93,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static uint hhe(std.tx* _This) {
+  internal static uint WStringVectorSize(std.tx* _This) {
     uint _Ans;
     uint _Count = *(uint*) ((sbyte*) _This + 4);
     if (_Count == 0u) {
@@ -106,7 +106,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tk* hhh(std.tw* _This, std.tk* _Ans) {
+  internal static std.tk* GuidVectorBegin(std.tw* _This, std.tk* _Ans) {
     _GUID* _Ptr = (_GUID*) *(int*) ((sbyte*) _This + 4);
     *(int*) _Ans = 0;
     if ((uint) _Ptr > (uint) (*(int*) ((sbyte*) _This + 8))) {
@@ -117,7 +117,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tl* hhj(std.tx* _This, std.tl* _Ans) {
+  internal static std.tl* WStringVectorBegin(std.tx* _This, std.tl* _Ans) {
     std.br* _Ptr = (std.br*) *(int*) ((sbyte*) _This + 4);
     *(int*) _Ans = 0;
     if ((uint) _Ptr > (uint) (*(int*) ((sbyte*) _This + 8))) {
@@ -128,7 +128,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tk* hhl(std.tk* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
+  internal static std.tk* GuidVectorIteratorInit(std.tk* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -138,7 +138,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int hhn(std.tk* _This, std.ty* _Right) {
+  internal static int GuidVectorIteratorDifference(std.tk* _This, std.ty* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -146,7 +146,7 @@ internal unsafe partial class Module1 {
     return *(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4) >> 4;
   }
 
-  internal static std.tl* hho(std.tl* _Ans, std.br* _Ptr, std._Container_base* _Pvector) {
+  internal static std.tl* WStringVectorIteratorInit(std.tl* _Ans, std.br* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -156,7 +156,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int hhq(std.tl* _This, std.tz* _Right) {
+  internal static int WStringVectorIteratorDifference(std.tl* _This, std.tz* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -164,43 +164,43 @@ internal unsafe partial class Module1 {
     return (int) ((*(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4))) / 28;
   }
 
-  internal static uint hhr(std.tw* _This) {
+  internal static uint GuidVectorMaxSize(std.tw* _This) {
     uint _Ans;
     _Ans = 268435455;
     return _Ans;
   }
 
-  internal static void hhs(std.tw* __unnamed000, _GUID* _First, _GUID* _Last) {
+  internal static void GuidVectorDestroyRange(std.tw* __unnamed000, _GUID* _First, _GUID* _Last) {
   }
 
-  internal static void hhu(std.ua* __unnamed000, _GUID* _Ptr, uint __unnamed001) {
+  internal static void GuidAllocatorDeallocate(std.ua* __unnamed000, _GUID* _Ptr, uint __unnamed001) {
     delete((void*) _Ptr);
     return;
   }
 
-  internal static uint hhw(std.tx* _This) {
+  internal static uint WStringVectorMaxSize(std.tx* _This) {
     uint _Ans;
     _Ans = 153391689;
     return _Ans;
   }
 
-  internal static void hhx(std.tx* _This, std.br* _First, std.br* _Last) {
+  internal static void WStringVectorDestroyRange(std.tx* _This, std.br* _First, std.br* _Last) {
     std.br* _Ptr = _First;
     if (_First != _Last) {
       do {
-        nyb(_Ptr);
+        WStringDestroy(_Ptr);
         _Ptr = (std.br*) ((sbyte*) _Ptr + 28);
       } while (_Ptr != _Last);
     }
     return;
   }
 
-  internal static void hhz(std.uc* __unnamed000, std.br* _Ptr, uint __unnamed001) {
+  internal static void WStringAllocatorDeallocate(std.uc* __unnamed000, std.br* _Ptr, uint __unnamed001) {
     delete((void*) _Ptr);
     return;
   }
 
-  internal static std.ty* hic(std.ty* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
+  internal static std.ty* GuidVectorConstIteratorInit(std.ty* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -210,7 +210,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int hid(std.ty* _This, std.ty* _Right) {
+  internal static int GuidVectorConstIteratorDifference(std.ty* _This, std.ty* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -218,7 +218,7 @@ internal unsafe partial class Module1 {
     return *(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4) >> 4;
   }
 
-  internal static std.tz* hif(std.tz* _Ans, std.br* _Ptr, std._Container_base* _Pvector) {
+  internal static std.tz* WStringVectorConstIteratorInit(std.tz* _Ans, std.br* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -228,7 +228,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int hig(std.tz* _This, std.tz* _Right) {
+  internal static int WStringVectorConstIteratorDifference(std.tz* _This, std.tz* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -236,36 +236,36 @@ internal unsafe partial class Module1 {
     return (int) ((*(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4))) / 28;
   }
 
-  internal static std.ue* hih(std.ue* _This) {
+  internal static std.ue* GuidVectorIteratorBaseInit(std.ue* _This) {
     *(int*) _This = 0;
     return _This;
   }
 
-  internal static std.uf* hii(std.uf* _This) {
+  internal static std.uf* WStringVectorIteratorBaseInit(std.uf* _This) {
     *(int*) _This = 0;
     return _This;
   }
 
-  internal static uint hij(std.ua* __unnamed000) {
+  internal static uint GuidAllocatorMaxSize(std.ua* __unnamed000) {
     return 268435455;
   }
 
-  internal static uint hik(std.uc* __unnamed000) {
+  internal static uint WStringAllocatorMaxSize(std.uc* __unnamed000) {
     return 153391689;
   }
 
-  internal static void hjc(std.br* _First, std.br* _Last, std.br* _Val) {
+  internal static void FillWStringRange(std.br* _First, std.br* _Last, std.br* _Val) {
     std.br* _Ptr = _First;
     if (_First != _Last) {
       do {
-        nxm(_Ptr, _Val);
+        WStringAssign(_Ptr, _Val);
         _Ptr = (std.br*) ((sbyte*) _Ptr + 28);
       } while (_Ptr != _Last);
     }
     return;
   }
 
-  internal static std.br* hjd(std.br* _First, std.br* _Last, std.br* _Dest) {
+  internal static std.br* MoveBackward(std.br* _First, std.br* _Last, std.br* _Dest) {
     std.br* _Ptr = _Last;
     std.br* _Ans = (std.br*) ((sbyte*) _Dest - (28 * (uint) (((sbyte*) _Last - (sbyte*) _First) / 28)));
     if (_First != _Last) {
@@ -273,82 +273,82 @@ internal unsafe partial class Module1 {
       _Dest_Last = (int) ((sbyte*) _Dest - (sbyte*) _Last);
       do {
         _Ptr = (std.br*) ((sbyte*) _Ptr - 28);
-        nyh((std.br*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
+        WStringSwap((std.br*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
       } while (_Ptr != _First);
     }
     return _Ans;
   }
 
-  internal static void hje(_GUID* _First, _GUID* _Last, std.ua* _Al) {
+  internal static void DestroyRange(_GUID* _First, _GUID* _Last, std.ua* _Al) {
   }
 
-  internal static void hjg(std.br* _First, std.br* _Last, std.uc* _Al) {
+  internal static void DestroyRange(std.br* _First, std.br* _Last, std.uc* _Al) {
     std.br* _Ptr = _First;
     if (_First != _Last) {
       do {
-        nyb(_Ptr);
+        WStringDestroy(_Ptr);
         _Ptr = (std.br*) ((sbyte*) _Ptr + 28);
       } while (_Ptr != _Last);
     }
     return;
   }
 
-  internal static int hjl(ug* _This, _GUID* iid, void** ppvObject) {
-    return hjq((uh*) _This, iid, ppvObject);
+  internal static int SharedVariableBlockInfoComObjectQueryInterface(ug* _This, _GUID* iid, void** ppvObject) {
+    return SharedVariableBlockInfoQueryInterface((uh*) _This, iid, ppvObject);
   }
 
-  internal static int hjm(ug* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int SharedVariableBlockInfoGetIDsOfNames(ug* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static uj* hju(ui* _Ans) {
+  internal static uj* FileTypeInfoPtrTarget(ui* _Ans) {
     return (uj*) *(int*) _Ans;
   }
 
-  internal static uj* hjv(ui* _Ans) {
+  internal static uj* FileTypeInfoPtrValue(ui* _Ans) {
     return (uj*) *(int*) _Ans;
   }
 
-  internal static int hkc(uj* _This, char** name) {
+  internal static int FileTypeInfoGetName(uj* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 84);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hkd(uj* _This, char** description) {
+  internal static int FileTypeInfoGetDescription(uj* _This, char** description) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 112);
-    *(int*) description = (int) SysAllocString(nxz(_Ptr));
+    *(int*) description = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hkf(uj* _This, char** filter) {
+  internal static int FileTypeInfoGetFilter(uj* _This, char** filter) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 140);
-    *(int*) filter = (int) SysAllocString(nxz(_Ptr));
+    *(int*) filter = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hkg(uj* _This, char** extension) {
+  internal static int FileTypeInfoGetExtension(uj* _This, char** extension) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 168);
-    *(int*) extension = (int) SysAllocString(nxz(_Ptr));
+    *(int*) extension = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hkm(uj* _This, char* hostname) {
+  internal static int FileTypeInfoSetHostName(uj* _This, char* hostname) {
     return 0;
   }
 
-  internal static int hko(uj* _This, _GUID** categoryIDs, uint* numCategoryIDs) {
-    ide(*(int*) ((sbyte*) _This + 16) + 196, categoryIDs, numCategoryIDs);
+  internal static int FileTypeInfoGetCategoryIDs(uj* _This, _GUID** categoryIDs, uint* numCategoryIDs) {
+    FileTypeInfoCopyCategoryIDs(*(int*) ((sbyte*) _This + 16) + 196, categoryIDs, numCategoryIDs);
     return 0;
   }
 
-  internal static int hlg(uh* _This) {
+  internal static int SharedVariableBlockInfoIsFlagSet(uh* _This) {
     int _Ans;
     if (0 == *(sbyte*) ((sbyte*) _This + 16)) {
       _Ans = 1;
@@ -360,14 +360,14 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int hlj(uh* _This, char** name) {
+  internal static int SharedVariableBlockInfoGetName(uh* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 20) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hlk(uh* _This, char** menu) {
+  internal static int SharedVariableBlockInfoGetMenu(uh* _This, char** menu) {
     int _Thisa;
     int _Ansa;
     _Ansa = *(int*) ((sbyte*) _This + 20);
@@ -378,7 +378,7 @@ internal unsafe partial class Module1 {
       int _Siza;
       _Siza = *(int*) ((sbyte*) _Thisa + 8) - (int) _Countb;
       if ((uint) (_Siza / 28) != 0u) {
-        *(int*) menu = (int) SysAllocString(nxz(hvi((std.tx*) _Thisa)));
+        *(int*) menu = (int) SysAllocString(WStringCStr(WStringVectorFront((std.tx*) _Thisa)));
         return 0;
       }
     }
@@ -390,7 +390,7 @@ internal unsafe partial class Module1 {
       int _Siza2;
       _Siza2 = *(int*) ((sbyte*) _Thisa1 + 8) - (int) _Countb2;
       if ((uint) (_Siza2 / 28) != 0u) {
-        *(int*) menu = (int) SysAllocString(nxz(hvi((std.tx*) _Thisa1)));
+        *(int*) menu = (int) SysAllocString(WStringCStr(WStringVectorFront((std.tx*) _Thisa1)));
         return 0;
       }
     }
@@ -398,306 +398,306 @@ internal unsafe partial class Module1 {
     return 1;
   }
 
-  internal static int hll(uh* _This, char** text) {
+  internal static int SharedVariableBlockInfoGetHelpText(uh* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 20) + 80);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hls(uh* _This, __MIDL___MIDL_itf_PluginInterface_0000_0000_0048* description) {
+  internal static int SharedVariableBlockInfoGetDescription(uh* _This, __MIDL___MIDL_itf_PluginInterface_0000_0000_0048* description) {
     return -2147467263;
   }
 
-  internal static ul* hml(uk* _Ans) {
+  internal static ul* HWTableToolInfoPtrTarget(uk* _Ans) {
     return (ul*) *(int*) _Ans;
   }
 
-  internal static ul* hmm(uk* _Ans) {
+  internal static ul* HWTableToolInfoPtrValue(uk* _Ans) {
     return (ul*) *(int*) _Ans;
   }
 
-  internal static void hmo(ul* _This, CmxwToolInitInfo* initInfo) {
+  internal static void HWTableToolInfoSetInitInfo(ul* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int hmt(ul* _This, char** name) {
+  internal static int HWTableToolInfoGetName(ul* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hmu(ul* _This, char** menu) {
+  internal static int HWTableToolInfoGetMenu(ul* _This, char** menu) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
-    *(int*) menu = (int) SysAllocString(nxz(_Ptr));
+    *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hmv(ul* _This, char** text) {
+  internal static int HWTableToolInfoGetHelpText(ul* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static ImxwToolInfo* hno(um* _Ans) {
+  internal static ImxwToolInfo* ToolInfoPtrTarget(um* _Ans) {
     return (ImxwToolInfo*) *(int*) _Ans;
   }
 
-  internal static uo* hns(un* _Ans) {
+  internal static uo* EventViewerInfoPtrTarget(un* _Ans) {
     return (uo*) *(int*) _Ans;
   }
 
-  internal static uo* hnt(un* _Ans) {
+  internal static uo* EventViewerInfoPtrValue(un* _Ans) {
     return (uo*) *(int*) _Ans;
   }
 
-  internal static void hnv(uo* _This, CmxwToolInitInfo* initInfo) {
+  internal static void EventViewerInfoSetInitInfo(uo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int hoa(uo* _This, char** name) {
+  internal static int EventViewerInfoGetName(uo* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hob(uo* _This, char** menu) {
+  internal static int EventViewerInfoGetMenu(uo* _This, char** menu) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
-    *(int*) menu = (int) SysAllocString(nxz(_Ptr));
+    *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hoc(uo* _This, char** text) {
+  internal static int EventViewerInfoGetHelpText(uo* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uq* how(up* _Ans) {
+  internal static uq* DesignerToolInfoPtrTarget(up* _Ans) {
     return (uq*) *(int*) _Ans;
   }
 
-  internal static uq* hox(up* _Ans) {
+  internal static uq* DesignerToolInfoPtrValue(up* _Ans) {
     return (uq*) *(int*) _Ans;
   }
 
-  internal static void hoz(uq* _This, CmxwToolInitInfo* initInfo) {
+  internal static void DesignerToolInfoSetInitInfo(uq* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int hpe(uq* _This, char** name) {
+  internal static int DesignerToolInfoGetName(uq* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hpf(uq* _This, char** menu) {
+  internal static int DesignerToolInfoGetMenu(uq* _This, char** menu) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
-    *(int*) menu = (int) SysAllocString(nxz(_Ptr));
+    *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hpg(uq* _This, char** text) {
+  internal static int DesignerToolInfoGetHelpText(uq* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static us* hqa(ur* _Ans) {
+  internal static us* PropertiesToolInfoPtrTarget(ur* _Ans) {
     return (us*) *(int*) _Ans;
   }
 
-  internal static us* hqb(ur* _Ans) {
+  internal static us* PropertiesToolInfoPtrValue(ur* _Ans) {
     return (us*) *(int*) _Ans;
   }
 
-  internal static void hqd(us* _This, CmxwToolInitInfo* initInfo) {
+  internal static void PropertiesToolInfoSetInitInfo(us* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int hqi(us* _This, char** name) {
+  internal static int PropertiesToolInfoGetName(us* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hqj(us* _This, char** menu) {
+  internal static int PropertiesToolInfoGetMenu(us* _This, char** menu) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
-    *(int*) menu = (int) SysAllocString(nxz(_Ptr));
+    *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hqk(us* _This, char** text) {
+  internal static int PropertiesToolInfoGetHelpText(us* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uu* hre(ut* _Ans) {
+  internal static uu* ToolboxToolInfoPtrTarget(ut* _Ans) {
     return (uu*) *(int*) _Ans;
   }
 
-  internal static uu* hrf(ut* _Ans) {
+  internal static uu* ToolboxToolInfoPtrValue(ut* _Ans) {
     return (uu*) *(int*) _Ans;
   }
 
-  internal static void hrh(uu* _This, CmxwToolInitInfo* initInfo) {
+  internal static void ToolboxToolInfoSetInitInfo(uu* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int hrm(uu* _This, char** name) {
+  internal static int ToolboxToolInfoGetName(uu* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hrn(uu* _This, char** menu) {
+  internal static int ToolboxToolInfoGetMenu(uu* _This, char** menu) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
-    *(int*) menu = (int) SysAllocString(nxz(_Ptr));
+    *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hro(uu* _This, char** text) {
+  internal static int ToolboxToolInfoGetHelpText(uu* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uw* hsi(uv* _Ans) {
+  internal static uw* LogTableToolInfoPtrTarget(uv* _Ans) {
     return (uw*) *(int*) _Ans;
   }
 
-  internal static uw* hsj(uv* _Ans) {
+  internal static uw* LogTableToolInfoPtrValue(uv* _Ans) {
     return (uw*) *(int*) _Ans;
   }
 
-  internal static void hsl(uw* _This, CmxwToolInitInfo* initInfo) {
+  internal static void LogTableToolInfoSetInitInfo(uw* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int hsq(uw* _This, char** name) {
+  internal static int LogTableToolInfoGetName(uw* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hsr(uw* _This, char** menu) {
+  internal static int LogTableToolInfoGetMenu(uw* _This, char** menu) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
-    *(int*) menu = (int) SysAllocString(nxz(_Ptr));
+    *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int hss(uw* _This, char** text) {
+  internal static int LogTableToolInfoGetHelpText(uw* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uy* htm(ux* _Ans) {
+  internal static uy* LogEventViewerInfoPtrTarget(ux* _Ans) {
     return (uy*) *(int*) _Ans;
   }
 
-  internal static uy* htn(ux* _Ans) {
+  internal static uy* LogEventViewerInfoPtrValue(ux* _Ans) {
     return (uy*) *(int*) _Ans;
   }
 
-  internal static void htp(uy* _This, CmxwToolInitInfo* initInfo) {
+  internal static void LogEventViewerInfoSetInitInfo(uy* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int htu(uy* _This, char** name) {
+  internal static int LogEventViewerInfoGetName(uy* _This, char** name) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
-    *(int*) name = (int) SysAllocString(nxz(_Ptr));
+    *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int htv(uy* _This, char** menu) {
+  internal static int LogEventViewerInfoGetMenu(uy* _This, char** menu) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
-    *(int*) menu = (int) SysAllocString(nxz(_Ptr));
+    *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int htw(uy* _This, char** text) {
+  internal static int LogEventViewerInfoGetHelpText(uy* _This, char** text) {
     std.br* _Ptr;
     _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
-    *(int*) text = (int) SysAllocString(nxz(_Ptr));
+    *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static std._Nonscalar_ptr_iterator_tag huo(_GUID** __unnamed000, _GUID** __unnamed001) {
+  internal static std._Nonscalar_ptr_iterator_tag PointerCategory(_GUID** __unnamed000, _GUID** __unnamed001) {
     std._Nonscalar_ptr_iterator_tag _Ans = default(std._Nonscalar_ptr_iterator_tag);
     return _Ans;
   }
 
-  internal static std._Nonscalar_ptr_iterator_tag huq(std.br** __unnamed000, std.br** __unnamed001) {
+  internal static std._Nonscalar_ptr_iterator_tag PointerCategory(std.br** __unnamed000, std.br** __unnamed001) {
     std._Nonscalar_ptr_iterator_tag _Ans = default(std._Nonscalar_ptr_iterator_tag);
     return _Ans;
   }
 
-  internal static _GUID* hut(_GUID** _It) {
+  internal static _GUID* Unwrap(_GUID** _It) {
     return (_GUID*) *(int*) _It;
   }
 
-  internal static std.random_access_iterator_tag* huv(std.random_access_iterator_tag*  _Ptr, _GUID** _First, _GUID** __unnamed002) {
+  internal static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag*  _Ptr, _GUID** _First, _GUID** __unnamed002) {
     return _Ptr;
   }
 
-  internal static std._Undefined_move_tag huw(_GUID** __unnamed000) {
+  internal static std._Undefined_move_tag MoveCategory(_GUID** __unnamed000) {
     std._Undefined_move_tag _Ans = default(std._Undefined_move_tag);
     return _Ans;
   }
 
-  internal static std.br* huz(std.br** _It) {
+  internal static std.br* Unwrap(std.br** _It) {
     return (std.br*) *(int*) _It;
   }
 
-  internal static void hva(std.br* _First, std.br* _Last, std.br* _Val) {
+  internal static void Fill(std.br* _First, std.br* _Last, std.br* _Val) {
     if (_First != _Last) {
       do {
-        nxm(_First, _Val);
+        WStringAssign(_First, _Val);
         _First = (std.br*) ((sbyte*) _First + 28);
       } while (_First != _Last);
     }
     return;
   }
 
-  internal static std.random_access_iterator_tag* hvb(std.random_access_iterator_tag*  _Ptr, std.br** _First, std.br** __unnamed002) {
+  internal static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag*  _Ptr, std.br** _First, std.br** __unnamed002) {
     return _Ptr;
   }
 
-  internal static std._Swap_move_tag hvc(std.br** __unnamed000) {
+  internal static std._Swap_move_tag MoveCategory(std.br** __unnamed000) {
     std._Swap_move_tag _Ans = default(std._Swap_move_tag);
     return _Ans;
   }
 
-  internal static std.br* hvd(std.br* _First, std.br* _Last, std.br* _Dest, std.random_access_iterator_tag __unnamed003, std._Swap_move_tag _Move_cat, std._Range_checked_iterator_tag __unnamed005) {
+  internal static std.br* MoveBackward(std.br* _First, std.br* _Last, std.br* _Dest, std.random_access_iterator_tag __unnamed003, std._Swap_move_tag _Move_cat, std._Range_checked_iterator_tag __unnamed005) {
     std.br* _Ptr = _Last;
     std.br* _Ans = (std.br*) ((sbyte*) _Dest - (28 * (uint) (((sbyte*) _Last - (sbyte*) _First) / 28)));
     if (_First != _Last) {
@@ -705,29 +705,29 @@ internal unsafe partial class Module1 {
       _Dest_Last = (int) ((sbyte*) _Dest - (sbyte*) _Last);
       do {
         _Ptr = (std.br*) ((sbyte*) _Ptr - 28);
-        nyh((std.br*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
+        WStringSwap((std.br*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
       } while (_Ptr != _First);
     }
     return _Ans;
   }
 
-  internal static void hje(_GUID* _First, _GUID* _Last, std.ua* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+  internal static void DestroyRange(_GUID* _First, _GUID* _Last, std.ua* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
   }
 
-  internal static void hjg(std.br* _First, std.br* _Last, std.uc* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+  internal static void DestroyRange(std.br* _First, std.br* _Last, std.uc* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
     if (_First != _Last) {
       do {
-        nyb(_First);
+        WStringDestroy(_First);
         _First = (std.br*) ((sbyte*) _First + 28);
       } while (_First != _Last);
     }
     return;
   }
 
-  internal static void hvh(std.ua* __unnamed000, _GUID* __unnamed001) {
+  internal static void GuidAllocatorDestroy(std.ua* __unnamed000, _GUID* __unnamed001) {
   }
 
-  internal static std.br* hvi(std.tx* _This) {
+  internal static std.br* WStringVectorFront(std.tx* _This) {
     std.br* _Ptr = (std.br*) *(int*) ((sbyte*) _This + 4);
     if ((uint) _Ptr > (uint) (*(int*) ((sbyte*) _This + 8))) {
       _invalid_parameter_noinfo();
@@ -738,14 +738,14 @@ internal unsafe partial class Module1 {
     return _Ptr;
   }
 
-  internal static void hvj(std.uc* _Al, std.br* _Ptr, std.br* _Val) {
+  internal static void WStringAllocatorConstruct(std.uc* _Al, std.br* _Ptr, std.br* _Val) {
     std.br* _Ptrb = _Ptr;
     sbyte* _Ptra = (sbyte*) _Ptr;
     bool _Successful = false;
     try
     {
       if (_Ptr != null) {
-        nya(_Ptr, _Val);
+        WStringInit(_Ptr, _Val);
       }
       _Successful = true;
     }
@@ -758,13 +758,13 @@ internal unsafe partial class Module1 {
     return;
   }
 
-  internal static void hvk(std.uc* __unnamed000, std.br* _Ptr) {
-    nyb(_Ptr);
+  internal static void WStringAllocatorDestroy(std.uc* __unnamed000, std.br* _Ptr) {
+    WStringDestroy(_Ptr);
     return;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool hvn(std.ty* _This, std.ty* _Right) {
+  internal static bool GuidVectorConstIteratorNotEquals(std.ty* _This, std.ty* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && (int) _This_Pvector == *(int*) _Right) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -783,7 +783,7 @@ internal unsafe partial class Module1 {
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool hvq(std.tz* _This, std.tz* _Right) {
+  internal static bool WStringVectorConstIteratorNotEquals(std.tz* _This, std.tz* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && (int) _This_Pvector == *(int*) _Right) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -801,128 +801,128 @@ internal unsafe partial class Module1 {
     return true;
   }
 
-  internal static int hvv(uz* _This, _GUID* iid, void** ppvObject) {
-    return iaw((uj*) _This, iid, ppvObject);
+  internal static int FileTypeInfoComObjectQueryInterface(uz* _This, _GUID* iid, void** ppvObject) {
+    return FileTypeInfoQueryInterface((uj*) _This, iid, ppvObject);
   }
 
-  internal static int hvw(uz* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int FileTypeInfoGetIDsOfNames(uz* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int hwi(vc* _This, _GUID* iid, void** ppvObject) {
-    return iax((ul*) _This, iid, ppvObject);
+  internal static int HWTableToolInfoComObjectQueryInterface(vc* _This, _GUID* iid, void** ppvObject) {
+    return HWTableToolInfoQueryInterface((ul*) _This, iid, ppvObject);
   }
 
-  internal static int hwj(vc* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int HWTableToolInfoGetIDsOfNames(vc* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int hwv(vf* _This, _GUID* iid, void** ppvObject) {
-    return iay((uo*) _This, iid, ppvObject);
+  internal static int EventViewerInfoComObjectQueryInterface(vf* _This, _GUID* iid, void** ppvObject) {
+    return EventViewerInfoQueryInterface((uo*) _This, iid, ppvObject);
   }
 
-  internal static int hww(vf* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int EventViewerInfoGetIDsOfNames(vf* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int hxi(vi* _This, _GUID* iid, void** ppvObject) {
-    return iaz((uq*) _This, iid, ppvObject);
+  internal static int DesignerToolInfoComObjectQueryInterface(vi* _This, _GUID* iid, void** ppvObject) {
+    return DesignerToolInfoQueryInterface((uq*) _This, iid, ppvObject);
   }
 
-  internal static int hxj(vi* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int DesignerToolInfoGetIDsOfNames(vi* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int hxv(vl* _This, _GUID* iid, void** ppvObject) {
-    return iba((us*) _This, iid, ppvObject);
+  internal static int PropertiesToolInfoComObjectQueryInterface(vl* _This, _GUID* iid, void** ppvObject) {
+    return PropertiesToolInfoQueryInterface((us*) _This, iid, ppvObject);
   }
 
-  internal static int hxw(vl* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int PropertiesToolInfoGetIDsOfNames(vl* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int hyi(vo* _This, _GUID* iid, void** ppvObject) {
-    return ibb((uu*) _This, iid, ppvObject);
+  internal static int ToolboxToolInfoComObjectQueryInterface(vo* _This, _GUID* iid, void** ppvObject) {
+    return ToolboxToolInfoQueryInterface((uu*) _This, iid, ppvObject);
   }
 
-  internal static int hyj(vo* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int ToolboxToolInfoGetIDsOfNames(vo* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int hyv(vr* _This, _GUID* iid, void** ppvObject) {
-    return ibc((uw*) _This, iid, ppvObject);
+  internal static int LogTableToolInfoComObjectQueryInterface(vr* _This, _GUID* iid, void** ppvObject) {
+    return LogTableToolInfoQueryInterface((uw*) _This, iid, ppvObject);
   }
 
-  internal static int hyw(vr* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int LogTableToolInfoGetIDsOfNames(vr* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int hzi(vu* _This, _GUID* iid, void** ppvObject) {
-    return ibd((uy*) _This, iid, ppvObject);
+  internal static int LogEventViewerInfoComObjectQueryInterface(vu* _This, _GUID* iid, void** ppvObject) {
+    return LogEventViewerInfoQueryInterface((uy*) _This, iid, ppvObject);
   }
 
-  internal static int hzj(vu* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int LogEventViewerInfoGetIDsOfNames(vu* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static void hzu(vb* _This) {
-    iwl((CSharedVariableBlock*) _This);
+  internal static void SharedVariableBlockComObjectDestroy(vb* _This) {
+    SharedVariableBlockDestructor((CSharedVariableBlock*) _This);
     return;
   }
 
-  internal static void hzx(ve* _This) {
-    jme((CmxwHWTableTool*) _This);
+  internal static void HWTableToolComObjectDestroy(ve* _This) {
+    HWTableToolDestructor((CmxwHWTableTool*) _This);
     return;
   }
 
-  internal static void iaa(vh* _This) {
-    npo((CmxwEventViewer*) _This);
+  internal static void EventViewerComObjectDestroy(vh* _This) {
+    EventViewerDestructor((CmxwEventViewer*) _This);
     return;
   }
 
-  internal static void iad(vk* _This) {
-    lpv((CmxwDesignerTool*) _This);
+  internal static void DesignerToolComObjectDestroy(vk* _This) {
+    DesignerToolDestructor((CmxwDesignerTool*) _This);
     return;
   }
 
-  internal static void iag(vn* _This) {
-    met((CmxwPropertiesTool*) _This);
+  internal static void PropertiesToolComObjectDestroy(vn* _This) {
+    PropertiesToolDestructor((CmxwPropertiesTool*) _This);
     return;
   }
 
-  internal static void iaj(vq* _This) {
-    mqc((CmxwToolboxTool*) _This);
+  internal static void ToolboxToolComObjectDestroy(vq* _This) {
+    ToolboxToolDestructor((CmxwToolboxTool*) _This);
     return;
   }
 
-  internal static void iam(vt* _This) {
-    jml((CmxwLogTableTool*) _This);
+  internal static void LogTableToolComObjectDestroy(vt* _This) {
+    LogTableToolDestructor((CmxwLogTableTool*) _This);
     return;
   }
 
-  internal static void iap(vw* _This) {
-    nqz((CmxwLogEventViewer*) _This);
+  internal static void LogEventViewerComObjectDestroy(vw* _This) {
+    LogEventViewerDestructor((CmxwLogEventViewer*) _This);
     return;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool ias(std.ty* _This, std.ty* _Right) {
+  internal static bool GuidVectorConstIteratorEquals(std.ty* _This, std.ty* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && ((int) _This_Pvector == *(int*) _Right)) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -938,7 +938,7 @@ internal unsafe partial class Module1 {
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool iav(std.tz* _This, std.tz* _Right) {
+  internal static bool WStringVectorConstIteratorEquals(std.tz* _This, std.tz* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && ((int) _This_Pvector == *(int*) _Right)) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -953,60 +953,60 @@ internal unsafe partial class Module1 {
     return false;
   }
 
-  internal static void ibg(va* __unnamed000) {
+  internal static void SharedVariableBlockDestroyEmpty(va* __unnamed000) {
   }
 
-  internal static void ibj(vd* __unnamed000) {
+  internal static void HWTableToolDestroyEmpty(vd* __unnamed000) {
   }
 
-  internal static void ibm(vg* __unnamed000) {
+  internal static void EventViewerDestroyEmpty(vg* __unnamed000) {
   }
 
-  internal static void ibp(vj* __unnamed000) {
+  internal static void DesignerToolDestroyEmpty(vj* __unnamed000) {
   }
 
-  internal static void ibs(vm* __unnamed000) {
+  internal static void PropertiesToolDestroyEmpty(vm* __unnamed000) {
   }
 
-  internal static void ibv(vp* __unnamed000) {
+  internal static void ToolboxToolDestroyEmpty(vp* __unnamed000) {
   }
 
-  internal static void iby(vs* __unnamed000) {
+  internal static void LogTableToolDestroyEmpty(vs* __unnamed000) {
   }
 
-  internal static void icb(vv* __unnamed000) {
+  internal static void LogEventViewerDestroyEmpty(vv* __unnamed000) {
   }
 
-  internal static _GUID* hut(_GUID** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
+  internal static _GUID* Unwrap(_GUID** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
     return (_GUID*) *(int*) _It;
   }
 
-  internal static std.br* huz(std.br** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
+  internal static std.br* Unwrap(std.br** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
     return (std.br*) *(int*) _It;
   }
 
-  internal static std.br* ien(std.br* _First, std.br* _Last, std.br* _Dest, std.forward_iterator_tag __unnamed003, std._Swap_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+  internal static std.br* MoveBackward(std.br* _First, std.br* _Last, std.br* _Dest, std.forward_iterator_tag __unnamed003, std._Swap_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
     if (_First != _Last) {
       do {
         _Last = (std.br*) ((sbyte*) _Last - 28);
         _Dest = (std.br*) ((sbyte*) _Dest - 28);
-        nyh(_Dest, _Last);
+        WStringSwap(_Dest, _Last);
       } while (_Last != _First);
     }
     return _Dest;
   }
 
-  internal static void iep(_GUID* _Ptr) {
+  internal static void GuidDestroyInPlace(_GUID* _Ptr) {
   }
 
-  internal static void ieq(std.br* _Ptr, std.br* _Val) {
+  internal static void WStringConstructInPlace(std.br* _Ptr, std.br* _Val) {
     void* _Ptra = (void*) _Ptr;
     std.br* _Ptrb = _Ptr;
     bool _Successful = false;
     try
     {
       if (_Ptr != null) {
-        nya(_Ptr, _Val);
+        WStringInit(_Ptr, _Val);
       }
       _Successful = true;
     }
@@ -1019,85 +1019,85 @@ internal unsafe partial class Module1 {
     return;
   }
 
-  internal static void ier(std.br* _Ptr) {
-    nyb(_Ptr);
+  internal static void WStringDestroyInPlace(std.br* _Ptr) {
+    WStringDestroy(_Ptr);
     return;
   }
 
-  internal static ImxwBlockInfo6* ies(ImxwBlockInfo6* _This) {
+  internal static ImxwBlockInfo6* AsBlockInfo6(ImxwBlockInfo6* _This) {
     return _This;
   }
 
-  internal static ImxwBaseInfo6* iet(ImxwBaseInfo6* _This) {
+  internal static ImxwBaseInfo6* AsBaseInfo6(ImxwBaseInfo6* _This) {
     return _This;
   }
 
-  internal static void* ieu(std.br* _This, uint _Flags) {
-    nyb(_This);
+  internal static void* DeleteWString(std.br* _This, uint _Flags) {
+    WStringDestroy(_This);
     if (_Flags % 2 != 0u) {
       delete((void*) _This);
     }
     return _This;
   }
 
-  internal static ImxwBlockInfo5* iev(ImxwBlockInfo5* _This) {
+  internal static ImxwBlockInfo5* AsBlockInfo5(ImxwBlockInfo5* _This) {
     return _This;
   }
 
-  internal static ImxwBaseInfo5* iew(ImxwBaseInfo5* _This) {
+  internal static ImxwBaseInfo5* AsBaseInfo5(ImxwBaseInfo5* _This) {
     return _This;
   }
 
-  internal static ImxwBlockInfo4* iex(ImxwBlockInfo4* _This) {
+  internal static ImxwBlockInfo4* AsBlockInfo4(ImxwBlockInfo4* _This) {
     return _This;
   }
 
-  internal static ImxwBaseInfo4* iey(ImxwBaseInfo4* _This) {
+  internal static ImxwBaseInfo4* AsBaseInfo4(ImxwBaseInfo4* _This) {
     return _This;
   }
 
-  internal static ImxwBlockInfo3* iez(ImxwBlockInfo3* _This) {
+  internal static ImxwBlockInfo3* AsBlockInfo3(ImxwBlockInfo3* _This) {
     return _This;
   }
 
-  internal static ImxwBaseInfo3* ifa(ImxwBaseInfo3* _This) {
+  internal static ImxwBaseInfo3* AsBaseInfo3(ImxwBaseInfo3* _This) {
     return _This;
   }
 
-  internal static ImxwBlockInfo2* ifb(ImxwBlockInfo2* _This) {
+  internal static ImxwBlockInfo2* AsBlockInfo2(ImxwBlockInfo2* _This) {
     return _This;
   }
 
-  internal static ImxwBaseInfo2* ifc(ImxwBaseInfo2* _This) {
+  internal static ImxwBaseInfo2* AsBaseInfo2(ImxwBaseInfo2* _This) {
     return _This;
   }
 
-  internal static ImxwBlockInfo* ifd(ImxwBlockInfo* _This) {
+  internal static ImxwBlockInfo* AsBlockInfo(ImxwBlockInfo* _This) {
     return _This;
   }
 
-  internal static ImxwBaseInfo* ife(ImxwBaseInfo* _This) {
+  internal static ImxwBaseInfo* AsBaseInfo(ImxwBaseInfo* _This) {
     return _This;
   }
 
-  internal static void ifw(vy* _This) {
-    fig((CmxwAnalyzer*) _This);
+  internal static void AnalyzerComObjectDestroy(vy* _This) {
+    AnalyzerDestructor((CmxwAnalyzer*) _This);
     return;
   }
 
-  internal static void ifz(vx* __unnamed000) {
+  internal static void AnalyzerDestroyEmpty(vx* __unnamed000) {
   }
 
-  internal static void igm(std.br* _Left, std.br* _Right) {
-    nyh(_Left, _Right);
+  internal static void SwapWStrings(std.br* _Left, std.br* _Right) {
+    WStringSwap(_Left, _Right);
     return;
   }
 
-  internal static ImxwToolInfo4* igo(ImxwToolInfo4* _This) {
+  internal static ImxwToolInfo4* AsToolInfo4(ImxwToolInfo4* _This) {
     return _This;
   }
 
-  internal static ImxwStyleInfo7* igp(ImxwStyleInfo7* _This) {
+  internal static ImxwStyleInfo7* AsStyleInfo7(ImxwStyleInfo7* _This) {
     return _This;
   }
 }

@@ -1,4 +1,4 @@
-// CmxwDotNetMenu: creation, item registration (gwq), the click that runs an item's command on the task, and its std::map/vector helpers.
+// CmxwDotNetMenu: creation, item registration (MenuRegisterItemAndChildren), the click that runs an item's command on the task, and its std::map/vector helpers.
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -45,7 +45,7 @@ internal partial class Module1
 		return (CmxwDotNetMenu*)menu;
 	}
 
-	internal static unsafe void gwq(CmxwDotNetMenu* menu, ToolStripItem item, _mxCmdID parentID)
+	internal static unsafe void MenuRegisterItemAndChildren(CmxwDotNetMenu* menu, ToolStripItem item, _mxCmdID parentID)
 	{
 		std.sb* infos = (std.sb*)((byte*)menu + MenuInfoVectorOffset);
 		byte* info = (byte*)InitMenuInfo((CmxwDotNetMenu.MenuInfo*)@new(MenuInfoSize));
@@ -62,7 +62,7 @@ internal partial class Module1
 		byte* node = (byte*)@new(MenuNodeSize);
 		InitWString((std.br*)(node + 12), item.Name);
 		*(int*)(node + MenuNodeValueOffset) = (int)info;
-		InsertTreeNode((byte*)menu + MenuMapOffset, node, MenuNodeIsNilOffset, n => nyg((std.br*)(node + 12), (std.br*)((byte*)n + 12)));
+		InsertTreeNode((byte*)menu + MenuMapOffset, node, MenuNodeIsNilOffset, n => WStringLess((std.br*)(node + 12), (std.br*)((byte*)n + 12)));
 
 		item.Click += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.ry*)((byte*)menu + MenuProxyMapOffset), menu).OnItemClick);
 
@@ -71,7 +71,7 @@ internal partial class Module1
 		{
 			foreach (ToolStripItem child in menuItem.DropDownItems)
 			{
-				gwq(menu, child, command);
+				MenuRegisterItemAndChildren(menu, child, command);
 			}
 		}
 	}
@@ -170,32 +170,32 @@ internal partial class Module1
 		*(int*)(tree + 8) += 1;
 	}
 
-	internal static unsafe void gzf()
+	internal static unsafe void MenuInfoVectorThrowTooLong()
 	{
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static unsafe void hat()
+	internal static unsafe void ManagedItemVectorThrowTooLong()
 	{
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static unsafe CmxwDotNetMenu.MenuInfo** gzj(std.sf* allocator, uint count)
+	internal static unsafe CmxwDotNetMenu.MenuInfo** AllocateMenuInfo(std.sf* allocator, uint count)
 	{
 		return (CmxwDotNetMenu.MenuInfo**)@new(count * 4u);
 	}
 
-	internal static unsafe CmxwDotNetMenu.ManagedItem** hav(std.sh* allocator, uint count)
+	internal static unsafe CmxwDotNetMenu.ManagedItem** AllocateManagedItems(std.sh* allocator, uint count)
 	{
 		return (CmxwDotNetMenu.ManagedItem**)@new(count * 4u);
 	}
 
 	// find: the node whose key equals the key, else the head (end)
-	internal static unsafe std.sm._Node* hbf(std.ru* map, std.br* key)
+	internal static unsafe std.sm._Node* MenuMapFindNode(std.ru* map, std.br* key)
 	{
 		byte* head = (byte*)*(int*)((byte*)map + 4);
-		byte* where = TreeLowerBound((byte*)map, MenuNodeIsNilOffset, n => nyg((std.br*)((byte*)n + 12), key));
-		return (std.sm._Node*)(where != head && nyg(key, (std.br*)(where + 12)) ? head : where);
+		byte* where = TreeLowerBound((byte*)map, MenuNodeIsNilOffset, n => WStringLess((std.br*)((byte*)n + 12), key));
+		return (std.sm._Node*)(where != head && WStringLess(key, (std.br*)(where + 12)) ? head : where);
 	}
 
 	// _Lbound: the first node whose key is not less than the one sought (nodeLess(n): n's key orders before it), else the head

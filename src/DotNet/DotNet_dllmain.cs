@@ -73,7 +73,7 @@ internal static HINSTANCE__ *AfxGetInstanceHandle() {
 internal static int ModuleLock(ATL.CAtlModule *b) { return InterlockedIncrement((int *)((byte *)b + 8)); }
 internal static int ModuleUnlock(ATL.CAtlModule *b) { return InterlockedDecrement((int *)((byte *)b + 8)); }
 internal static int GetModuleLockCount(ATL.CAtlModule *b) { return *(int *)((byte *)b + 8); }
-internal static int UpdateRegistryFromResource(ATL.CComModule *b, uint nResID, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return imh((ATL.CAtlModule *)b, (ushort)nResID, bRegister, pMapEntries); }
+internal static int UpdateRegistryFromResource(ATL.CComModule *b, uint nResID, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return AtlModuleUpdateRegistryFromResource((ATL.CAtlModule *)b, (ushort)nResID, bRegister, pMapEntries); }
 internal static ATL.xp *InitXpHResult(ATL.xp *b) {
 	*(int *)b = 0;
 	return b;
@@ -85,7 +85,7 @@ internal static ATL.xq *InitXqHResult(ATL.xq *b) {
 internal static IRegistrar **GetRegistrarAddress(ATL.xq *b) { return (IRegistrar **)b; }
 internal static ATL.xr *GetRegistrarXr(ATL.xq *b) { return *(ATL.xr **)b; }
 internal static IRegistrar *GetRegistrar(ATL.xq *b) { return *(IRegistrar **)b; }
-internal static int UpdateRegistryFromResource(ATL.CComModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return imp((ATL.CAtlModule *)b, lpszRes, bRegister, pMapEntries); }
+internal static int UpdateRegistryFromResource(ATL.CComModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return AtlModuleUpdateRegistryFromResource((ATL.CAtlModule *)b, lpszRes, bRegister, pMapEntries); }
 internal static ATL._ATL_SAFE_ALLOCA_IMPL.xs *InitSafeAlloca(ATL._ATL_SAFE_ALLOCA_IMPL.xs *b) {
 	*(int *)b = 0;
 	return b;
@@ -96,7 +96,7 @@ internal static int UpdateRegistryFromResourceStatic(ATL.CComModule *b, uint nRe
 internal static int UpdateRegistryFromResourceStatic(ATL.CComModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return unchecked((int)0x80004005); }
 internal static void Module70Term(ATL._ATL_MODULE70 *b) { }
 internal static ATL.xo *InitComModule(ATL.xo *b) {
-	inb((ATL.CAtlModule *)b);
+	AtlModuleInit((ATL.CAtlModule *)b);
 	return b;
 }
 internal static void NoOp() { }
@@ -104,29 +104,29 @@ internal static void OccManagerDestroy(COccManager *b) { }
 internal static void FontOccManagerDestroy(CFontOccManager *b) { }
 internal static int ThreadExitInstance(CmxwDotNetThread *b) {
 	OleUninitialize();
-	return nyw((CWinThread *)b);
+	return WinThreadExitInstance((CWinThread *)b);
 }
-internal static AFX_MSGMAP *GetThreadWndMessageMap(CmxwDotNetThreadWnd *b) { return iny(); }
-internal static void ThreadWndDestroy(CmxwDotNetThreadWnd *b) { nyt((CWnd *)b); }
+internal static AFX_MSGMAP *GetThreadWndMessageMap(CmxwDotNetThreadWnd *b) { return ThreadWndGetThisMessageMap(); }
+internal static void ThreadWndDestroy(CmxwDotNetThreadWnd *b) { WndOnDestroy((CWnd *)b); }
 internal static int OnThreadWndMessage(CmxwDotNetThreadWnd *b, uint d, int e) {
-	jrp(e);
+	ThreadWndRunSentWork(e);
 	return 0;
 }
 internal static int OnThreadWndNoOpMessage(CmxwDotNetThreadWnd *b, uint d, int e) { return 0; }
 internal static int OnThreadWndFlagMessage(CmxwDotNetThreadWnd *b, uint d, int e) {
-	fjk(e, true);
+	ThreadWndRunPostedWork(e, true);
 	return 0;
 }
 internal static int ThreadWndOnCreate(CmxwDotNetThreadWnd *b, tagCREATESTRUCTW *lpCreateStruct) {
 	int result = -1;
-	if (nys((CWnd *)b) != -1)
+	if (WndDefault((CWnd *)b) != -1)
 		result = ~result;
 	return result;
 }
 internal static void EnableWnd(CWnd *b) { EnableWindow(*(HWND__ **)((byte *)b + 32), 1); }
 internal static void DisableWnd(CWnd *b) { EnableWindow(*(HWND__ **)((byte *)b + 32), 0); }
 internal static void WndDoDataExchange(CWnd *b, CDataExchange *pDX) { }
-internal static int WndOnCreate(CWnd *b, tagCREATESTRUCTW *lpCreateStruct) { return nys(b); }
+internal static int WndOnCreate(CWnd *b, tagCREATESTRUCTW *lpCreateStruct) { return WndDefault(b); }
 internal static HWND__ *GetSafeHwnd(CWnd *b) { return b == null ? null : *(HWND__ **)((byte *)b + 32); }
 internal static CRect *InitRect(CRect *d, int l, int t, int r, int b) {
 	*(int *)d = l;
@@ -154,7 +154,7 @@ internal static string GetTypeConverterName(CmxwOptionsDlg *b, __MIDL___MIDL_itf
 	return typeConverterName;
 }
 internal static CmxwOptionsDlg.StrVal *InitStrVal(CmxwOptionsDlg.StrVal *b) {
-	nya((std.br *)b);
+	WStringInit((std.br *)b);
 	return b;
 }
 internal static std.tx *InitStrValVector(std.tx *b) {
@@ -229,8 +229,8 @@ internal static bool AllocateStrValVector(std.tx *b, uint _Capacity) {
 	if (_Capacity == 0)
 		return false;
 	if (153391689u < _Capacity)
-		hhy();
-	std.br *storage = hia((std.uc *)b, _Capacity);
+		StrValVectorThrowTooLong();
+	std.br *storage = AllocateStrVals((std.uc *)b, _Capacity);
 	*(std.br **)((byte *)b + 4) = storage;
 	*(std.br **)((byte *)b + 8) = storage;
 	*(std.br **)((byte *)b + 12) = (std.br *)((byte *)storage + (int)_Capacity * 28);
@@ -243,7 +243,7 @@ internal static void TidyStrValVector(std.tx *b) {
 		std.br *p = first;
 		if (p != last) {
 			do {
-				nyb(p);
+				WStringDestroy(p);
 				p = (std.br *)((byte *)p + 28);
 			} while (p != last);
 		}
@@ -298,19 +298,19 @@ internal static qj *AsKey(qj *_Val) {
 internal static std.zh *AllocatorZh(std.zh *b) { return b; }
 internal static bool LessKey(std.yf *b, qj *_Left, qj *_Right) { return *(uint *)_Left < *(uint *)_Right; }
 internal static std.pb.iterator *InitPbIterator(std.pb.iterator *b) {
-	itf((std.pb.const_iterator *)b);
+	PbConstIteratorBaseInit((std.pb.const_iterator *)b);
 	return b;
 }
 internal static std.oz.iterator *InitOzIterator(std.oz.iterator *b) {
-	itg((std.oz.const_iterator *)b);
+	OzConstIteratorBaseInit((std.oz.const_iterator *)b);
 	return b;
 }
 internal static std.oy.iterator *InitOyIterator(std.oy.iterator *b) {
-	ith((std.oy.const_iterator *)b);
+	OyConstIteratorBaseInit((std.oy.const_iterator *)b);
 	return b;
 }
 internal static std.pa.iterator *InitPaIterator(std.pa.iterator *b) {
-	iti((std.pa.const_iterator *)b);
+	PaConstIteratorBaseInit((std.pa.const_iterator *)b);
 	return b;
 }
 internal static std.qg *GetPmNodeRef(std.pm._Node *_Pnode) {
@@ -339,19 +339,19 @@ internal static std.zq *ConstructZq(std.zq *b, std.yf *_Parg, std.zh *_Al) { ret
 internal static std.zh *AllocatorZh(std.zh *b, std.zh *other) { return b; }
 internal static bool KeyLess(qj *b, qj *other) { return *(uint *)b < *(uint *)other; }
 internal static std.pb.const_iterator *InitPbConstIterator(std.pb.const_iterator *b) {
-	itf(b);
+	PbConstIteratorBaseInit(b);
 	return b;
 }
 internal static std.oz.const_iterator *InitOzConstIterator(std.oz.const_iterator *b) {
-	itg(b);
+	OzConstIteratorBaseInit(b);
 	return b;
 }
 internal static std.oy.const_iterator *InitOyConstIterator(std.oy.const_iterator *b) {
-	ith(b);
+	OyConstIteratorBaseInit(b);
 	return b;
 }
 internal static std.pa.const_iterator *InitPaConstIterator(std.pa.const_iterator *b) {
-	iti(b);
+	PaConstIteratorBaseInit(b);
 	return b;
 }
 internal static std.zr *ConstructZr(std.zr *b, std.rv *_Parg, std.ym *_Al) { return b; }
@@ -431,8 +431,8 @@ internal static void StoreNode(std.px._Node **_Ptr, std.px._Node **_Val) {
 	if (_Ptr != null)
 		*_Ptr = *_Val;
 }
-internal static bool UserOptionNotLess(qk *b, qk *other) { return !iwa(b, *(int *)other); }
-internal static char *wcsstr(char *_Str, char *_SubStr) { return ogr(_Str, _SubStr); }
+internal static bool UserOptionNotLess(qk *b, qk *other) { return !UserOptionPtrLess(b, *(int *)other); }
+internal static char *wcsstr(char *_Str, char *_SubStr) { return FindWideSubstring(_Str, _SubStr); }
 internal static ImxwSharedVariableBlock *AsSharedVariableBlock(ImxwSharedVariableBlock *b) { return b; }
 internal static int ReadDoubleValue(CSharedVariableBlock *b, byte *dataHandle, NetworkVariableData<object> dataRead) {
 	*(double *)dataHandle = Convert.ToDouble(dataRead.GetValue());

@@ -41,13 +41,13 @@ private static string[] StrValStrings(std.tx *b, string[] strings) {
 		std.br *last = *(std.br **)((byte *)b + 8);
 		InitStrVal((CmxwOptionsDlg.StrVal *)last);
 		foreach (char c in s)
-			nye(last, c);
+			WStringAppend(last, c);
 		*(std.br **)((byte *)b + 8) = (std.br *)((byte *)last + 28);
 	}
 	string[] result = new string[strings.Length];
 	for (int i = 0; i < result.Length; i++) {
 		std.br *p = (std.br *)(*(byte **)((byte *)b + 4) + i * 28);
-		result[i] = new string(nxz(p), 0, (int)nyr(p));
+		result[i] = new string(WStringCStr(p), 0, (int)WStringLength(p));
 	}
 	TidyStrValVector(b);
 	return result;

@@ -7,15 +7,15 @@ internal const ushort IDR_DOTNET = 101;
 private const int AtlModuleSize = 36;
 private const int AtlModuleCriticalSectionOffset = 16;
 
-internal static ATL.CAtlModule *inb(ATL.CAtlModule *b) {
+internal static ATL.CAtlModule *AtlModuleInit(ATL.CAtlModule *b) {
 	*(int *)((byte *)b + 4) = AtlModuleSize;
 	*(int *)((byte *)b + 8) = 0;
 	*(int *)((byte *)b + 12) = 0;
 	CriticalSectionInit((ATL.CComCriticalSection *)((byte *)b + AtlModuleCriticalSectionOffset));
 	return b;
 }
-internal static int imh(ATL.CAtlModule *b, ushort nResID, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return UpdateRegistryFromResourceD(b, "#" + nResID, bRegister, pMapEntries); }
-internal static int imp(ATL.CAtlModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return UpdateRegistryFromResourceD(b, new string(lpszRes), bRegister, pMapEntries); }
+internal static int AtlModuleUpdateRegistryFromResource(ATL.CAtlModule *b, ushort nResID, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return UpdateRegistryFromResourceD(b, "#" + nResID, bRegister, pMapEntries); }
+internal static int AtlModuleUpdateRegistryFromResource(ATL.CAtlModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return UpdateRegistryFromResourceD(b, new string(lpszRes), bRegister, pMapEntries); }
 private static int UpdateRegistryFromResourceD(ATL.CAtlModule *b, string resource, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) {
 	// the module's one REGISTRY resource: IDR_DOTNET, DotNet.rgs
 	if (resource != "#" + IDR_DOTNET)

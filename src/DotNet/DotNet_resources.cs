@@ -236,7 +236,7 @@ internal partial class Module1
 
 	internal static unsafe char* ExceptionMessage(CniStreamException* exception)
 	{
-		return nxz((std.br*)((byte*)exception + 4));
+		return WStringCStr((std.br*)((byte*)exception + 4));
 	}
 
 	internal static unsafe void SetTask(CmxwDotNetMenu* menu, ImxwTask* task)
@@ -258,7 +258,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyPair(std.rx* pair)
 	{
-		nyb((std.br*)pair);
+		WStringDestroy((std.br*)pair);
 	}
 
 	internal static unsafe void MenuRegister(CmxwDotNetMenu* menu, ContextMenuStrip strip, _mxCmdID parentID)
@@ -266,13 +266,13 @@ internal partial class Module1
 		for (int index = 0; index < strip.Items.Count; index++)
 		{
 			ToolStripItem item = strip.Items[index];
-			gwq(menu, item, parentID);
+			MenuRegisterItemAndChildren(menu, item, parentID);
 		}
 	}
 
 	internal static unsafe void MenuRegister(CmxwDotNetMenu* menu, ToolStripItem item, _mxCmdID parentID)
 	{
-		gwq(menu, item, parentID);
+		MenuRegisterItemAndChildren(menu, item, parentID);
 	}
 
 	internal static unsafe CmxwDotNetMenu.MenuInfo* InitMenuInfo(CmxwDotNetMenu.MenuInfo* info)
@@ -591,9 +591,9 @@ internal partial class Module1
 		}
 		if (1073741823u < _Capacity)
 		{
-			gzf();
+			MenuInfoVectorThrowTooLong();
 		}
-		CmxwDotNetMenu.MenuInfo** storage = gzj((std.sf*)vector, _Capacity);
+		CmxwDotNetMenu.MenuInfo** storage = AllocateMenuInfo((std.sf*)vector, _Capacity);
 		*(int*)((byte*)vector + 4) = (int)storage;
 		*(int*)((byte*)vector + 8) = (int)storage;
 		*(int*)((byte*)vector + 12) = (int)((byte*)storage + (int)_Capacity * 4);
@@ -680,9 +680,9 @@ internal partial class Module1
 		}
 		if (1073741823u < _Capacity)
 		{
-			hat();
+			ManagedItemVectorThrowTooLong();
 		}
-		CmxwDotNetMenu.ManagedItem** storage = hav((std.sh*)vector, _Capacity);
+		CmxwDotNetMenu.ManagedItem** storage = AllocateManagedItems((std.sh*)vector, _Capacity);
 		*(int*)((byte*)vector + 4) = (int)storage;
 		*(int*)((byte*)vector + 8) = (int)storage;
 		*(int*)((byte*)vector + 12) = (int)((byte*)storage + (int)_Capacity * 4);
@@ -735,7 +735,7 @@ internal partial class Module1
 
 	internal static unsafe std.ru.iterator* FindMenuInfo(std.ru* map, std.ru.iterator* result, std.br* _Keyval)
 	{
-		std.sm._Node* node = hbf(map, _Keyval);
+		std.sm._Node* node = MenuMapFindNode(map, _Keyval);
 		*(int*)result = 0;
 		*(int*)((byte*)result + 4) = (int)node;
 		if (map == null)
@@ -753,7 +753,7 @@ internal partial class Module1
 		{
 			EraseNodes(map, (std.sm._Node*)*(int*)((byte*)node + 8));
 			node = (std.sm._Node*)*(int*)node;
-			nyb((std.br*)((byte*)_Rootnode + 12));
+			WStringDestroy((std.br*)((byte*)_Rootnode + 12));
 			delete((void*)_Rootnode);
 			_Rootnode = node;
 		}
@@ -782,7 +782,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CompareKeys(std.rv* compare, std.br* _Left, std.br* _Right)
 	{
-		return nyg(_Left, _Right);
+		return WStringLess(_Left, _Right);
 	}
 
 	internal static unsafe std.rs* MakeMenuInfoIterator(std.rs* result, CmxwDotNetMenu.MenuInfo** _Ptr, std._Container_base* _Pvector)

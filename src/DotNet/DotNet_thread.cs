@@ -14,7 +14,7 @@ internal unsafe partial class Module1
 
 	private static AFX_MSGMAP *threadWndMessageMap;
 
-	internal static AFX_MSGMAP *iny() {
+	internal static AFX_MSGMAP *ThreadWndGetThisMessageMap() {
 		if (threadWndMessageMap == null)
 			threadWndMessageMap = ViewMessageMap(
 				ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CmxwDotNetThreadWnd *, tagCREATESTRUCTW *, int>)&ThreadWndOnCreate,
@@ -26,8 +26,8 @@ internal unsafe partial class Module1
 	}
 
 	// lParam: a GCHandle to the work; a sent work item stays its sender's, a posted one is freed once run
-	internal static void jrp(int lParam) { ((Action)((GCHandle)new IntPtr(lParam)).Target)(); }
-	internal static void fjk(int lParam, bool freeWork) {
+	internal static void ThreadWndRunSentWork(int lParam) { ((Action)((GCHandle)new IntPtr(lParam)).Target)(); }
+	internal static void ThreadWndRunPostedWork(int lParam, bool freeWork) {
 		GCHandle work = (GCHandle)new IntPtr(lParam);
 		((Action)work.Target)();
 		if (freeWork)

@@ -9,7 +9,7 @@ using NationalInstruments.SignalExpress.Plugins.Designer;
 
 internal partial class Module1
 {
-    internal static unsafe std.agp* lpk(std.agp* self)
+    internal static unsafe std.agp* CdVectorInit(std.agp* self)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -17,17 +17,17 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aif* lpl(std.aif* self, std.il* _Al)
+    internal static unsafe std.aif* CdVectorValInit(std.aif* self, std.il* _Al)
     {
         return self;
     }
 
-    internal static unsafe std.il* jlj(std.il* self)
+    internal static unsafe std.il* CdVectorAllocatorInit(std.il* self)
     {
         return self;
     }
 
-    internal static unsafe bool lpm(std.agp* self, uint _Capacity)
+    internal static unsafe bool CdVectorBuy(std.agp* self, uint _Capacity)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -39,64 +39,64 @@ internal partial class Module1
 
         if (1073741823u < _Capacity)
         {
-            lov();
+            CdVectorXlen();
         }
 
-        var storage = loy((std.il*)self, _Capacity);
+        var storage = CdVectorAllocate((std.il*)self, _Capacity);
         *(int*)((nint)self + 4) = (int)storage;
         *(int*)((nint)self + 8) = (int)storage;
         *(int*)((nint)self + 12) = (int)((int)_Capacity * 4 + (nint)storage);
         return true;
     }
 
-    internal static unsafe int lpy(CmxwDesignerTool* self, IniStream* storage)
+    internal static unsafe int DesignerToolLoadIni(CmxwDesignerTool* self, IniStream* storage)
     {
-        ocb((CmxwTool*)self, storage);
+        ToolBaseLoadIni((CmxwTool*)self, storage);
         return 0;
     }
 
-    internal static unsafe int lpz(CmxwDesignerTool* self, IniStream* storage)
+    internal static unsafe int DesignerToolSaveIni(CmxwDesignerTool* self, IniStream* storage)
     {
-        oca((CmxwTool*)self, storage);
+        ToolBaseSaveIni((CmxwTool*)self, storage);
         return 0;
     }
 
-    internal static unsafe int lqa(CmxwDesignerTool* self, ImxwToolViewsContainer* container, IUnknown* outer,
+    internal static unsafe int DesignerToolCreateToolViews(CmxwDesignerTool* self, ImxwToolViewsContainer* container, IUnknown* outer,
         IUnknown** toolViews)
     {
-        var pNativeTarget = lqo(outer, toolViews);
+        var pNativeTarget = DesignerToolViewsCreateInstance(outer, toolViews);
         var pNativeTarget2 = (CmxwDesignerTool*)((nint)self - 4);
-        oaz((CmxwToolViews*)pNativeTarget, (CmxwTool*)pNativeTarget2, container);
+        ToolViewsBaseInit((CmxwToolViews*)pNativeTarget, (CmxwTool*)pNativeTarget2, container);
         *(int*)((nint)pNativeTarget + 124) = (int)pNativeTarget2;
         return 0;
     }
 
-    internal static unsafe byte[] lqd(CmxwDesignerTool* self)
+    internal static unsafe byte[] DesignerToolData(CmxwDesignerTool* self)
     {
         var target = *(int*)((nint)self + 56);
         var gCHandle = (GCHandle)new IntPtr(target);
         return (byte[])gCHandle.Target;
     }
 
-    internal static unsafe uint lqg(CmxwDesignerTool* self)
+    internal static unsafe uint DesignerToolDataLength(CmxwDesignerTool* self)
     {
         return (uint)(*(int*)((nint)self + 60));
     }
 
-    internal static unsafe int lqh(CmxwDesignerTool* self)
+    internal static unsafe int DesignerToolIsEnabled(CmxwDesignerTool* self)
     {
         return 1;
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ayf* lqi(ayf* self)
+    internal static unsafe ayf* DesignerDataRootInit(ayf* self)
     {
         *(int*)self = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
         return self;
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void lqj(ayf* self)
+    internal static unsafe void DesignerDataRootFree(ayf* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -105,7 +105,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ayf* lqk(ayf* self, byte[] t)
+    internal static unsafe ayf* DesignerDataRootSetTarget(ayf* self, byte[] t)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -113,100 +113,100 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe byte[] lql(ayf* self)
+    internal static unsafe byte[] DesignerDataRootTarget(ayf* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
         return (byte[])gCHandle.Target;
     }
 
-    internal static unsafe void lqq(ayi* self, CmxwDesignerTool* tool, ImxwToolViewsContainer* container)
+    internal static unsafe void DesignerToolViewsInitialize(ayi* self, CmxwDesignerTool* tool, ImxwToolViewsContainer* container)
     {
-        oaz((CmxwToolViews*)self, (CmxwTool*)tool, container);
+        ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
         *(int*)((nint)self + 124) = (int)tool;
     }
 
-    internal static unsafe void lqr(ayi* self)
+    internal static unsafe void DesignerToolViewsReset(ayi* self)
     {
         *(int*)((nint)self + 128) = 0;
         *(int*)((nint)self + 104) = 0;
     }
 
-    internal static unsafe rj* gsq(rj* self)
+    internal static unsafe rj* ClearPointer(rj* self)
     {
         *(int*)self = 0;
         return self;
     }
 
-    internal static unsafe ImxwETool** lri(rj* self)
+    internal static unsafe ImxwETool** GetEToolAddress(rj* self)
     {
         return (ImxwETool**)self;
     }
 
-    internal static unsafe void lrw(ayj* self)
+    internal static unsafe void DestroyEmpty(ayj* self)
     {
     }
 
-    internal static unsafe CniInStream* jff(CniInStream* self, byte* by)
+    internal static unsafe CniInStream* CniInStreamRead(CniInStream* self, byte* by)
     {
-        lsz(*(int*)((nint)self + 4), (CniStreamBase.ByteOrder)(*(int*)((nint)self + 24)), by);
+        NiStreamReadByte(*(int*)((nint)self + 4), (CniStreamBase.ByteOrder)(*(int*)((nint)self + 24)), by);
         return self;
     }
 
-    internal static unsafe void ltg()
+    internal static unsafe void DesignerStaticInitFirstExitHandler()
     {
-        _atexit_m(&lth);
+        _atexit_m(&DesignerFirstExitHandler);
     }
 
-    internal static unsafe void lti()
+    internal static unsafe void DesignerStaticInitSecondExitHandler()
     {
-        _atexit_m(&ltj);
+        _atexit_m(&DesignerSecondExitHandler);
     }
 
-    internal static void ltk()
+    internal static void DesignerStaticInitFlag()
     {
-        elf = ltq();
+        DesignerStaticFlag = DesignerStaticFlagValue();
     }
 
-    internal static unsafe AFX_MSGMAP* ltx(CmxwDesignerToolView* self)
+    internal static unsafe AFX_MSGMAP* DesignerViewGetMessageMap(CmxwDesignerToolView* self)
     {
-        return lty();
+        return DesignerViewGetThisMessageMap();
     }
 
-    internal static unsafe void lub(aza* self)
+    internal static unsafe void DesignerViewControlDestroy(aza* self)
     {
-        nyu((CWnd*)self);
+        WndDestructor((CWnd*)self);
     }
 
-    internal static unsafe bool lue(CmxwDesignerToolView* self)
+    internal static unsafe bool DesignerViewIsRunning(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         return ((DesignerView)control).Running;
     }
 
-    internal static unsafe int lug(CmxwDesignerToolView* self, CDC* _dc)
+    internal static unsafe int DesignerViewOnEraseBkgnd(CmxwDesignerToolView* self, CDC* _dc)
     {
         return 1;
     }
 
-    internal static unsafe void luh(CmxwDesignerToolView* self, uint nType, int cx, int cy)
+    internal static unsafe void DesignerViewOnSize(CmxwDesignerToolView* self, uint nType, int cx, int cy)
     {
-        lul(self);
+        DesignerViewFitControl(self);
     }
 
-    internal static unsafe void luj(CmxwDesignerToolView* self, CWnd* previous)
+    internal static unsafe void DesignerViewOnSetFocus(CmxwDesignerToolView* self, CWnd* previous)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         control.Focus();
@@ -214,110 +214,110 @@ internal partial class Module1
         var control2 = default(Control);
         if (target2 != 0)
         {
-            control2 = jhl((CWinFormsControlSite*)target2);
+            control2 = ControlSiteGetControl((CWinFormsControlSite*)target2);
         }
 
         ((DesignerView)control2).DoSelect();
     }
 
-    internal static unsafe int luo(CmxwDesignerToolView* self)
+    internal static unsafe int DesignerViewValidateState(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 144);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         ((DesignerView)control).ValidateState();
         return 0;
     }
 
-    internal static unsafe void luq(CmxwDesignerToolView* self, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 reason)
+    internal static unsafe void DesignerViewUpdate(CmxwDesignerToolView* self, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 reason)
     {
     }
 
-    internal static unsafe void lut(CmxwDesignerToolView* self)
+    internal static unsafe void DesignerViewCut(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         ((DesignerView)control).GlobalInvoke(StandardCommands.Cut);
     }
 
-    internal static unsafe void luu(CmxwDesignerToolView* self)
+    internal static unsafe void DesignerViewCopy(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         ((DesignerView)control).GlobalInvoke(StandardCommands.Copy);
     }
 
-    internal static unsafe void luv(CmxwDesignerToolView* self)
+    internal static unsafe void DesignerViewPaste(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         ((DesignerView)control).GlobalInvoke(StandardCommands.Paste);
     }
 
-    internal static unsafe void luw(CmxwDesignerToolView* self)
+    internal static unsafe void DesignerViewSelectAll(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         ((DesignerView)control).GlobalInvoke(StandardCommands.SelectAll);
     }
 
-    internal static unsafe void lux(CmxwDesignerToolView* self)
+    internal static unsafe void DesignerViewDelete(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         ((DesignerView)control).GlobalInvoke(StandardCommands.Delete);
     }
 
-    internal static unsafe void luz(CmxwDesignerToolView* self, object sender, EventArgs empty)
+    internal static unsafe void DesignerViewOnEventNoOp(CmxwDesignerToolView* self, object sender, EventArgs empty)
     {
     }
 
-    internal static unsafe void lva(CmxwDesignerToolView* self, object sender, EventArgs empty)
+    internal static unsafe void DesignerViewOnEventNoOp2(CmxwDesignerToolView* self, object sender, EventArgs empty)
     {
     }
 
-    internal static unsafe DesignerView lvg(CmxwDesignerToolView* self)
+    internal static unsafe DesignerView DesignerViewGetControl(CmxwDesignerToolView* self)
     {
         var target = *(int*)((nint)self + 228);
         var control = default(Control);
         if (target != 0)
         {
-            control = jhl((CWinFormsControlSite*)target);
+            control = ControlSiteGetControl((CWinFormsControlSite*)target);
         }
 
         return (DesignerView)control;
     }
 
-    internal static unsafe CmxwDesignerToolView.delegate_proxy_type lvq(msclr.delegate_map.@internal.ayg* self,
+    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewGetDelegateProxy(msclr.delegate_map.@internal.ayg* self,
         CmxwDesignerToolView* pNativeTarget)
     {
         var target = *(int*)((nint)self + 4);
@@ -335,7 +335,7 @@ internal partial class Module1
         return (CmxwDesignerToolView.delegate_proxy_type)gCHandle3.Target;
     }
 
-    internal static unsafe azb* lvr(azb* self)
+    internal static unsafe azb* DesignerVectorInit(azb* self)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -343,7 +343,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayu* lvu(std.azc* self, std.ayu* iter)
+    internal static unsafe std.ayu* DesignerPointerVectorBegin(std.azc* self, std.ayu* iter)
     {
         var first = (azh**)*(int*)((nint)self + 4);
         *(int*)iter = 0;
@@ -357,7 +357,7 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.ayu* lvv(std.azc* self, std.ayu* iter)
+    internal static unsafe std.ayu* DesignerPointerVectorEnd(std.azc* self, std.ayu* iter)
     {
         var last = (azh**)*(int*)((nint)self + 8);
         *(int*)iter = 0;
@@ -371,35 +371,35 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.ayv.iterator* lvz(std.ayv* self, std.ayv.iterator* iter)
+    internal static unsafe std.ayv.iterator* DesignerCommandMapEnd(std.ayv* self, std.ayv.iterator* iter)
     {
         *(int*)((nint)iter + 4) = *(int*)((nint)self + 4);
         *(int*)iter = (int)self;
         return iter;
     }
 
-    internal static unsafe std.ayw.iterator* lwe(std.ayw* self, std.ayw.iterator* iter)
+    internal static unsafe std.ayw.iterator* DesignerCheckMapEnd(std.ayw* self, std.ayw.iterator* iter)
     {
         *(int*)((nint)iter + 4) = *(int*)((nint)self + 4);
         *(int*)iter = (int)self;
         return iter;
     }
 
-    internal static unsafe std.ayv.iterator* lwh(std.ayv.iterator* self)
+    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit(std.ayv.iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* lwj(std.ayv.const_iterator* self)
+    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit(std.ayv.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool lwm(std.ayv.const_iterator* self, std.ayv.const_iterator* _Right)
+    internal static unsafe bool DesignerCommandMapIteratorNotEquals(std.ayv.const_iterator* self, std.ayv.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -415,14 +415,14 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.ayu* lwq(std.ayu* self)
+    internal static unsafe std.ayu* DesignerPointerVectorIteratorInit(std.ayu* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool lwt(std.azi* self, std.azi* _Right)
+    internal static unsafe bool DesignerPointerVectorIteratorNotEquals(std.azi* self, std.azi* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -438,14 +438,14 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.ayw.iterator* lwu(std.ayw.iterator* self)
+    internal static unsafe std.ayw.iterator* DesignerCheckMapIteratorInit(std.ayw.iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool lww(std.ayw.const_iterator* self, std.ayw.const_iterator* _Right)
+    internal static unsafe bool DesignerCheckMapIteratorNotEquals(std.ayw.const_iterator* self, std.ayw.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -461,7 +461,7 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.azk* lxa(std.azk* self)
+    internal static unsafe std.azk* DesignerPointerVectorIteratorBaseInit(std.azk* self)
     {
         *(int*)self = 0;
         return self;
@@ -469,14 +469,14 @@ internal partial class Module1
 
 
     [DebuggerStepThrough]
-    internal static unsafe ayh* lxc(ayh* self)
+    internal static unsafe ayh* DesignerViewProxyRootInit(ayh* self)
     {
         *(int*)self = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
         return self;
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void lxd(ayh* self)
+    internal static unsafe void DesignerViewProxyRootFree(ayh* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -485,7 +485,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ayh* lxe(ayh* self, CmxwDesignerToolView.delegate_proxy_type t)
+    internal static unsafe ayh* DesignerViewProxyRootSetTarget(ayh* self, CmxwDesignerToolView.delegate_proxy_type t)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -493,21 +493,21 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe CmxwDesignerToolView.delegate_proxy_type lxf(ayh* self)
+    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewProxyRootTarget(ayh* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
         return (CmxwDesignerToolView.delegate_proxy_type)gCHandle.Target;
     }
 
-    internal static unsafe CmxwDesignerToolView.delegate_proxy_type lxg(ayh* self)
+    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewProxyRootValue(ayh* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
         return (CmxwDesignerToolView.delegate_proxy_type)gCHandle.Target;
     }
 
-    internal static unsafe std.azc* lxh(std.azc* self)
+    internal static unsafe std.azc* DesignerPointerVectorInit(std.azc* self)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -515,7 +515,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void lxi(std.azc* self)
+    internal static unsafe void DesignerPointerVectorTidy(std.azc* self)
     {
         if (*(int*)((nint)self + 4) != 0)
         {
@@ -527,7 +527,7 @@ internal partial class Module1
         *(int*)((nint)self + 12) = 0;
     }
 
-    internal static unsafe uint lxj(std.azc* self)
+    internal static unsafe uint DesignerPointerVectorCapacity(std.azc* self)
     {
         var num = *(uint*)((nint)self + 4);
         int result;
@@ -543,7 +543,7 @@ internal partial class Module1
         return (uint)result;
     }
 
-    internal static unsafe uint lxk(std.azc* self)
+    internal static unsafe uint DesignerPointerVectorSize(std.azc* self)
     {
         var num = *(uint*)((nint)self + 4);
         int result;
@@ -559,48 +559,48 @@ internal partial class Module1
         return (uint)result;
     }
 
-    internal static unsafe uint lxl(std.azc* self)
+    internal static unsafe uint DesignerPointerVectorMaxSize(std.azc* self)
     {
         return 1073741823u;
     }
 
-    internal static unsafe void lxm(std.azc* self, azh** _First, azh** _Last)
+    internal static unsafe void DesignerPointerVectorDestroy(std.azc* self, azh** _First, azh** _Last)
     {
     }
 
-    internal static unsafe void lxo(std.azl* self, azh** _Ptr, uint count)
+    internal static unsafe void DesignerPointerVectorDeallocate(std.azl* self, azh** _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe sbyte* lxq(std.azn._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCommandMapNodeIsNil(std.azn._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 73);
     }
 
-    internal static unsafe MaxCmdKey* lxr(std.azn._Node* _Pnode)
+    internal static unsafe MaxCmdKey* DesignerCommandMapNodeKey(std.azn._Node* _Pnode)
     {
         return (MaxCmdKey*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe std.azn._Node** lxs(std.azn._Node* _Pnode)
+    internal static unsafe std.azn._Node** DesignerCommandMapNodeLeft(std.azn._Node* _Pnode)
     {
         return (std.azn._Node**)_Pnode;
     }
 
-    internal static unsafe std.azn._Node** lxt(std.azn._Node* _Pnode)
+    internal static unsafe std.azn._Node** DesignerCommandMapNodeRight(std.azn._Node* _Pnode)
     {
         return (std.azn._Node**)((nint)_Pnode + 8);
     }
 
-    internal static unsafe std.ayz* lxu(std.azn._Node* _Pnode)
+    internal static unsafe std.ayz* DesignerCommandMapNodeValue(std.azn._Node* _Pnode)
     {
         return (std.ayz*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe std.ayv.iterator* lxw(std.ayv* self, std.ayv.iterator* iter, MaxCmdKey* _Keyval)
+    internal static unsafe std.ayv.iterator* DesignerCommandMapLowerBound(std.ayv* self, std.ayv.iterator* iter, MaxCmdKey* _Keyval)
     {
-        var node = lzp(self, _Keyval);
+        var node = DesignerCommandMapLbound(self, _Keyval);
         *(int*)iter = 0;
         *(int*)((nint)iter + 4) = (int)node;
         if (self == null)
@@ -612,49 +612,49 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.azn._Node** lxy(std.ayv* self)
+    internal static unsafe std.azn._Node** DesignerCommandMapLmost(std.ayv* self)
     {
         return (std.azn._Node**)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.azn._Node** lxz(std.ayv* self)
+    internal static unsafe std.azn._Node** DesignerCommandMapRoot(std.ayv* self)
     {
         return (std.azn._Node**)(*(int*)((nint)self + 4) + 4);
     }
 
-    internal static unsafe MaxCmdKey* lyb(std.ayz* _Val)
+    internal static unsafe MaxCmdKey* DesignerCommandMapValueKey(std.ayz* _Val)
     {
         return (MaxCmdKey*)_Val;
     }
 
-    internal static unsafe std.azo* lyc(std.azo* self)
+    internal static unsafe std.azo* DesignerCommandMapAllocatorInit(std.azo* self)
     {
         return self;
     }
 
-    internal static unsafe sbyte* lyd(std.azv._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCheckMapNodeIsNil(std.azv._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 81);
     }
 
-    internal static unsafe MaxCmdKey* lye(std.azv._Node* _Pnode)
+    internal static unsafe MaxCmdKey* DesignerCheckMapNodeKey(std.azv._Node* _Pnode)
     {
         return (MaxCmdKey*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe std.azv._Node** lyf(std.azv._Node* _Pnode)
+    internal static unsafe std.azv._Node** DesignerCheckMapNodeLeft(std.azv._Node* _Pnode)
     {
         return (std.azv._Node**)_Pnode;
     }
 
-    internal static unsafe std.azv._Node** lyg(std.azv._Node* _Pnode)
+    internal static unsafe std.azv._Node** DesignerCheckMapNodeRight(std.azv._Node* _Pnode)
     {
         return (std.azv._Node**)((nint)_Pnode + 8);
     }
 
-    internal static unsafe std.ayw.iterator* lyj(std.ayw* self, std.ayw.iterator* iter, MaxCmdKey* _Keyval)
+    internal static unsafe std.ayw.iterator* DesignerCheckMapLowerBound(std.ayw* self, std.ayw.iterator* iter, MaxCmdKey* _Keyval)
     {
-        var node = mad(self, _Keyval);
+        var node = DesignerCheckMapLbound(self, _Keyval);
         *(int*)iter = 0;
         *(int*)((nint)iter + 4) = (int)node;
         if (self == null)
@@ -666,22 +666,22 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.azv._Node** lyl(std.ayw* self)
+    internal static unsafe std.azv._Node** DesignerCheckMapRoot(std.ayw* self)
     {
         return (std.azv._Node**)(*(int*)((nint)self + 4) + 4);
     }
 
-    internal static unsafe MaxCmdKey* lyn(std.azf* _Val)
+    internal static unsafe MaxCmdKey* DesignerCheckMapValueKey(std.azf* _Val)
     {
         return (MaxCmdKey*)_Val;
     }
 
-    internal static unsafe std.azw* lyo(std.azw* self)
+    internal static unsafe std.azw* DesignerCheckMapAllocatorInit(std.azw* self)
     {
         return self;
     }
 
-    internal static unsafe std.ayv.iterator* lwh(std.ayv.iterator* self, std.azn._Node* _Pnode, std.ayv* _Plist)
+    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit(std.ayv.iterator* self, std.azn._Node* _Pnode, std.ayv* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -694,19 +694,19 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayv.iterator* lyp(std.ayv.iterator* self)
+    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit3(std.ayv.iterator* self)
     {
-        maz((std.ayv.const_iterator*)self);
+        DesignerCommandMapConstIteratorClear2((std.ayv.const_iterator*)self);
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* lwl(std.ayv.const_iterator* self)
+    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit2(std.ayv.const_iterator* self)
     {
-        man(self);
+        DesignerCommandMapConstIteratorClear(self);
         return self;
     }
 
-    internal static unsafe bool lyq(std.ayv.const_iterator* self, std.ayv.const_iterator* _Right)
+    internal static unsafe bool DesignerCommandMapIteratorEquals(std.ayv.const_iterator* self, std.ayv.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -722,12 +722,12 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.azn._Node* lyr(std.ayv.const_iterator* self)
+    internal static unsafe std.azn._Node* DesignerCommandMapIteratorNode(std.ayv.const_iterator* self)
     {
         return (std.azn._Node*)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.ayu* lwq(std.ayu* self, azh** _Ptr, std._Container_base* _Pvector)
+    internal static unsafe std.ayu* DesignerPointerVectorIteratorInit(std.ayu* self, azh** _Ptr, std._Container_base* _Pvector)
     {
         *(int*)self = 0;
         if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)_Ptr ||
@@ -741,14 +741,14 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.azi* lys(std.azi* self)
+    internal static unsafe std.azi* DesignerPointerVectorConstIteratorInit(std.azi* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool lyv(std.azi* self, std.azi* _Right)
+    internal static unsafe bool DesignerPointerVectorIteratorEquals(std.azi* self, std.azi* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -764,7 +764,7 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.ayw.iterator* lwu(std.ayw.iterator* self, std.azv._Node* _Pnode, std.ayw* _Plist)
+    internal static unsafe std.ayw.iterator* DesignerCheckMapIteratorInit(std.ayw.iterator* self, std.azv._Node* _Pnode, std.ayw* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -777,20 +777,20 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayw.iterator* lyw(std.ayw.iterator* self)
+    internal static unsafe std.ayw.iterator* DesignerCheckMapIteratorInit2(std.ayw.iterator* self)
     {
-        mbb((std.ayw.const_iterator*)self);
+        DesignerCheckMapConstIteratorClear((std.ayw.const_iterator*)self);
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* lyx(std.ayw.const_iterator* self)
+    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorInit(std.ayw.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool lyz(std.ayw.const_iterator* self, std.ayw.const_iterator* _Right)
+    internal static unsafe bool DesignerCheckMapIteratorEquals(std.ayw.const_iterator* self, std.ayw.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -806,24 +806,24 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.azv._Node* lza(std.ayw.const_iterator* self)
+    internal static unsafe std.azv._Node* DesignerCheckMapIteratorNode(std.ayw.const_iterator* self)
     {
         return (std.azv._Node*)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.bad* lzd(std.bad* self)
+    internal static unsafe std.bad* DesignerCommandMapIteratorBaseInit(std.bad* self)
     {
         *(int*)self = 0;
         return self;
     }
 
-    internal static unsafe std.bae* lze(std.bae* self)
+    internal static unsafe std.bae* DesignerCheckMapIteratorBaseInit(std.bae* self)
     {
         *(int*)self = 0;
         return self;
     }
 
-    internal static unsafe bool lzf(std.azc* self, uint _Capacity)
+    internal static unsafe bool DesignerPointerVectorBuy(std.azc* self, uint _Capacity)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -835,17 +835,17 @@ internal partial class Module1
 
         if (1073741823u < _Capacity)
         {
-            lxn();
+            DesignerPointerVectorXlen();
         }
 
-        var pointer = lxp((std.azl*)self, _Capacity);
+        var pointer = DesignerPointerVectorAllocate((std.azl*)self, _Capacity);
         *(int*)((nint)self + 4) = (int)pointer;
         *(int*)((nint)self + 8) = (int)pointer;
         *(int*)((nint)self + 12) = (int)((int)_Capacity * 4 + (nint)pointer);
         return true;
     }
 
-    internal static unsafe void lzg(std.azc* self)
+    internal static unsafe void DesignerPointerVectorTidy2(std.azc* self)
     {
         if (*(int*)((nint)self + 4) != 0)
         {
@@ -857,120 +857,120 @@ internal partial class Module1
         *(int*)((nint)self + 12) = 0;
     }
 
-    internal static unsafe std.baf* lzh(std.baf* self, std.azl* _Al)
+    internal static unsafe std.baf* DesignerPointerVectorValInit(std.baf* self, std.azl* _Al)
     {
         return self;
     }
 
-    internal static unsafe std.azl* lzi(std.azl* self)
+    internal static unsafe std.azl* DesignerPointerVectorAllocatorInit(std.azl* self)
     {
         return self;
     }
 
     [SpecialName]
-    internal static unsafe std.azl* lzi(std.azl* self, std.azl* other)
+    internal static unsafe std.azl* DesignerPointerVectorAllocatorInit(std.azl* self, std.azl* other)
     {
         return self;
     }
 
-    internal static unsafe uint lzj(std.azl* self)
+    internal static unsafe uint DesignerPointerVectorAllocatorMaxSize(std.azl* self)
     {
         return 1073741823u;
     }
 
-    internal static unsafe sbyte* lzk(std.azn._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCommandMapNodeColor(std.azn._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 72);
     }
 
-    internal static unsafe std.azn._Node** lzl(std.azn._Node* _Pnode)
+    internal static unsafe std.azn._Node** DesignerCommandMapNodeParent(std.azn._Node* _Pnode)
     {
         return (std.azn._Node**)((nint)_Pnode + 4);
     }
 
-    internal static unsafe uint lzm(std.ayv* self)
+    internal static unsafe uint DesignerCommandMapMaxSize(std.ayv* self)
     {
         return 76695844u;
     }
 
-    internal static unsafe std.azn._Node** lzr(std.ayv* self)
+    internal static unsafe std.azn._Node** DesignerCommandMapRmost(std.ayv* self)
     {
         return (std.azn._Node**)(*(int*)((nint)self + 4) + 8);
     }
 
-    internal static unsafe std.bah* lzu(std.bah* self, std.bp* _Parg, std.azo* _Al)
+    internal static unsafe std.bah* DesignerCommandMapBaseInit(std.bah* self, std.bp* _Parg, std.azo* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
     [SpecialName]
-    internal static unsafe std.azo* lyc(std.azo* self, std.azo* other)
+    internal static unsafe std.azo* DesignerCommandMapAllocatorInit(std.azo* self, std.azo* other)
     {
         return self;
     }
 
-    internal static unsafe void lzv(std.bai* self, std.azn._Node* _Ptr, uint count)
+    internal static unsafe void DesignerCommandMapNodeDeallocate(std.bai* self, std.azn._Node* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void lzw(std.baj* self, std.azn._Node** _Ptr)
+    internal static unsafe void DesignerCommandMapNodePtrDestroy(std.baj* self, std.azn._Node** _Ptr)
     {
     }
 
-    internal static unsafe sbyte* lzx(std.azv._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCheckMapNodeColor(std.azv._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 80);
     }
 
-    internal static unsafe std.azv._Node** lzy(std.azv._Node* _Pnode)
+    internal static unsafe std.azv._Node** DesignerCheckMapNodeParent(std.azv._Node* _Pnode)
     {
         return (std.azv._Node**)((nint)_Pnode + 4);
     }
 
-    internal static unsafe std.azf* lzz(std.azv._Node* _Pnode)
+    internal static unsafe std.azf* DesignerCheckMapNodeValue(std.azv._Node* _Pnode)
     {
         return (std.azf*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe uint maa(std.ayw* self)
+    internal static unsafe uint DesignerCheckMapMaxSize(std.ayw* self)
     {
         return 67108863u;
     }
 
-    internal static unsafe std.azv._Node** mae(std.ayw* self)
+    internal static unsafe std.azv._Node** DesignerCheckMapLmost(std.ayw* self)
     {
         return (std.azv._Node**)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.azv._Node** mag(std.ayw* self)
+    internal static unsafe std.azv._Node** DesignerCheckMapRmost(std.ayw* self)
     {
         return (std.azv._Node**)(*(int*)((nint)self + 4) + 8);
     }
 
-    internal static unsafe std.bak* maj(std.bak* self, std.bp* _Parg, std.azw* _Al)
+    internal static unsafe std.bak* DesignerCheckMapBaseInit(std.bak* self, std.bp* _Parg, std.azw* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
     [SpecialName]
-    internal static unsafe std.azw* lyo(std.azw* self, std.azw* other)
+    internal static unsafe std.azw* DesignerCheckMapAllocatorInit(std.azw* self, std.azw* other)
     {
         return self;
     }
 
-    internal static unsafe void mak(std.bal* self, std.azv._Node* _Ptr, uint count)
+    internal static unsafe void DesignerCheckMapNodeDeallocate(std.bal* self, std.azv._Node* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void mal(std.bam* self, std.azv._Node** _Ptr)
+    internal static unsafe void DesignerCheckMapNodePtrDestroy(std.bam* self, std.azv._Node** _Ptr)
     {
     }
 
-    internal static unsafe std.ayv.const_iterator* lwj(std.ayv.const_iterator* self, std.azn._Node* _Pnode, std.ayv* _Plist)
+    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit(std.ayv.const_iterator* self, std.azn._Node* _Pnode, std.ayv* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -983,13 +983,13 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* mam(std.ayv.const_iterator* self)
+    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit3(std.ayv.const_iterator* self)
     {
-        maz(self);
+        DesignerCommandMapConstIteratorClear2(self);
         return self;
     }
 
-    internal static unsafe std.azi* lys(std.azi* self, azh** _Ptr, std._Container_base* _Pvector)
+    internal static unsafe std.azi* DesignerPointerVectorConstIteratorInit(std.azi* self, azh** _Ptr, std._Container_base* _Pvector)
     {
         *(int*)self = 0;
         if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)_Ptr ||
@@ -1003,7 +1003,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* lyx(std.ayw.const_iterator* self, std.azv._Node* _Pnode, std.ayw* _Plist)
+    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorInit(std.ayw.const_iterator* self, std.azv._Node* _Pnode, std.ayw* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -1016,41 +1016,41 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* mao(std.ayw.const_iterator* self)
+    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorInit2(std.ayw.const_iterator* self)
     {
-        mbb(self);
+        DesignerCheckMapConstIteratorClear(self);
         return self;
     }
 
-    internal static unsafe std.ban* mar(std.ban* self, std.bp* _Parg, std.azo* _Al)
+    internal static unsafe std.ban* DesignerCommandMapBaseInit(std.ban* self, std.bp* _Parg, std.azo* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe uint mas(std.azo* self)
+    internal static unsafe uint DesignerCommandMapAllocatorMaxSize(std.azo* self)
     {
         return 76695844u;
     }
 
-    internal static unsafe std.bao* mav(std.bao* self, std.bp* _Parg, std.azw* _Al)
+    internal static unsafe std.bao* DesignerCheckMapBaseInit(std.bao* self, std.bp* _Parg, std.azw* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe uint maw(std.azw* self)
+    internal static unsafe uint DesignerCheckMapAllocatorMaxSize(std.azw* self)
     {
         return 67108863u;
     }
 
-    internal static unsafe std.azn* mbg(std.azn* self, std.bp* _Parg, std.azo* _Al)
+    internal static unsafe std.azn* DesignerCommandMapBaseInit(std.azn* self, std.bp* _Parg, std.azo* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe void mbi(std.baj* self, std.azn._Node** _Ptr, std.azn._Node** _Val)
+    internal static unsafe void DesignerCommandMapNodePtrConstruct(std.baj* self, std.azn._Node** _Ptr, std.azn._Node** _Val)
     {
         if (_Ptr != null)
         {
@@ -1058,14 +1058,14 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void mbj(std.ayw* self, std.azv._Node* _Rootnode)
+    internal static unsafe void DesignerCheckMapErase(std.ayw* self, std.azv._Node* _Rootnode)
     {
         var node = _Rootnode;
         if (*(sbyte*)((nint)_Rootnode + 81) == 0)
         {
             do
             {
-                mbj(self, (std.azv._Node*)*(int*)((nint)node + 8));
+                DesignerCheckMapErase(self, (std.azv._Node*)*(int*)((nint)node + 8));
                 node = (std.azv._Node*)*(int*)node;
                 delete((void*)_Rootnode);
                 _Rootnode = node;
@@ -1073,17 +1073,17 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.azv* mbm(std.azv* self, std.bp* _Parg, std.azw* _Al)
+    internal static unsafe std.azv* DesignerCheckMapBaseInit(std.azv* self, std.bp* _Parg, std.azw* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe void mbn(std.bal* self, std.azv._Node* _Ptr)
+    internal static unsafe void DesignerCheckMapNodeDestroy(std.bal* self, std.azv._Node* _Ptr)
     {
     }
 
-    internal static unsafe void mbo(std.bam* self, std.azv._Node** _Ptr, std.azv._Node** _Val)
+    internal static unsafe void DesignerCheckMapNodePtrConstruct(std.bam* self, std.azv._Node** _Ptr, std.azv._Node** _Val)
     {
         if (_Ptr != null)
         {
@@ -1091,9 +1091,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ayv.iterator* may(std.ayv.iterator* self)
+    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit2(std.ayv.iterator* self)
     {
-        man((std.ayv.const_iterator*)self);
+        DesignerCommandMapConstIteratorClear((std.ayv.const_iterator*)self);
         return self;
     }
 }

@@ -3,51 +3,51 @@ using System;
 
 internal partial class Module1
 {
-    internal static void lov()
+    internal static void CdVectorXlen()
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe int* loy(std.il* self, uint _Count)
+    internal static unsafe int* CdVectorAllocate(std.il* self, uint _Count)
     {
         if (1073741823u < _Count)
         {
-            lov();
+            CdVectorXlen();
         }
 
         return (int*)@new(_Count * 4);
     }
 
-    internal static void lxn()
+    internal static void DesignerPointerVectorXlen()
     {
         throw new InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe azh** lxp(std.azl* self, uint _Count)
+    internal static unsafe azh** DesignerPointerVectorAllocate(std.azl* self, uint _Count)
     {
         if (1073741823u < _Count)
         {
-            lxn();
+            DesignerPointerVectorXlen();
         }
 
         return (azh**)@new(_Count * 4);
     }
 
-    internal static unsafe std.ayv.const_iterator* man(std.ayv.const_iterator* self)
+    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorClear(std.ayv.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* maz(std.ayv.const_iterator* self)
+    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorClear2(std.ayv.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* mbb(std.ayw.const_iterator* self)
+    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorClear(std.ayw.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;

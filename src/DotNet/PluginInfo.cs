@@ -17,7 +17,7 @@ internal partial class Module1
 	// std::wstring from a managed string
 	internal static unsafe void InitWString(std.br* s, string value)
 	{
-		nya(s);
+		WStringInit(s);
 		fixed (char* text = value)
 		{
 			WStringAppend(s, text, (uint)value.Length);
@@ -47,13 +47,13 @@ internal partial class Module1
 	}
 
 	// the info objects of the plugin's seven tools, in the order of PluginTools
-	internal static unsafe ul* CreateHWTableToolInfo() { ul* o = (ul*)@new(InfoObjectSize); hmo(o, CreateToolInitInfo(0)); return o; }
-	internal static unsafe uo* CreateEventViewerInfo() { uo* o = (uo*)@new(InfoObjectSize); hnv(o, CreateToolInitInfo(1)); return o; }
-	internal static unsafe uq* CreateDesignerToolInfo() { uq* o = (uq*)@new(InfoObjectSize); hoz(o, CreateToolInitInfo(2)); return o; }
-	internal static unsafe us* CreatePropertiesToolInfo() { us* o = (us*)@new(InfoObjectSize); hqd(o, CreateToolInitInfo(3)); return o; }
-	internal static unsafe uu* CreateToolboxToolInfo() { uu* o = (uu*)@new(InfoObjectSize); hrh(o, CreateToolInitInfo(4)); return o; }
-	internal static unsafe uw* CreateLogTableToolInfo() { uw* o = (uw*)@new(InfoObjectSize); hsl(o, CreateToolInitInfo(5)); return o; }
-	internal static unsafe uy* CreateLogEventViewerInfo() { uy* o = (uy*)@new(InfoObjectSize); htp(o, CreateToolInitInfo(6)); return o; }
+	internal static unsafe ul* CreateHWTableToolInfo() { ul* o = (ul*)@new(InfoObjectSize); HWTableToolInfoSetInitInfo(o, CreateToolInitInfo(0)); return o; }
+	internal static unsafe uo* CreateEventViewerInfo() { uo* o = (uo*)@new(InfoObjectSize); EventViewerInfoSetInitInfo(o, CreateToolInitInfo(1)); return o; }
+	internal static unsafe uq* CreateDesignerToolInfo() { uq* o = (uq*)@new(InfoObjectSize); DesignerToolInfoSetInitInfo(o, CreateToolInitInfo(2)); return o; }
+	internal static unsafe us* CreatePropertiesToolInfo() { us* o = (us*)@new(InfoObjectSize); PropertiesToolInfoSetInitInfo(o, CreateToolInitInfo(3)); return o; }
+	internal static unsafe uu* CreateToolboxToolInfo() { uu* o = (uu*)@new(InfoObjectSize); ToolboxToolInfoSetInitInfo(o, CreateToolInitInfo(4)); return o; }
+	internal static unsafe uw* CreateLogTableToolInfo() { uw* o = (uw*)@new(InfoObjectSize); LogTableToolInfoSetInitInfo(o, CreateToolInitInfo(5)); return o; }
+	internal static unsafe uy* CreateLogEventViewerInfo() { uy* o = (uy*)@new(InfoObjectSize); LogEventViewerInfoSetInitInfo(o, CreateToolInitInfo(6)); return o; }
 
 	// the Shared Variable block's info: menu paths at +48, localized ones at +64 (the plain resource has none)
 	internal static unsafe uh* CreateSharedVariableBlockInfo()
@@ -98,18 +98,18 @@ internal partial class Module1
 		return ENoInterface;
 	}
 
-	internal static unsafe int hjq(uh* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int iaw(uj* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int iax(ul* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int iay(uo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int iaz(uq* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int iba(us* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int ibb(uu* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int ibc(uw* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int ibd(uy* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int SharedVariableBlockInfoQueryInterface(uh* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int FileTypeInfoQueryInterface(uj* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int HWTableToolInfoQueryInterface(ul* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int EventViewerInfoQueryInterface(uo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int DesignerToolInfoQueryInterface(uq* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int PropertiesToolInfoQueryInterface(us* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int ToolboxToolInfoQueryInterface(uu* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int LogTableToolInfoQueryInterface(uw* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int LogEventViewerInfoQueryInterface(uy* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
 
 	// the category GUIDs of a std::vector<GUID>, copied into a CoTaskMem array the caller frees
-	internal static unsafe void ide(int categories, _GUID** categoryIDs, uint* numCategoryIDs)
+	internal static unsafe void FileTypeInfoCopyCategoryIDs(int categories, _GUID** categoryIDs, uint* numCategoryIDs)
 	{
 		byte* first = *(byte**)((byte*)categories + 4);
 		uint count = (uint)((*(byte**)((byte*)categories + 8) - first) >> 4);
@@ -120,42 +120,42 @@ internal partial class Module1
 	}
 
 	// ~CSharedVariableBlock: the list of variable paths at +72
-	internal static unsafe void iwl(CSharedVariableBlock* self)
+	internal static unsafe void SharedVariableBlockDestructor(CSharedVariableBlock* self)
 	{
-		iyk((aai*)((byte*)self + 72));
+		FreePathListRoot((aai*)((byte*)self + 72));
 	}
 
 	// ~CmxwDesignerTool: the root of the serialized designer data at +56
-	internal static unsafe void lpv(CmxwDesignerTool* self)
+	internal static unsafe void DesignerToolDestructor(CmxwDesignerTool* self)
 	{
-		lqj((ayf*)((byte*)self + 56));
+		DesignerDataRootFree((ayf*)((byte*)self + 56));
 	}
 
-	internal static unsafe void npo(CmxwEventViewer* self)
+	internal static unsafe void EventViewerDestructor(CmxwEventViewer* self)
 	{
 		SetEventView((CmxwBaseEventViewer*)self, null);
 	}
 
-	internal static unsafe void nqz(CmxwLogEventViewer* self)
+	internal static unsafe void LogEventViewerDestructor(CmxwLogEventViewer* self)
 	{
 		SetEventView((CmxwBaseEventViewer*)self, null);
 	}
 
 	// ~CmxwPropertiesTool, ~CmxwToolboxTool, ~CmxwAnalyzer: nothing of their own to release
-	internal static unsafe void met(CmxwPropertiesTool* self)
+	internal static unsafe void PropertiesToolDestructor(CmxwPropertiesTool* self)
 	{
 	}
 
-	internal static unsafe void mqc(CmxwToolboxTool* self)
+	internal static unsafe void ToolboxToolDestructor(CmxwToolboxTool* self)
 	{
 	}
 
-	internal static unsafe void fig(CmxwAnalyzer* self)
+	internal static unsafe void AnalyzerDestructor(CmxwAnalyzer* self)
 	{
 	}
 
 	// mxwFinalize's module termination: the plugin keeps no module-wide object to release in this build
-	internal static void inw()
+	internal static void PluginModuleTerm()
 	{
 	}
 }

@@ -16,67 +16,67 @@ using NationalInstruments.SignalExpress;
 using NationalInstruments.SignalExpress.Plugins.Designer;
 partial class Module1
 {
-	internal static unsafe ayw.iterator* mba(ayw.iterator* iterator)
+	internal static unsafe ayw.iterator* DesignerCheckMapIteratorPreInc(ayw.iterator* iterator)
 	{
-		mbs((ayw.const_iterator*)iterator);
+		DesignerCheckMapIteratorInc((ayw.const_iterator*)iterator);
 		return iterator;
 	}
-	internal static unsafe azu* mbp(azu* self, bp arg)
+	internal static unsafe azu* DesignerMapTraitsInit(azu* self, bp arg)
 	{
 		return self;
 	}
-	internal static unsafe bac* mbq(bac* self, bp arg)
+	internal static unsafe bac* DesignerMapTraitsInit(bac* self, bp arg)
 	{
 		return self;
 	}
-	internal static unsafe ayw.const_iterator* mbr(ayw.const_iterator* iterator)
+	internal static unsafe ayw.const_iterator* DesignerCheckMapConstIteratorPreInc(ayw.const_iterator* iterator)
 	{
-		mbs(iterator);
+		DesignerCheckMapIteratorInc(iterator);
 		return iterator;
 	}
-	internal static unsafe DesignerView mbu(aza* view)
+	internal static unsafe DesignerView DesignerViewControlGetControl(aza* view)
 	{
 		CWinFormsControlSite* site = *(CWinFormsControlSite**)((byte*)view + 80);
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		return (DesignerView)control;
 	}
-	internal static unsafe DesignerView mbv(aza* view)
+	internal static unsafe DesignerView DesignerViewControlArrow(aza* view)
 	{
 		CWinFormsControlSite* site = *(CWinFormsControlSite**)((byte*)view + 80);
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		return (DesignerView)control;
 	}
-	internal static unsafe bap* mbx(bap* ptr)
+	internal static unsafe bap* AggregateActionPtrInit(bap* ptr)
 	{
 		*(int*)ptr = 0;
 		return ptr;
 	}
-	internal static unsafe ImxwAggregateAction* mca(bap* ptr)
+	internal static unsafe ImxwAggregateAction* AggregateActionPtrTarget(bap* ptr)
 	{
 		return *(ImxwAggregateAction**)ptr;
 	}
-	internal static unsafe ImxwAggregateAction** mcb(bap* ptr)
+	internal static unsafe ImxwAggregateAction** AggregateActionPtrAddress(bap* ptr)
 	{
 		return (ImxwAggregateAction**)ptr;
 	}
-	internal static unsafe CmxwActionFromNIAction* mci(bas* ptr)
+	internal static unsafe CmxwActionFromNIAction* ActionFromNIActionPtrTarget(bas* ptr)
 	{
 		return *(CmxwActionFromNIAction**)ptr;
 	}
-	internal static unsafe CmxwActionFromNIAction* mcj(bas* ptr)
+	internal static unsafe CmxwActionFromNIAction* ActionFromNIActionPtrArrow(bas* ptr)
 	{
 		return *(CmxwActionFromNIAction**)ptr;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mcn(rl* ptr)
+	internal static unsafe bool ItemUIPtrNotNull(rl* ptr)
 	{
 		int result;
 		if (*(void**)ptr == null)
@@ -89,84 +89,84 @@ partial class Module1
 		}
 		return (byte)result != 0;
 	}
-	internal static unsafe ImxItemUI* mco(rl* ptr)
+	internal static unsafe ImxItemUI* ItemUIPtrTarget(rl* ptr)
 	{
 		return *(ImxItemUI**)ptr;
 	}
-	internal static unsafe void mcq(azh** first, azh** last, azl* allocator)
+	internal static unsafe void DestroyRange(azh** first, azh** last, azl* allocator)
 	{
 	}
-	internal static unsafe void mcs(azn._Node** ptr)
+	internal static unsafe void DesignerCommandMapNodePtrDestroy(azn._Node** ptr)
 	{
 	}
-	internal static unsafe void mct(azv._Node** ptr)
+	internal static unsafe void DesignerCheckMapNodePtrDestroy(azv._Node** ptr)
 	{
 	}
-	internal static unsafe baj* mcu(baj* self, azo* other)
-	{
-		return self;
-	}
-	internal static unsafe bam* mcw(bam* self, azw* other)
+	internal static unsafe baj* RebindAllocator(baj* self, azo* other)
 	{
 		return self;
 	}
-	internal static unsafe bai* mcy(bai* self, azo* other)
+	internal static unsafe bam* RebindAllocator(bam* self, azw* other)
 	{
 		return self;
 	}
-	internal static unsafe void mda(azn._Node** ptr, azn._Node** val)
+	internal static unsafe bai* RebindAllocator(bai* self, azo* other)
+	{
+		return self;
+	}
+	internal static unsafe void DesignerCommandMapNodePtrConstruct(azn._Node** ptr, azn._Node** val)
 	{
 		if (ptr != null)
 		{
 			*(azn._Node**)ptr = *(azn._Node**)val;
 		}
 	}
-	internal static unsafe bal* mdb(bal* self, azw* other)
+	internal static unsafe bal* RebindAllocator(bal* self, azw* other)
 	{
 		return self;
 	}
-	internal static unsafe void mdc(azv._Node* ptr)
+	internal static unsafe void DesignerCheckMapNodeDestroy(azv._Node* ptr)
 	{
 	}
-	internal static unsafe void mdd(azv._Node** ptr, azv._Node** val)
+	internal static unsafe void DesignerCheckMapNodePtrConstruct(azv._Node** ptr, azv._Node** val)
 	{
 		if (ptr != null)
 		{
 			*(azv._Node**)ptr = *(azv._Node**)val;
 		}
 	}
-	internal static unsafe int mdn(bat* self, uint count, char** names, uint* ids)
+	internal static unsafe int DispatchGetIDsOfNames(bat* self, uint count, char** names, uint* ids)
 	{
 		return 0;
 	}
-	internal static unsafe DesignerView mdp(aza* view)
+	internal static unsafe DesignerView DesignerViewControlCast(aza* view)
 	{
 		CWinFormsControlSite* site = *(CWinFormsControlSite**)((byte*)view + 80);
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		return (DesignerView)control;
 	}
-	internal static unsafe std._Scalar_ptr_iterator_tag mdz(azh*** first, azh*** last)
+	internal static unsafe std._Scalar_ptr_iterator_tag PointerCategory(azh*** first, azh*** last)
 	{
 		std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
 		return tag;
 	}
-	internal static unsafe void mcq(azh** first, azh** last, azl* allocator, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyRange(azh** first, azh** last, azl* allocator, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
-	internal static unsafe azh** meb(ayu* iterator)
+	internal static unsafe azh** Unwrap(ayu* iterator)
 	{
 		return *(azh***)((byte*)iterator + 4);
 	}
-	internal static unsafe std._Undefined_move_tag mec(azh*** iterator)
+	internal static unsafe std._Undefined_move_tag MoveCategory(azh*** iterator)
 	{
 		std._Undefined_move_tag tag = default(std._Undefined_move_tag);
 		return tag;
 	}
-	internal static unsafe azh** med(azh** first, azh** last, azh** dest, azl* allocator, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+	internal static unsafe azh** UninitMove(azh** first, azh** last, azh** dest, azl* allocator, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
 	{
 		int byteCount;
 		uint count = (uint)(int)((byte*)last - (byte*)first >> 2);
@@ -178,11 +178,11 @@ partial class Module1
 		}
 		return (azh**)end;
 	}
-	internal static unsafe azh** mee(ayu* iterator, std._Different_checked_iterator_base_type_tag tag)
+	internal static unsafe azh** Unwrap(ayu* iterator, std._Different_checked_iterator_base_type_tag tag)
 	{
 		return *(azh***)((byte*)iterator + 4);
 	}
-	internal static unsafe azh** mef(azh** first, azh** last, azh** dest, azl* allocator)
+	internal static unsafe azh** UninitCopy(azh** first, azh** last, azh** dest, azl* allocator)
 	{
 		int byteCount;
 		uint count = (uint)(int)((byte*)last - (byte*)first >> 2);
@@ -194,15 +194,15 @@ partial class Module1
 		}
 		return (azh**)end;
 	}
-	internal static unsafe azh** meg(ayu* iterator)
+	internal static unsafe azh** DesignerPointerVectorIteratorCheckedBase(ayu* iterator)
 	{
 		return *(azh***)((byte*)iterator + 4);
 	}
-	internal static unsafe azh** meh(azh*** iterator)
+	internal static unsafe azh** Unwrap(azh*** iterator)
 	{
 		return *(azh***)iterator;
 	}
-	internal static unsafe azh** mei(azh** first, azh** last, azh** dest, azl* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
+	internal static unsafe azh** UninitCopy(azh** first, azh** last, azh** dest, azl* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
 	{
 		int byteCount;
 		uint count = (uint)(int)((byte*)last - (byte*)first >> 2);
@@ -214,47 +214,47 @@ partial class Module1
 		}
 		return (azh**)end;
 	}
-	internal static unsafe azh** meh(azh*** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
+	internal static unsafe azh** Unwrap(azh*** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
 	{
 		return *(azh***)iterator;
 	}
-	internal static unsafe int mev(CmxwPropertiesTool* tool)
+	internal static unsafe int PropertiesToolTerm(CmxwPropertiesTool* tool)
 	{
-		obb((CmxwTool*)tool);
+		ToolBaseTerm((CmxwTool*)tool);
 		return 0;
 	}
-	internal static unsafe int mew(CmxwPropertiesTool* tool, IniStream* storage)
+	internal static unsafe int PropertiesToolLoadIni(CmxwPropertiesTool* tool, IniStream* storage)
 	{
-		ocb((CmxwTool*)tool, storage);
+		ToolBaseLoadIni((CmxwTool*)tool, storage);
 		return 0;
 	}
-	internal static unsafe int mex(CmxwPropertiesTool* tool, IniStream* storage)
+	internal static unsafe int PropertiesToolSaveIni(CmxwPropertiesTool* tool, IniStream* storage)
 	{
-		oca((CmxwTool*)tool, storage);
+		ToolBaseSaveIni((CmxwTool*)tool, storage);
 		return 0;
 	}
-	internal static unsafe int mey(CmxwPropertiesTool* tool, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
+	internal static unsafe int PropertiesToolCreateToolViews(CmxwPropertiesTool* tool, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
 	{
 		CmxwPropertiesTool* owner;
-		bav* views = mfm(outer, toolViews);
+		bav* views = CreatePropertiesToolViews(outer, toolViews);
 		owner = (CmxwPropertiesTool*)((byte*)tool - 4);
-		oaz((CmxwToolViews*)views, (CmxwTool*)owner, container);
+		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)owner, container);
 		*(CmxwPropertiesTool**)((byte*)views + 124) = owner;
 		return 0;
 	}
-	internal static unsafe void mez(CmxwPropertiesTool* tool, CmxwInStream* stream)
+	internal static unsafe void PropertiesToolLoadStream(CmxwPropertiesTool* tool, CmxwInStream* stream)
 	{
-		obz((CmxwTool*)tool, stream);
+		ToolBaseLoadStream((CmxwTool*)tool, stream);
 	}
-	internal static unsafe void mfa(CmxwPropertiesTool* tool, CmxwOutStream* stream)
+	internal static unsafe void PropertiesToolSaveStream(CmxwPropertiesTool* tool, CmxwOutStream* stream)
 	{
-		oby((CmxwTool*)tool, stream);
+		ToolBaseSaveStream((CmxwTool*)tool, stream);
 	}
-	internal static unsafe int mfc(CmxwPropertiesTool* tool)
+	internal static unsafe int PropertiesToolIsEnabled(CmxwPropertiesTool* tool)
 	{
 		return 1;
 	}
-	internal static unsafe CmxwPropertiesTool.delegate_proxy_type mff(msclr.delegate_map.@internal.tu* map, CmxwPropertiesTool* nativeTarget)
+	internal static unsafe CmxwPropertiesTool.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.tu* map, CmxwPropertiesTool* nativeTarget)
 	{
 		IntPtr readPtr;
 		IntPtr writePtr;
@@ -275,14 +275,14 @@ partial class Module1
 		return (CmxwPropertiesTool.delegate_proxy_type)readHandle.Target;
 	}
 	[DebuggerStepThrough]
-	internal static unsafe tv* mfh(tv* holder)
+	internal static unsafe tv* InitProxyRoot(tv* holder)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(default(object));
 		*(void**)holder = handle.ToPointer();
 		return holder;
 	}
 	[DebuggerStepThrough]
-	internal static unsafe void mfi(tv* holder)
+	internal static unsafe void ReleaseProxyRoot(tv* holder)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
@@ -290,63 +290,63 @@ partial class Module1
 		*(int*)holder = 0;
 	}
 	[DebuggerStepThrough]
-	internal static unsafe tv* mfj(tv* holder, CmxwPropertiesTool.delegate_proxy_type proxy)
+	internal static unsafe tv* SetProxyRoot(tv* holder, CmxwPropertiesTool.delegate_proxy_type proxy)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
 		handle.Target = proxy;
 		return holder;
 	}
-	internal static unsafe CmxwPropertiesTool.delegate_proxy_type mfk(tv* holder)
+	internal static unsafe CmxwPropertiesTool.delegate_proxy_type ProxyRootTarget(tv* holder)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
 		return (CmxwPropertiesTool.delegate_proxy_type)handle.Target;
 	}
-	internal static unsafe CmxwPropertiesTool.delegate_proxy_type mfl(tv* holder)
+	internal static unsafe CmxwPropertiesTool.delegate_proxy_type ProxyRootValue(tv* holder)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
 		return (CmxwPropertiesTool.delegate_proxy_type)handle.Target;
 	}
-	internal static unsafe void mfo(bav* views, CmxwPropertiesTool* tool, ImxwToolViewsContainer* container)
+	internal static unsafe void InitializeToolViews(bav* views, CmxwPropertiesTool* tool, ImxwToolViewsContainer* container)
 	{
-		oaz((CmxwToolViews*)views, (CmxwTool*)tool, container);
+		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
 		*(CmxwPropertiesTool**)((byte*)views + 124) = tool;
 	}
-	internal static unsafe void mfp(bav* views)
+	internal static unsafe void ResetToolViews(bav* views)
 	{
 		*(int*)((byte*)views + 128) = 0;
 		*(int*)((byte*)views + 104) = 0;
 	}
-	internal static unsafe ja* mcm(ja* ptr)
+	internal static unsafe ja* ServerSitePtrInit(ja* ptr)
 	{
 		*(int*)ptr = 0;
 		return ptr;
 	}
-	internal static unsafe ImxServerSite** mgg(ja* ptr)
+	internal static unsafe ImxServerSite** ServerSitePtrAddress(ja* ptr)
 	{
 		return (ImxServerSite**)ptr;
 	}
-	internal static unsafe void mgu(baw* self)
+	internal static unsafe void DestroyEmpty(baw* self)
 	{
 	}
-	internal static unsafe void mib()
+	internal static unsafe void PropertiesStaticInitFreeCommandMapAtExit()
 	{
-		_atexit_m((delegate*<void>)&mic);
+		_atexit_m((delegate*<void>)&PropertiesCommandMapFree);
 	}
-	internal static unsafe void mid()
+	internal static unsafe void PropertiesStaticInitFreeCheckMapAtExit()
 	{
-		_atexit_m((delegate*<void>)&mie);
+		_atexit_m((delegate*<void>)&PropertiesCheckMapFree);
 	}
-	internal static void mif()
+	internal static void PropertiesStaticInitMaps()
 	{
-		eqp = mil();
+		PropertiesMapsCreated = PropertiesCreateMaps();
 	}
-	internal static unsafe int mim(CmxwPropertiesToolView* view, _mxCmdID* cmd)
+	internal static unsafe int PropertiesViewQueryCommandEnabled(CmxwPropertiesToolView* view, _mxCmdID* cmd)
 	{
 		int result;
-		if (obq((CmxItemUITearoff*)view, cmd) != 0)
+		if (ItemUITearoffQueryCommandEnabled((CmxItemUITearoff*)view, cmd) != 0)
 		{
 			result = 1;
 		}
@@ -356,10 +356,10 @@ partial class Module1
 		}
 		return result;
 	}
-	internal static unsafe int min(CmxwPropertiesToolView* view, _mxCmdID* cmd)
+	internal static unsafe int PropertiesViewQueryCommandChecked(CmxwPropertiesToolView* view, _mxCmdID* cmd)
 	{
 		int result;
-		if (obp((CmxItemUITearoff*)view, cmd) != 0)
+		if (ItemUITearoffQueryCommandChecked((CmxItemUITearoff*)view, cmd) != 0)
 		{
 			result = 1;
 		}
@@ -369,55 +369,55 @@ partial class Module1
 		}
 		return result;
 	}
-	internal static unsafe AFX_MSGMAP* mir(CmxwPropertiesToolView* view)
+	internal static unsafe AFX_MSGMAP* PropertiesViewGetMessageMap(CmxwPropertiesToolView* view)
 	{
-		return mis();
+		return PropertiesViewGetThisMessageMap();
 	}
-	internal static unsafe void miv(bbg* window)
+	internal static unsafe void PropertyViewControlDestroy(bbg* window)
 	{
-		nyu((CWnd*)window);
+		WndDestructor((CWnd*)window);
 	}
-	internal static unsafe int miz(CmxwPropertiesToolView* view, CDC* dc)
+	internal static unsafe int PropertiesViewOnEraseBkgnd(CmxwPropertiesToolView* view, CDC* dc)
 	{
 		return 1;
 	}
-	internal static unsafe void mja(CmxwPropertiesToolView* view, uint type, int width, int height)
+	internal static unsafe void PropertiesViewOnSize(CmxwPropertiesToolView* view, uint type, int width, int height)
 	{
-		mje(view);
+		PropertiesViewResizeControl(view);
 	}
-	internal static unsafe void mjc(CmxwPropertiesToolView* view, CWnd* oldWindow)
+	internal static unsafe void PropertiesViewOnSetFocus(CmxwPropertiesToolView* view, CWnd* oldWindow)
 	{
 		CWinFormsControlSite* site = *(CWinFormsControlSite**)((byte*)view + 220);
 		Control control = null;
 		if (site != null)
 		{
-			control = jhl(site);
+			control = ControlSiteGetControl(site);
 		}
 		control.Focus();
 	}
-	internal static unsafe void mjd(CmxwPropertiesToolView* view)
+	internal static unsafe void PropertiesViewOnDestroy(CmxwPropertiesToolView* view)
 	{
 		RevokeDragDrop(*(IntPtr*)((byte*)view + 32));
-		nyt((CWnd*)view);
+		WndOnDestroy((CWnd*)view);
 	}
-	internal static unsafe void mjh(CmxwPropertiesToolView* view)
+	internal static unsafe void PropertiesViewCommit(CmxwPropertiesToolView* view)
 	{
 	}
-	internal static unsafe void mji(CmxwPropertiesToolView* view, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 reason)
+	internal static unsafe void PropertiesViewUpdate(CmxwPropertiesToolView* view, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004 reason)
 	{
 	}
-	internal static unsafe int mjj(CmxwPropertiesToolView* view)
+	internal static unsafe int PropertiesViewValidate(CmxwPropertiesToolView* view)
 	{
 		return 0;
 	}
-	internal static unsafe bbh* mjl(bbh* self)
+	internal static unsafe bbh* PropertiesVectorInit(bbh* self)
 	{
 		*(int*)((byte*)self + 4) = 0;
 		*(int*)((byte*)self + 8) = 0;
 		*(int*)((byte*)self + 12) = 0;
 		return self;
 	}
-	internal static unsafe bbb* mjo(bbi* vector, bbb* result)
+	internal static unsafe bbb* PropertiesPointerVectorBegin(bbi* vector, bbb* result)
 	{
 		bbl** first = *(bbl***)((byte*)vector + 4);
 		*(int*)result = 0;
@@ -429,7 +429,7 @@ partial class Module1
 		*(bbl***)((byte*)result + 4) = first;
 		return result;
 	}
-	internal static unsafe bbb* mjp(bbi* vector, bbb* result)
+	internal static unsafe bbb* PropertiesPointerVectorEnd(bbi* vector, bbb* result)
 	{
 		bbl** last = *(bbl***)((byte*)vector + 8);
 		*(int*)result = 0;
@@ -441,32 +441,32 @@ partial class Module1
 		*(bbl***)((byte*)result + 4) = last;
 		return result;
 	}
-	internal static unsafe bbc.iterator* mjt(bbc* list, bbc.iterator* result)
+	internal static unsafe bbc.iterator* PropertiesCommandMapEnd(bbc* list, bbc.iterator* result)
 	{
 		*(bbr._Node**)((byte*)result + 4) = *(bbr._Node**)((byte*)list + 4);
 		*(bbc**)result = list;
 		return result;
 	}
-	internal static unsafe bbd.iterator* mjx(bbd* list, bbd.iterator* result)
+	internal static unsafe bbd.iterator* PropertiesCheckMapEnd(bbd* list, bbd.iterator* result)
 	{
 		*(bby._Node**)((byte*)result + 4) = *(bby._Node**)((byte*)list + 4);
 		*(bbd**)result = list;
 		return result;
 	}
-	internal static unsafe bbc.iterator* mjz(bbc.iterator* iterator)
+	internal static unsafe bbc.iterator* PropertiesCommandMapIteratorInit(bbc.iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
-	internal static unsafe bbc.const_iterator* mkb(bbc.const_iterator* iterator)
+	internal static unsafe bbc.const_iterator* PropertiesCommandMapConstIteratorInit(bbc.const_iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mke(bbc.const_iterator* left, bbc.const_iterator* right)
+	internal static unsafe bool PropertiesCommandMapIteratorNotEquals(bbc.const_iterator* left, bbc.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
@@ -475,14 +475,14 @@ partial class Module1
 		}
 		return (byte)(*(bbr._Node**)((byte*)left + 4) != *(bbr._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbb* mkg(bbb* iterator)
+	internal static unsafe bbb* PropertiesPointerVectorIteratorInit(bbb* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mkj(bbm* left, bbm* right)
+	internal static unsafe bool PropertiesPointerVectorIteratorNotEquals(bbm* left, bbm* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
@@ -491,14 +491,14 @@ partial class Module1
 		}
 		return (byte)(*(bbl***)((byte*)left + 4) != *(bbl***)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbd.iterator* mkk(bbd.iterator* iterator)
+	internal static unsafe bbd.iterator* PropertiesCheckMapIteratorInit(bbd.iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mkm(bbd.const_iterator* left, bbd.const_iterator* right)
+	internal static unsafe bool PropertiesCheckMapIteratorNotEquals(bbd.const_iterator* left, bbd.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
@@ -507,19 +507,19 @@ partial class Module1
 		}
 		return (byte)(*(bby._Node**)((byte*)left + 4) != *(bby._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbo* mkn(bbo* self)
+	internal static unsafe bbo* PropertiesNullPointerInit(bbo* self)
 	{
 		*(int*)self = 0;
 		return self;
 	}
-	internal static unsafe bbi* mkp(bbi* vector)
+	internal static unsafe bbi* PropertiesPointerVectorInit(bbi* vector)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
 		*(int*)((byte*)vector + 12) = 0;
 		return vector;
 	}
-	internal static unsafe void mkq(bbi* vector)
+	internal static unsafe void PropertiesPointerVectorTidy(bbi* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		if (first != 0u)
@@ -530,7 +530,7 @@ partial class Module1
 		*(int*)((byte*)vector + 8) = 0;
 		*(int*)((byte*)vector + 12) = 0;
 	}
-	internal static unsafe uint mkr(bbi* vector)
+	internal static unsafe uint PropertiesPointerVectorCapacity(bbi* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		int count;
@@ -544,7 +544,7 @@ partial class Module1
 		}
 		return (uint)count;
 	}
-	internal static unsafe uint mks(bbi* vector)
+	internal static unsafe uint PropertiesPointerVectorSize(bbi* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		int count;
@@ -558,28 +558,28 @@ partial class Module1
 		}
 		return (uint)count;
 	}
-	internal static unsafe uint mkt(bbi* vector)
+	internal static unsafe uint PropertiesPointerVectorMaxSize(bbi* vector)
 	{
 		return 1073741823u;
 	}
-	internal static unsafe void mku(bbi* vector, bbl** first, bbl** last)
+	internal static unsafe void PropertiesPointerVectorDestroy(bbi* vector, bbl** first, bbl** last)
 	{
 	}
-	internal static unsafe void mkw(bbp* allocator, bbl** ptr, uint count)
+	internal static unsafe void PropertiesPointerVectorDeallocate(bbp* allocator, bbl** ptr, uint count)
 	{
 		delete((bbl**)ptr);
 	}
-	internal static unsafe MaxCmdKey* mky(bbr._Node* node)
+	internal static unsafe MaxCmdKey* PropertiesCommandMapNodeKey(bbr._Node* node)
 	{
 		return (MaxCmdKey*)((byte*)node + 16);
 	}
-	internal static unsafe bbj* mkz(bbr._Node* node)
+	internal static unsafe bbj* PropertiesCommandMapNodeValue(bbr._Node* node)
 	{
 		return (bbj*)((byte*)node + 16);
 	}
-	internal static unsafe bbc.iterator* mlb(bbc* list, bbc.iterator* result, MaxCmdKey* key)
+	internal static unsafe bbc.iterator* PropertiesCommandMapLowerBound(bbc* list, bbc.iterator* result, MaxCmdKey* key)
 	{
-		bbr._Node* node = mmg(list, key);
+		bbr._Node* node = PropertiesCommandMapLbound(list, key);
 		*(int*)result = 0;
 		*(bbr._Node**)((byte*)result + 4) = node;
 		if (list == null)
@@ -589,21 +589,21 @@ partial class Module1
 		*(bbc**)result = list;
 		return result;
 	}
-	internal static unsafe bbr._Node** mlc(bbc* list)
+	internal static unsafe bbr._Node** PropertiesCommandMapLmost(bbc* list)
 	{
 		return *(bbr._Node***)((byte*)list + 4);
 	}
-	internal static unsafe bbs* mle(bbs* self)
+	internal static unsafe bbs* PropertiesCommandMapAllocator(bbs* self)
 	{
 		return self;
 	}
-	internal static unsafe MaxCmdKey* mlf(bby._Node* node)
+	internal static unsafe MaxCmdKey* PropertiesCheckMapNodeKey(bby._Node* node)
 	{
 		return (MaxCmdKey*)((byte*)node + 16);
 	}
-	internal static unsafe bbd.iterator* mlh(bbd* list, bbd.iterator* result, MaxCmdKey* key)
+	internal static unsafe bbd.iterator* PropertiesCheckMapLowerBound(bbd* list, bbd.iterator* result, MaxCmdKey* key)
 	{
-		bby._Node* node = mms(list, key);
+		bby._Node* node = PropertiesCheckMapLbound(list, key);
 		*(int*)result = 0;
 		*(bby._Node**)((byte*)result + 4) = node;
 		if (list == null)
@@ -613,11 +613,11 @@ partial class Module1
 		*(bbd**)result = list;
 		return result;
 	}
-	internal static unsafe bbz* mlj(bbz* self)
+	internal static unsafe bbz* PropertiesCheckMapAllocator(bbz* self)
 	{
 		return self;
 	}
-	internal static unsafe bbc.iterator* mjz(bbc.iterator* iterator, bbr._Node* node, bbc* list)
+	internal static unsafe bbc.iterator* PropertiesCommandMapIteratorInit(bbc.iterator* iterator, bbr._Node* node, bbc* list)
 	{
 		*(int*)iterator = 0;
 		*(bbr._Node**)((byte*)iterator + 4) = node;
@@ -628,13 +628,13 @@ partial class Module1
 		*(bbc**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe bbc.const_iterator* mkd(bbc.const_iterator* iterator)
+	internal static unsafe bbc.const_iterator* PropertiesCommandMapConstIteratorPreInc(bbc.const_iterator* iterator)
 	{
-		mmx(iterator);
+		PropertiesCommandMapIteratorInc(iterator);
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mlk(bbc.const_iterator* left, bbc.const_iterator* right)
+	internal static unsafe bool PropertiesCommandMapIteratorEquals(bbc.const_iterator* left, bbc.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
@@ -643,11 +643,11 @@ partial class Module1
 		}
 		return (byte)(*(bbr._Node**)((byte*)left + 4) == *(bbr._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbr._Node* mll(bbc.const_iterator* iterator)
+	internal static unsafe bbr._Node* PropertiesCommandMapIteratorNode(bbc.const_iterator* iterator)
 	{
 		return *(bbr._Node**)((byte*)iterator + 4);
 	}
-	internal static unsafe bbb* mkg(bbb* iterator, bbl** ptr, std._Container_base* vector)
+	internal static unsafe bbb* PropertiesPointerVectorIteratorInit(bbb* iterator, bbl** ptr, std._Container_base* vector)
 	{
 		*(int*)iterator = 0;
 		if (vector == null || *(bbl***)((byte*)vector + 4) > (byte*)ptr || (uint)ptr > *(uint*)((byte*)vector + 8))
@@ -658,14 +658,14 @@ partial class Module1
 		*(bbl***)((byte*)iterator + 4) = ptr;
 		return iterator;
 	}
-	internal static unsafe bbm* mlm(bbm* iterator)
+	internal static unsafe bbm* PropertiesPointerVectorConstIteratorInit(bbm* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mlp(bbm* left, bbm* right)
+	internal static unsafe bool PropertiesPointerVectorIteratorEquals(bbm* left, bbm* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
@@ -674,7 +674,7 @@ partial class Module1
 		}
 		return (byte)(*(bbl***)((byte*)left + 4) == *(bbl***)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbd.iterator* mkk(bbd.iterator* iterator, bby._Node* node, bbd* list)
+	internal static unsafe bbd.iterator* PropertiesCheckMapIteratorInit(bbd.iterator* iterator, bby._Node* node, bbd* list)
 	{
 		*(int*)iterator = 0;
 		*(bby._Node**)((byte*)iterator + 4) = node;
@@ -685,14 +685,14 @@ partial class Module1
 		*(bbd**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe bbd.const_iterator* mlq(bbd.const_iterator* iterator)
+	internal static unsafe bbd.const_iterator* PropertiesCheckMapConstIteratorInit(bbd.const_iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mls(bbd.const_iterator* left, bbd.const_iterator* right)
+	internal static unsafe bool PropertiesCheckMapIteratorEquals(bbd.const_iterator* left, bbd.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
@@ -701,22 +701,22 @@ partial class Module1
 		}
 		return (byte)(*(bby._Node**)((byte*)left + 4) == *(bby._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bby._Node* mlt(bbd.const_iterator* iterator)
+	internal static unsafe bby._Node* PropertiesCheckMapIteratorNode(bbd.const_iterator* iterator)
 	{
 		return *(bby._Node**)((byte*)iterator + 4);
 	}
-	internal static unsafe bcf* mlu(bcf* self)
+	internal static unsafe bcf* PropertiesNullPointerInit(bcf* self)
 	{
 		*(int*)self = 0;
 		return self;
 	}
-	internal static unsafe bcg* mlv(bcg* self)
+	internal static unsafe bcg* PropertiesNullPointerInit(bcg* self)
 	{
 		*(int*)self = 0;
 		return self;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool mlw(bbi* vector, uint capacity)
+	internal static unsafe bool PropertiesPointerVectorBuy(bbi* vector, uint capacity)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
@@ -727,15 +727,15 @@ partial class Module1
 		}
 		if (1073741823u < capacity)
 		{
-			mkv();
+			PropertiesPointerVectorLengthError();
 		}
-		bbl** first = mkx((bbp*)vector, capacity);
+		bbl** first = PropertiesPointerVectorAllocate((bbp*)vector, capacity);
 		*(bbl***)((byte*)vector + 4) = first;
 		*(bbl***)((byte*)vector + 8) = first;
 		*(void**)((byte*)vector + 12) = ((capacity << 2) + (byte*)first);
 		return true;
 	}
-	internal static unsafe void mlx(bbi* vector)
+	internal static unsafe void PropertiesPointerVectorClear(bbi* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		if (first != 0u)
@@ -746,94 +746,94 @@ partial class Module1
 		*(int*)((byte*)vector + 8) = 0;
 		*(int*)((byte*)vector + 12) = 0;
 	}
-	internal static unsafe bch* mly(bch* self, bbp* allocator)
+	internal static unsafe bch* RebindAllocator(bch* self, bbp* allocator)
 	{
 		return self;
 	}
-	internal static unsafe bbp* mlz(bbp* self)
+	internal static unsafe bbp* PropertiesPointerVectorAllocator(bbp* self)
 	{
 		return self;
 	}
 	[SpecialName]
-	internal static unsafe bbp* mlz(bbp* self, bbp* other)
+	internal static unsafe bbp* PropertiesPointerVectorAllocator(bbp* self, bbp* other)
 	{
 		return self;
 	}
-	internal static unsafe uint mma(bbp* self)
+	internal static unsafe uint PropertiesPointerVectorAllocatorMaxSize(bbp* self)
 	{
 		return 1073741823u;
 	}
-	internal static unsafe bbr._Node** mmb(bbr._Node* node)
+	internal static unsafe bbr._Node** PropertiesCommandMapNodeLeft(bbr._Node* node)
 	{
 		return (bbr._Node**)node;
 	}
-	internal static unsafe bbr._Node** mmc(bbr._Node* node)
+	internal static unsafe bbr._Node** PropertiesCommandMapNodeParent(bbr._Node* node)
 	{
 		return (bbr._Node**)((byte*)node + 4);
 	}
-	internal static unsafe bbr._Node** mmd(bbr._Node* node)
+	internal static unsafe bbr._Node** PropertiesCommandMapNodeRight(bbr._Node* node)
 	{
 		return (bbr._Node**)((byte*)node + 8);
 	}
-	internal static unsafe bci* mmh(bci* self, bp* arg, bbs* allocator)
+	internal static unsafe bci* PropertiesCommandMapBaseInit(bci* self, bp* arg, bbs* allocator)
 	{
 		bp value = *(bp*)arg;
 		return self;
 	}
-	internal static unsafe MaxCmdKey* mmi(bbj* val)
+	internal static unsafe MaxCmdKey* PropertiesCommandMapValueKey(bbj* val)
 	{
 		return (MaxCmdKey*)val;
 	}
 	[SpecialName]
-	internal static unsafe bbs* mle(bbs* self, bbs* other)
+	internal static unsafe bbs* PropertiesCommandMapAllocator(bbs* self, bbs* other)
 	{
 		return self;
 	}
-	internal static unsafe void mmj(bck* allocator, bbr._Node* ptr, uint count)
+	internal static unsafe void PropertiesCommandMapNodeDeallocate(bck* allocator, bbr._Node* ptr, uint count)
 	{
 		delete((bbr._Node*)ptr);
 	}
-	internal static unsafe void mmk(bcl* allocator, bbr._Node** ptr)
+	internal static unsafe void PropertiesCommandMapNodePtrDestroy(bcl* allocator, bbr._Node** ptr)
 	{
 	}
-	internal static unsafe bby._Node** mml(bby._Node* node)
+	internal static unsafe bby._Node** PropertiesCheckMapNodeLeft(bby._Node* node)
 	{
 		return (bby._Node**)node;
 	}
-	internal static unsafe bby._Node** mmm(bby._Node* node)
+	internal static unsafe bby._Node** PropertiesCheckMapNodeParent(bby._Node* node)
 	{
 		return (bby._Node**)((byte*)node + 4);
 	}
-	internal static unsafe bby._Node** mmn(bby._Node* node)
+	internal static unsafe bby._Node** PropertiesCheckMapNodeRight(bby._Node* node)
 	{
 		return (bby._Node**)((byte*)node + 8);
 	}
-	internal static unsafe bbn* mmo(bby._Node* node)
+	internal static unsafe bbn* PropertiesCheckMapNodeValue(bby._Node* node)
 	{
 		return (bbn*)((byte*)node + 16);
 	}
-	internal static unsafe bcm* mmt(bcm* self, bp* arg, bbz* allocator)
+	internal static unsafe bcm* PropertiesCheckMapBaseInit(bcm* self, bp* arg, bbz* allocator)
 	{
 		bp value = *(bp*)arg;
 		return self;
 	}
-	internal static unsafe MaxCmdKey* mmu(bbn* val)
+	internal static unsafe MaxCmdKey* PropertiesCheckMapValueKey(bbn* val)
 	{
 		return (MaxCmdKey*)val;
 	}
 	[SpecialName]
-	internal static unsafe bbz* mlj(bbz* self, bbz* other)
+	internal static unsafe bbz* PropertiesCheckMapAllocator(bbz* self, bbz* other)
 	{
 		return self;
 	}
-	internal static unsafe void mmv(bco* allocator, bby._Node* ptr, uint count)
+	internal static unsafe void PropertiesCheckMapNodeDeallocate(bco* allocator, bby._Node* ptr, uint count)
 	{
 		delete((bby._Node*)ptr);
 	}
-	internal static unsafe void mmw(bcp* allocator, bby._Node** ptr)
+	internal static unsafe void PropertiesCheckMapNodePtrDestroy(bcp* allocator, bby._Node** ptr)
 	{
 	}
-	internal static unsafe bbc.const_iterator* mkb(bbc.const_iterator* iterator, bbr._Node* node, bbc* list)
+	internal static unsafe bbc.const_iterator* PropertiesCommandMapConstIteratorInit(bbc.const_iterator* iterator, bbr._Node* node, bbc* list)
 	{
 		*(int*)iterator = 0;
 		*(bbr._Node**)((byte*)iterator + 4) = node;
@@ -844,7 +844,7 @@ partial class Module1
 		*(bbc**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe bbm* mlm(bbm* iterator, bbl** ptr, std._Container_base* vector)
+	internal static unsafe bbm* PropertiesPointerVectorConstIteratorInit(bbm* iterator, bbl** ptr, std._Container_base* vector)
 	{
 		*(int*)iterator = 0;
 		if (vector == null || *(bbl***)((byte*)vector + 4) > (byte*)ptr || (uint)ptr > *(uint*)((byte*)vector + 8))
@@ -855,7 +855,7 @@ partial class Module1
 		*(bbl***)((byte*)iterator + 4) = ptr;
 		return iterator;
 	}
-	internal static unsafe bbd.const_iterator* mlq(bbd.const_iterator* iterator, bby._Node* node, bbd* list)
+	internal static unsafe bbd.const_iterator* PropertiesCheckMapConstIteratorInit(bbd.const_iterator* iterator, bby._Node* node, bbd* list)
 	{
 		*(int*)iterator = 0;
 		*(bby._Node**)((byte*)iterator + 4) = node;
@@ -866,101 +866,101 @@ partial class Module1
 		*(bbd**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe sbyte* mmy(bbr._Node* node)
+	internal static unsafe sbyte* PropertiesCommandMapNodeIsNil(bbr._Node* node)
 	{
 		return (sbyte*)((byte*)node + 73);
 	}
-	internal static unsafe bbr._Node** mnb(bbc* list)
+	internal static unsafe bbr._Node** PropertiesCommandMapRmost(bbc* list)
 	{
 		return *(bbr._Node***)((byte*)list + 4) + 2;
 	}
-	internal static unsafe bbr._Node** mnc(bbc* list)
+	internal static unsafe bbr._Node** PropertiesCommandMapRoot(bbc* list)
 	{
 		return *(bbr._Node***)((byte*)list + 4) + 1;
 	}
-	internal static unsafe bcq* mne(bcq* self, bp* arg, bbs* allocator)
+	internal static unsafe bcq* PropertiesCommandMapBaseInit(bcq* self, bp* arg, bbs* allocator)
 	{
 		bp value = *(bp*)arg;
 		return self;
 	}
-	internal static unsafe sbyte* mnf(bby._Node* node)
+	internal static unsafe sbyte* PropertiesCheckMapNodeIsNil(bby._Node* node)
 	{
 		return (sbyte*)((byte*)node + 81);
 	}
-	internal static unsafe bby._Node** mnh(bbd* tree)
+	internal static unsafe bby._Node** PropertiesCheckMapLmost(bbd* tree)
 	{
 		return *(bby._Node***)((byte*)tree + 4);
 	}
-	internal static unsafe bby._Node** mni(bbd* tree)
+	internal static unsafe bby._Node** PropertiesCheckMapRmost(bbd* tree)
 	{
 		return *(bby._Node***)((byte*)tree + 4) + 2;
 	}
-	internal static unsafe bby._Node** mnj(bbd* tree)
+	internal static unsafe bby._Node** PropertiesCheckMapRoot(bbd* tree)
 	{
 		return *(bby._Node***)((byte*)tree + 4) + 1;
 	}
-	internal static unsafe bcr* mnl(bcr* self, bp* arg, bbz* allocator)
+	internal static unsafe bcr* PropertiesCheckMapBaseInit(bcr* self, bp* arg, bbz* allocator)
 	{
 		bp value = *(bp*)arg;
 		return self;
 	}
-	internal static unsafe sbyte* mno(bbr._Node* node)
+	internal static unsafe sbyte* PropertiesCommandMapNodeColor(bbr._Node* node)
 	{
 		return (sbyte*)((byte*)node + 72);
 	}
-	internal static unsafe bbr* mnt(bbr* self, bp* arg, bbs* allocator)
+	internal static unsafe bbr* PropertiesCommandMapBaseInit(bbr* self, bp* arg, bbs* allocator)
 	{
 		bp value = *(bp*)arg;
 		return self;
 	}
-	internal static unsafe void mnw(bcl* allocator, bbr._Node** ptr, bbr._Node** val)
+	internal static unsafe void PropertiesCommandMapNodePtrConstruct(bcl* allocator, bbr._Node** ptr, bbr._Node** val)
 	{
 		if (ptr != null)
 		{
 			*(bbr._Node**)ptr = *(bbr._Node**)val;
 		}
 	}
-	internal static unsafe sbyte* mnx(bby._Node* node)
+	internal static unsafe sbyte* PropertiesCheckMapNodeColor(bby._Node* node)
 	{
 		return (sbyte*)((byte*)node + 80);
 	}
-	internal static unsafe void mny(bbd* tree, bby._Node* root)
+	internal static unsafe void PropertiesCheckMapErase(bbd* tree, bby._Node* root)
 	{
 		bby._Node* node = root;
 		if (*(sbyte*)((byte*)root + 81) == 0)
 		{
 			do
 			{
-				mny(tree, *(bby._Node**)((byte*)node + 8));
+				PropertiesCheckMapErase(tree, *(bby._Node**)((byte*)node + 8));
 				node = *(bby._Node**)node;
 				delete((bby._Node*)root);
 				root = node;
 			} while (*(sbyte*)((byte*)node + 81) == 0);
 		}
 	}
-	internal static unsafe bby* mod(bby* self, bp* arg, bbz* allocator)
+	internal static unsafe bby* PropertiesCheckMapBaseInit(bby* self, bp* arg, bbz* allocator)
 	{
 		bp value = *(bp*)arg;
 		return self;
 	}
-	internal static unsafe void mof(bco* allocator, bby._Node* ptr)
+	internal static unsafe void PropertiesCheckMapNodeDestroy(bco* allocator, bby._Node* ptr)
 	{
 	}
-	internal static unsafe void mog(bcp* allocator, bby._Node** ptr, bby._Node** val)
+	internal static unsafe void PropertiesCheckMapNodePtrConstruct(bcp* allocator, bby._Node** ptr, bby._Node** val)
 	{
 		if (ptr != null)
 		{
 			*(bby._Node**)ptr = *(bby._Node**)val;
 		}
 	}
-	internal static unsafe bbc.iterator* mnm(bbc.iterator* iterator)
+	internal static unsafe bbc.iterator* PropertiesCommandMapIteratorPreInc(bbc.iterator* iterator)
 	{
-		mmx((bbc.const_iterator*)iterator);
+		PropertiesCommandMapIteratorInc((bbc.const_iterator*)iterator);
 		return iterator;
 	}
-	internal static unsafe bbd.iterator* mnn(bbd.iterator* iterator)
+	internal static unsafe bbd.iterator* PropertiesCheckMapIteratorPreInc(bbd.iterator* iterator)
 	{
-		mok((bbd.const_iterator*)iterator);
+		PropertiesCheckMapIteratorInc((bbd.const_iterator*)iterator);
 		return iterator;
 	}
 }

@@ -24,13 +24,13 @@ internal unsafe partial class Module1
 
     private static AFX_MSGMAP* propertiesViewMessageMap;
 
-    // the tool as the plugin's class factory makes it; the host holds its interface at +4 (mey takes that)
+    // the tool as the plugin's class factory makes it; the host holds its interface at +4 (PropertiesToolCreateToolViews takes that)
     internal static CmxwPropertiesTool* CreatePropertiesTool()
     {
         return (CmxwPropertiesTool*)@new(PropertiesToolSize);
     }
 
-    internal static bav* mfm(IUnknown* outer, IUnknown** toolViews)
+    internal static bav* CreatePropertiesToolViews(IUnknown* outer, IUnknown** toolViews)
     {
         void* views = @new(PropertiesToolViewsSize);
         *(int*)toolViews = (int)views;
@@ -46,23 +46,23 @@ internal unsafe partial class Module1
         return (CmxwPropertiesToolView*)view;
     }
 
-    internal static AFX_MSGMAP* mis()
+    internal static AFX_MSGMAP* PropertiesViewGetThisMessageMap()
     {
         if (propertiesViewMessageMap == null)
         {
             propertiesViewMessageMap = ViewMessageMap(
                 ToolViewMsg.WM_CREATE, ToolViewMsg.IntCreateStruct, (nint)(delegate*<CmxwPropertiesToolView*, tagCREATESTRUCTW*, int>)&PropertiesViewOnCreate,
-                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwPropertiesToolView*, CDC*, int>)&miz,
-                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwPropertiesToolView*, uint, int, int, void>)&mja,
-                ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwPropertiesToolView*, CWnd*, void>)&mjc,
-                ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwPropertiesToolView*, void>)&mjd);
+                ToolViewMsg.WM_ERASEBKGND, ToolViewMsg.BoolDC, (nint)(delegate*<CmxwPropertiesToolView*, CDC*, int>)&PropertiesViewOnEraseBkgnd,
+                ToolViewMsg.WM_SIZE, ToolViewMsg.VoidSize, (nint)(delegate*<CmxwPropertiesToolView*, uint, int, int, void>)&PropertiesViewOnSize,
+                ToolViewMsg.WM_SETFOCUS, ToolViewMsg.VoidWnd, (nint)(delegate*<CmxwPropertiesToolView*, CWnd*, void>)&PropertiesViewOnSetFocus,
+                ToolViewMsg.WM_DESTROY, ToolViewMsg.Void, (nint)(delegate*<CmxwPropertiesToolView*, void>)&PropertiesViewOnDestroy);
         }
         return propertiesViewMessageMap;
     }
 
     internal static int PropertiesViewOnCreate(CmxwPropertiesToolView* view, tagCREATESTRUCTW* cs)
     {
-        if (nys((CWnd*)view) == -1)
+        if (WndDefault((CWnd*)view) == -1)
         {
             return -1;
         }
@@ -72,30 +72,30 @@ internal unsafe partial class Module1
 
     internal static PropertyView PropertyViewOf(CmxwPropertiesToolView* view)
     {
-        return mom((MFC.bbg*)((byte*)view + PropertiesViewControlOffset));
+        return PropertiesViewGetControl((MFC.bbg*)((byte*)view + PropertiesViewControlOffset));
     }
 
-    internal static void mje(CmxwPropertiesToolView* view)
+    internal static void PropertiesViewResizeControl(CmxwPropertiesToolView* view)
     {
         FitHostedControl((CWnd*)view, (CWnd*)((byte*)view + PropertiesViewControlOffset));
     }
 
-    internal static void mkv()
+    internal static void PropertiesPointerVectorLengthError()
     {
-        lht();
+        AwoPointerVectorThrowTooLong();
     }
 
-    internal static bbl** mkx(std.bbp* allocator, uint count)
+    internal static bbl** PropertiesPointerVectorAllocate(std.bbp* allocator, uint count)
     {
-        return (bbl**)lhv((std.aws*)allocator, count);
+        return (bbl**)AwoPointerAllocatorAllocate((std.aws*)allocator, count);
     }
 
-    internal static void mbs(std.ayw.const_iterator* iterator)
+    internal static void DesignerCheckMapIteratorInc(std.ayw.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 81);
     }
 
-    internal static void mmx(bbc.const_iterator* iterator)
+    internal static void PropertiesCommandMapIteratorInc(bbc.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 73);
     }

@@ -1,4 +1,4 @@
-// CmxwAnalyzer: creation, blocks, the analysis run (fjj), parameter action (fjd), debug view; and this file's STL helpers.
+// CmxwAnalyzer: creation, blocks, the analysis run (AnalyzerRefreshResults), parameter action (AnalyzerGoToParameterBlock), debug view; and this file's STL helpers.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,19 +18,19 @@ internal unsafe partial struct CmxwAnalyzer
 			m_p_native_target = pNativeTarget;
 		}
 
-		internal void fjb(object sender, long id)
+		internal void AnalyzerOnGoToItem(object sender, long id)
 		{
-			Module1.fjb(m_p_native_target, sender, id);
+			Module1.AnalyzerOnGoToItem(m_p_native_target, sender, id);
 		}
 
-		internal void fjc(object sender, EventArgs empty)
+		internal void AnalyzerOnParameterSelected(object sender, EventArgs empty)
 		{
-			Module1.fjc(m_p_native_target, sender, empty);
+			Module1.AnalyzerOnParameterSelected(m_p_native_target, sender, empty);
 		}
 
-		internal void fji(object sender, EventArgs empty)
+		internal void AnalyzerOnRerun(object sender, EventArgs empty)
 		{
-			Module1.fji(m_p_native_target, sender, empty);
+			Module1.AnalyzerOnRerun(m_p_native_target, sender, empty);
 		}
 	}
 }
@@ -52,17 +52,17 @@ internal partial class Module1
 	{
 		byte* p = (byte*)@new(AnalyzerSize);
 		*(int*)(p + AnalyzerProxyMapOffset + 4) = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
-		fjz((ea*)(p + AnalyzerDialogOffset));
-		fke((eb*)(p + AnalyzerDebugViewOffset));
-		fkj((ec*)(p + AnalyzerDataOffset));
-		fkn((ed*)(p + AnalyzerParametersOffset));
+		ErrorViewDlgRootInit((ea*)(p + AnalyzerDialogOffset));
+		AnalyzerDebugViewRootInit((eb*)(p + AnalyzerDebugViewOffset));
+		AnalyzerDataListRootInit((ec*)(p + AnalyzerDataOffset));
+		AnalyzerParameterListRootInit((ed*)(p + AnalyzerParametersOffset));
 		*(int*)(p + AnalyzerBlockMapOffset + 4) = NewTreeHead(BlockNodeSize, BlockNodeIsNilOffset);
 		*(int*)(p + AnalyzerOwnerOffset) = owner;
 		ErrorViewDlg dialog = new ErrorViewDlg();
-		fkb((ea*)(p + AnalyzerDialogOffset), dialog);
-		CmxwAnalyzer.delegate_proxy_type proxy = fjy((msclr.delegate_map.@internal.dz*)(p + AnalyzerProxyMapOffset), (CmxwAnalyzer*)p);
-		dialog.Events.GoToItemSource += new EventItem.GoToEventSourceHandler(proxy.fjb);
-		dialog.Rerun += new EventHandler(proxy.fji);
+		ErrorViewDlgRootSetTarget((ea*)(p + AnalyzerDialogOffset), dialog);
+		CmxwAnalyzer.delegate_proxy_type proxy = GetDelegateProxy((msclr.delegate_map.@internal.dz*)(p + AnalyzerProxyMapOffset), (CmxwAnalyzer*)p);
+		dialog.Events.GoToItemSource += new EventItem.GoToEventSourceHandler(proxy.AnalyzerOnGoToItem);
+		dialog.Rerun += new EventHandler(proxy.AnalyzerOnRerun);
 		return (CmxwAnalyzer*)p;
 	}
 
@@ -70,10 +70,10 @@ internal partial class Module1
 	internal static unsafe void AddAnalyzerBlock(CmxwAnalyzer* p, IUnknown* block, BlockData data)
 	{
 		int root;
-		fmu((ep*)&root, data);
+		BlockDataRootInit((ep*)&root, data);
 		byte* node = (byte*)@new(BlockNodeSize);
-		fmt((std.cc*)(node + 12), &block, (ep*)&root);
-		fmv((ep*)&root);
+		ConstructPair((std.cc*)(node + 12), &block, (ep*)&root);
+		BlockDataRootFree((ep*)&root);
 		uint key = (uint)block;
 		InsertTreeNode((byte*)p + AnalyzerBlockMapOffset, node, BlockNodeIsNilOffset, n => key < *(uint*)((byte*)n + 12));
 	}
@@ -83,36 +83,36 @@ internal partial class Module1
 		if (node[BlockNodeIsNilOffset] == 0)
 		{
 			CollectBlocks((byte*)*(int*)node, blocks);
-			blocks.Add(fmw((ep*)(node + 16)));
+			blocks.Add(BlockDataRootTarget((ep*)(node + 16)));
 			CollectBlocks((byte*)*(int*)(node + 8), blocks);
 		}
 	}
 
-	internal static unsafe void fjj(CmxwAnalyzer* p, object sender, [MarshalAs(UnmanagedType.U1)] bool rebuildLists)
+	internal static unsafe void AnalyzerRefreshResults(CmxwAnalyzer* p, object sender, [MarshalAs(UnmanagedType.U1)] bool rebuildLists)
 	{
 		List<BlockData> blocks = new List<BlockData>();
 		byte* head = (byte*)*(int*)((byte*)p + AnalyzerBlockMapOffset + 4);
 		CollectBlocks((byte*)*(int*)(head + 4), blocks);
-		EventViewer events = fkc((ea*)((byte*)p + AnalyzerDialogOffset)).Events;
+		EventViewer events = ErrorViewDlgRootTarget((ea*)((byte*)p + AnalyzerDialogOffset)).Events;
 		events.Clear();
 		foreach (var finding in blocks.SelectMany(b => b.Findings, (b, rule) => new { b, rule }).OrderByDescending(f => f.rule.Severity))
 		{
-			events.Add(new EventItem(fit(p, finding.rule.Severity), finding.b.Name + ": " + finding.rule.Message, finding.b.Id));
+			events.Add(new EventItem(AnalyzerSeverityToEventType(p, finding.rule.Severity), finding.b.Name + ": " + finding.rule.Message, finding.b.Id));
 		}
 		if (rebuildLists)
 		{
-			fkl((ec*)((byte*)p + AnalyzerDataOffset), blocks.SelectMany(b => b.Data).ToList());
-			fkp((ed*)((byte*)p + AnalyzerParametersOffset), blocks.SelectMany(b => b.Parameters).ToList());
-			AnalyzerDebugView view = fkh((eb*)((byte*)p + AnalyzerDebugViewOffset));
+			AnalyzerDataListRootSetTarget((ec*)((byte*)p + AnalyzerDataOffset), blocks.SelectMany(b => b.Data).ToList());
+			AnalyzerParameterListRootSetTarget((ed*)((byte*)p + AnalyzerParametersOffset), blocks.SelectMany(b => b.Parameters).ToList());
+			AnalyzerDebugView view = AnalyzerDebugViewRootTarget((eb*)((byte*)p + AnalyzerDebugViewOffset));
 			if (view != null)
 			{
-				view.ShowLists(fkm((ec*)((byte*)p + AnalyzerDataOffset)), fkq((ed*)((byte*)p + AnalyzerParametersOffset)));
+				view.ShowLists(AnalyzerDataListRootTarget((ec*)((byte*)p + AnalyzerDataOffset)), AnalyzerParameterListRootTarget((ed*)((byte*)p + AnalyzerParametersOffset)));
 			}
 		}
 	}
 
 	// a programmatic parameter chosen in the analyzer: the host goes to the block that owns it
-	internal static unsafe void fjd(CmxwAnalyzer* p, mxwProgrammaticParameter parameter)
+	internal static unsafe void AnalyzerGoToParameterBlock(CmxwAnalyzer* p, mxwProgrammaticParameter parameter)
 	{
 		if (parameter != null)
 		{
@@ -122,33 +122,33 @@ internal partial class Module1
 
 	internal static unsafe AnalyzerDebugView ShowAnalyzerDebugView(CmxwAnalyzer* p)
 	{
-		AnalyzerDebugView view = fkh((eb*)((byte*)p + AnalyzerDebugViewOffset));
+		AnalyzerDebugView view = AnalyzerDebugViewRootTarget((eb*)((byte*)p + AnalyzerDebugViewOffset));
 		if (view == null)
 		{
 			view = new AnalyzerDebugView();
-			fkg((eb*)((byte*)p + AnalyzerDebugViewOffset), view);
-			view.ParameterSelected += new EventHandler(fjy((msclr.delegate_map.@internal.dz*)((byte*)p + AnalyzerProxyMapOffset), p).fjc);
+			AnalyzerDebugViewRootSetTarget((eb*)((byte*)p + AnalyzerDebugViewOffset), view);
+			view.ParameterSelected += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.dz*)((byte*)p + AnalyzerProxyMapOffset), p).AnalyzerOnParameterSelected);
 		}
-		view.ShowLists(fkm((ec*)((byte*)p + AnalyzerDataOffset)), fkq((ed*)((byte*)p + AnalyzerParametersOffset)));
+		view.ShowLists(AnalyzerDataListRootTarget((ec*)((byte*)p + AnalyzerDataOffset)), AnalyzerParameterListRootTarget((ed*)((byte*)p + AnalyzerParametersOffset)));
 		return view;
 	}
 
-	internal static unsafe void gow(CmxwDotNetChange* p)
+	internal static unsafe void DestroyDotNetChange(CmxwDotNetChange* p)
 	{
 	}
 
-	internal static unsafe void fnl()
+	internal static unsafe void IntVectorThrowTooLong()
 	{
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static unsafe int* fne(std.eq* allocator, uint count)
+	internal static unsafe int* IntAllocatorAllocate(std.eq* allocator, uint count)
 	{
 		return (int*)@new(count * 4u);
 	}
 
 	// _Lbound of map<GUID, ...> (key at +12, isnil at +33), GUIDs in byte order
-	internal static unsafe std.ey._Node* frn(std.bk* p, _GUID* key)
+	internal static unsafe std.ey._Node* GuidMapLbound(std.bk* p, _GUID* key)
 	{
 		return (std.ey._Node*)TreeLowerBound((byte*)p, 33, n =>
 		{
@@ -162,13 +162,13 @@ internal partial class Module1
 	}
 
 	// const_iterator::_Inc of map<MaxCmdKey, ...> (isnil at +89)
-	internal static unsafe void fup(std.bl.const_iterator* it)
+	internal static unsafe void AnalyzerCommandMapIteratorInc(std.bl.const_iterator* it)
 	{
 		TreeIteratorInc((byte*)it, 89);
 	}
 
 	// const_iterator::_Dec of map<MaxCmdKey, ...>: from end() to the rightmost node
-	internal static unsafe void fte(std.bl.const_iterator* it)
+	internal static unsafe void AnalyzerCommandMapIteratorDec(std.bl.const_iterator* it)
 	{
 		byte* node = (byte*)*(int*)((byte*)it + 4);
 		if (*(int*)it == 0)
