@@ -216,7 +216,7 @@ internal partial class Module1
     ToolBaseSaveStream((CmxwTool*)self, ar);
   }
 
-  internal static unsafe int mqk(CmxwToolboxTool* self)
+  internal static unsafe int ToolboxToolIsEnabled(CmxwToolboxTool* self)
   {
     return 1;
   }

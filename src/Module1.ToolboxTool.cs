@@ -34,7 +34,7 @@ internal partial class Module1
 
   private static unsafe AFX_MSGMAP* toolboxMessageMap;
 
-  // the tool as the plugin's class factory makes it; the host holds its interface at +4 (ToolboxToolInit..mqk take that)
+  // the tool as the plugin's class factory makes it; the host holds its interface at +4 (ToolboxToolInit..ToolboxToolIsEnabled take that)
   internal static unsafe CmxwToolboxTool* CreateToolboxTool()
   {
     return (CmxwToolboxTool*)@new(ToolboxToolSize);
