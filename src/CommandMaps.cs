@@ -28,12 +28,12 @@ internal partial class Module1
 	private static readonly Dictionary<int, int> CommandViews = new Dictionary<int, int>();
 	private static bool StaticObjectsBuilt;
 
-	private static unsafe std.awf* DataViewCommandMap;
-	private static unsafe std.awg* DataViewCheckMap;
-	private static unsafe std.bdh* ToolboxCommandMap;
-	private static unsafe std.bdi* ToolboxCheckMap;
-	private static unsafe std.bdh* EventViewCommandMap;
-	private static unsafe std.bdi* EventViewCheckMap;
+	private static unsafe std.DataViewCmdMap* DataViewCommandMap;
+	private static unsafe std.DataViewCheckMap* DataViewCheckMap;
+	private static unsafe std.ToolboxCmdMap* ToolboxCommandMap;
+	private static unsafe std.ToolboxCheckMap* ToolboxCheckMap;
+	private static unsafe std.ToolboxCmdMap* EventViewCommandMap;
+	private static unsafe std.ToolboxCheckMap* EventViewCheckMap;
 	internal static bool DataViewCommandMapsCreated;
 	internal static bool ToolboxCommandMapsCreated;
 	internal static bool TableViewStaticFlag;
@@ -169,14 +169,14 @@ internal partial class Module1
 	}
 
 	// Module1.DataView.cs: the Data View's maps
-	internal static unsafe std.awu._Node* DataViewCmdMapLbound(std.awf* b, MaxCmdKey* _Keyval)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node* DataViewCmdMapLbound(std.DataViewCmdMap* b, MaxCmdKey* _Keyval)
 	{
-		return (std.awu._Node*)CmdMapLbound(b, _Keyval, CmdMap56IsnilOffset);
+		return (std.DataViewCmdMapTreeNod._Node*)CmdMapLbound(b, _Keyval, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe std.axb._Node* DataViewCheckMapLbound(std.awg* b, MaxCmdKey* _Keyval)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node* DataViewCheckMapLbound(std.DataViewCheckMap* b, MaxCmdKey* _Keyval)
 	{
-		return (std.axb._Node*)CmdMapLbound(b, _Keyval, CmdMap64IsnilOffset);
+		return (std.DataViewCheckMapTreeNod._Node*)CmdMapLbound(b, _Keyval, CmdMap64IsnilOffset);
 	}
 
 	internal static unsafe void DataViewFreeCommandMap()
@@ -191,8 +191,8 @@ internal partial class Module1
 
 	internal static unsafe bool DataViewCreateCommandMaps()
 	{
-		DataViewCommandMap = (std.awf*)CmdMapNew(CmdMap56IsnilOffset);
-		DataViewCheckMap = (std.awg*)CmdMapNew(CmdMap64IsnilOffset);
+		DataViewCommandMap = (std.DataViewCmdMap*)CmdMapNew(CmdMap56IsnilOffset);
+		DataViewCheckMap = (std.DataViewCheckMap*)CmdMapNew(CmdMap64IsnilOffset);
 		return true;
 	}
 
@@ -201,21 +201,21 @@ internal partial class Module1
 		int* it = stackalloc int[4];
 		if (check == 0)
 		{
-			DataViewCmdMapLowerBound(DataViewCommandMap, (std.awf.iterator*)it, key);
-			DataViewCmdMapEnd(DataViewCommandMap, (std.awf.iterator*)(it + 2));
-			if (DataViewCmdMapIteratorEquals((std.awf.const_iterator*)it, (std.awf.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, DataViewCmdMapNodeKey(DataViewCmdMapIteratorNode((std.awf.const_iterator*)it))))
+			DataViewCmdMapLowerBound(DataViewCommandMap, (std.DataViewCmdMap.iterator*)it, key);
+			DataViewCmdMapEnd(DataViewCommandMap, (std.DataViewCmdMap.iterator*)(it + 2));
+			if (DataViewCmdMapIteratorEquals((std.DataViewCmdMap.const_iterator*)it, (std.DataViewCmdMap.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, DataViewCmdMapNodeKey(DataViewCmdMapIteratorNode((std.DataViewCmdMap.const_iterator*)it))))
 			{
 				return 0;
 			}
-			return CmdMapCall(DataViewCmdMapNodeValue(DataViewCmdMapIteratorNode((std.awf.const_iterator*)it)), view);
+			return CmdMapCall(DataViewCmdMapNodeValue(DataViewCmdMapIteratorNode((std.DataViewCmdMap.const_iterator*)it)), view);
 		}
-		DataViewCheckMapLowerBound(DataViewCheckMap, (std.awg.iterator*)it, key);
-		DataViewCheckMapEnd(DataViewCheckMap, (std.awg.iterator*)(it + 2));
-		if (DataViewCheckMapIteratorEquals((std.awg.const_iterator*)it, (std.awg.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, DataViewCheckMapNodeKey(DataViewCheckMapIteratorNode((std.awg.const_iterator*)it))))
+		DataViewCheckMapLowerBound(DataViewCheckMap, (std.DataViewCheckMap.iterator*)it, key);
+		DataViewCheckMapEnd(DataViewCheckMap, (std.DataViewCheckMap.iterator*)(it + 2));
+		if (DataViewCheckMapIteratorEquals((std.DataViewCheckMap.const_iterator*)it, (std.DataViewCheckMap.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, DataViewCheckMapNodeKey(DataViewCheckMapIteratorNode((std.DataViewCheckMap.const_iterator*)it))))
 		{
 			return 0;
 		}
-		return CmdMapCall(DataViewCheckMapNodeValue(DataViewCheckMapIteratorNode((std.awg.const_iterator*)it)), view);
+		return CmdMapCall(DataViewCheckMapNodeValue(DataViewCheckMapIteratorNode((std.DataViewCheckMap.const_iterator*)it)), view);
 	}
 
 	internal static unsafe void RegisterCommandView(CmxwDataViewToolView* view)
@@ -224,14 +224,14 @@ internal partial class Module1
 	}
 
 	// Module1.Toolbox.cs: the Toolbox's maps; the event view and the hardware table view use the same map code
-	internal static unsafe std.bdw._Node* ToolboxCmdMapLbound(std.bdh* self, MaxCmdKey* _Keyval)
+	internal static unsafe std.ToolboxCmdMapTreeNod._Node* ToolboxCmdMapLbound(std.ToolboxCmdMap* self, MaxCmdKey* _Keyval)
 	{
-		return (std.bdw._Node*)CmdMapLbound(self, _Keyval, CmdMap56IsnilOffset);
+		return (std.ToolboxCmdMapTreeNod._Node*)CmdMapLbound(self, _Keyval, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe std.bed._Node* ToolboxCheckMapLbound(std.bdi* self, MaxCmdKey* _Keyval)
+	internal static unsafe std.ToolboxCheckMapTreeNod._Node* ToolboxCheckMapLbound(std.ToolboxCheckMap* self, MaxCmdKey* _Keyval)
 	{
-		return (std.bed._Node*)CmdMapLbound(self, _Keyval, CmdMap64IsnilOffset);
+		return (std.ToolboxCheckMapTreeNod._Node*)CmdMapLbound(self, _Keyval, CmdMap64IsnilOffset);
 	}
 
 	internal static unsafe void ToolboxFreeCommandMap()
@@ -246,31 +246,31 @@ internal partial class Module1
 
 	internal static unsafe bool ToolboxCreateCommandMaps()
 	{
-		ToolboxCommandMap = (std.bdh*)CmdMapNew(CmdMap56IsnilOffset);
-		ToolboxCheckMap = (std.bdi*)CmdMapNew(CmdMap64IsnilOffset);
+		ToolboxCommandMap = (std.ToolboxCmdMap*)CmdMapNew(CmdMap56IsnilOffset);
+		ToolboxCheckMap = (std.ToolboxCheckMap*)CmdMapNew(CmdMap64IsnilOffset);
 		return true;
 	}
 
-	private static unsafe int BdhCommandState(std.bdh* commands, std.bdi* checks, CmxItemUITearoff* view, MaxCmdKey* key, int check)
+	private static unsafe int BdhCommandState(std.ToolboxCmdMap* commands, std.ToolboxCheckMap* checks, CmxItemUITearoff* view, MaxCmdKey* key, int check)
 	{
 		int* it = stackalloc int[4];
 		if (check == 0)
 		{
-			ToolboxCmdMapLowerBound(commands, (std.bdh.iterator*)it, key);
-			ToolboxCmdMapEnd(commands, (std.bdh.iterator*)(it + 2));
-			if (ToolboxCmdMapIteratorEquals((std.bdh.const_iterator*)it, (std.bdh.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, ToolboxCmdMapNodeKey(ToolboxCmdMapIteratorNode((std.bdh.const_iterator*)it))))
+			ToolboxCmdMapLowerBound(commands, (std.ToolboxCmdMap.iterator*)it, key);
+			ToolboxCmdMapEnd(commands, (std.ToolboxCmdMap.iterator*)(it + 2));
+			if (ToolboxCmdMapIteratorEquals((std.ToolboxCmdMap.const_iterator*)it, (std.ToolboxCmdMap.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, ToolboxCmdMapNodeKey(ToolboxCmdMapIteratorNode((std.ToolboxCmdMap.const_iterator*)it))))
 			{
 				return 0;
 			}
-			return CmdMapCall(ToolboxCmdMapNodeValue(ToolboxCmdMapIteratorNode((std.bdh.const_iterator*)it)), view);
+			return CmdMapCall(ToolboxCmdMapNodeValue(ToolboxCmdMapIteratorNode((std.ToolboxCmdMap.const_iterator*)it)), view);
 		}
-		ToolboxCheckMapLowerBound(checks, (std.bdi.iterator*)it, key);
-		ToolboxCheckMapEnd(checks, (std.bdi.iterator*)(it + 2));
-		if (ToolboxCheckMapIteratorEquals((std.bdi.const_iterator*)it, (std.bdi.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, ToolboxCheckMapNodeKey(ToolboxCheckMapIteratorNode((std.bdi.const_iterator*)it))))
+		ToolboxCheckMapLowerBound(checks, (std.ToolboxCheckMap.iterator*)it, key);
+		ToolboxCheckMapEnd(checks, (std.ToolboxCheckMap.iterator*)(it + 2));
+		if (ToolboxCheckMapIteratorEquals((std.ToolboxCheckMap.const_iterator*)it, (std.ToolboxCheckMap.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, ToolboxCheckMapNodeKey(ToolboxCheckMapIteratorNode((std.ToolboxCheckMap.const_iterator*)it))))
 		{
 			return 0;
 		}
-		return CmdMapCall(ToolboxCheckMapNodeValue(ToolboxCheckMapIteratorNode((std.bdi.const_iterator*)it)), view);
+		return CmdMapCall(ToolboxCheckMapNodeValue(ToolboxCheckMapIteratorNode((std.ToolboxCheckMap.const_iterator*)it)), view);
 	}
 
 	private static unsafe int ToolboxCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
@@ -293,8 +293,8 @@ internal partial class Module1
 	private static unsafe void EventViewStaticSetUp()
 	{
 		_atexit_m(&EventViewFreeMaps);
-		EventViewCommandMap = (std.bdh*)CmdMapNew(CmdMap56IsnilOffset);
-		EventViewCheckMap = (std.bdi*)CmdMapNew(CmdMap64IsnilOffset);
+		EventViewCommandMap = (std.ToolboxCmdMap*)CmdMapNew(CmdMap56IsnilOffset);
+		EventViewCheckMap = (std.ToolboxCheckMap*)CmdMapNew(CmdMap64IsnilOffset);
 		EventType[] filters = { EventType.Error, EventType.Warning, EventType.Information, EventType.Message, EventType.Debug | EventType.Trace };
 		for (int i = 0; i < filters.Length; i++)
 		{

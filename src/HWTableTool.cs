@@ -74,15 +74,15 @@ internal partial class Module1
 	}
 
 	// CComAggObject<CmxwTableToolViews>::CreateInstance
-	internal static unsafe aon* TableToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
+	internal static unsafe TableToolViews* TableToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
 	{
-		aon* views = (aon*)@new(TableToolViewsSize);
+		TableToolViews* views = (TableToolViews*)@new(TableToolViewsSize);
 		*(int*)toolViews = (int)views;
 		return views;
 	}
 
 	// CmxwTableToolViews::CreateView: the view over the window the host made for it (m_hWnd at +32); creating it sends WM_CREATE
-	internal static unsafe CmxwTableToolView* CreateTableToolView(aon* views, int hwnd)
+	internal static unsafe CmxwTableToolView* CreateTableToolView(TableToolViews* views, int hwnd)
 	{
 		CmxwTableTool* tool = *(CmxwTableTool**)((byte*)views + TableToolViewsToolOffset);
 		byte* view = (byte*)@new(TableViewSize);
@@ -104,7 +104,7 @@ internal partial class Module1
 		ChannelView control = (ChannelView)CreateHostedControl((CWnd*)self, (CWnd*)(view + TableViewControlOffset), new ChannelView());
 		*(int*)(view + TableViewObserverOffset) = (int)GCHandle.ToIntPtr(GCHandle.Alloc(new DotNetObserver()));
 		*(int*)(view + TableViewDelegateMapOffset + 4) = (int)GCHandle.ToIntPtr(GCHandle.Alloc(null));
-		msclr.delegate_map.@internal.xu* map = (msclr.delegate_map.@internal.xu*)(view + TableViewDelegateMapOffset);
+		msclr.delegate_map.@internal.TableToolViewDelegateMap* map = (msclr.delegate_map.@internal.TableToolViewDelegateMap*)(view + TableViewDelegateMapOffset);
 		control.ViewChanged += new EventHandler(GetDelegateProxy(map, self).OnViewChanged);
 		control.SharedVarTable.SelectionChanged += new EventHandler(GetDelegateProxy(map, self).OnViewSelectionChanged);
 		if (GetHWTableToolViewType(*(CmxwHWTableTool**)(view + TableViewToolOffset)) == ChannelView.ViewType.SharedVariables)
@@ -169,7 +169,7 @@ internal partial class Module1
 	}
 
 	// std::vector<CComPtr<T>>::_Tidy
-	internal static unsafe void ComPtrVectorTidy(std.aqv* self)
+	internal static unsafe void ComPtrVectorTidy(std.HWTableComPtrVector* self)
 	{
 		int* first = *(int**)((byte*)self + 4);
 		if (first != null)
@@ -182,7 +182,7 @@ internal partial class Module1
 	}
 
 	// std::vector copy constructor (elements of plain data)
-	internal static unsafe std.qu* CopyConstructPairVector(std.qu* self, std.qu* right)
+	internal static unsafe std.ImxwBase3PairVector* CopyConstructPairVector(std.ImxwBase3PairVector* self, std.ImxwBase3PairVector* right)
 	{
 		byte* first = *(byte**)((byte*)right + 4);
 		uint size = (uint)(*(byte**)((byte*)right + 8) - first);

@@ -57,7 +57,7 @@ internal partial class Module1
 	[SpecialName]
 	internal static unsafe CArchive* AssignArchive(CArchive* self, CArchive* arSrc)
 	{
-		CStringEmpty((ATL.oo*)((byte*)self + 20));
+		CStringEmpty((ATL.CString*)((byte*)self + 20));
 		return self;
 	}
 
@@ -188,12 +188,12 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe int GetArraySize(ATL.nr* self)
+	internal static unsafe int GetArraySize(ATL.UShortSimpleArray* self)
 	{
 		return *(int*)((byte*)self + 4);
 	}
 
-	internal static unsafe void RemoveAllFromArray(ATL.nr* self)
+	internal static unsafe void RemoveAllFromArray(ATL.UShortSimpleArray* self)
 	{
 		void* data = *(void**)self;
 		if (data != null)
@@ -205,7 +205,7 @@ internal partial class Module1
 		*(int*)((byte*)self + 8) = 0;
 	}
 
-	internal static unsafe ushort* GetArrayElement(ATL.nr* self, int nIndex)
+	internal static unsafe ushort* GetArrayElement(ATL.UShortSimpleArray* self, int nIndex)
 	{
 		if (nIndex >= 0 && nIndex < *(int*)((byte*)self + 4))
 		{
@@ -228,7 +228,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe std.il* AssignAllocator(std.il* self, std.il* other)
+	internal static unsafe std.CdVectorAllocator* AssignAllocator(std.CdVectorAllocator* self, std.CdVectorAllocator* other)
 	{
 		return self;
 	}
@@ -262,7 +262,7 @@ internal partial class Module1
 
 	internal static unsafe int CreateTableToolViews(CmxwTableTool* self, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
 	{
-		aon* views = TableToolViewsCreateInstance(outer, toolViews);
+		TableToolViews* views = TableToolViewsCreateInstance(outer, toolViews);
 		CmxwTableTool* tool = (CmxwTableTool*)((byte*)self - 4);
 		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
 		*(CmxwTableTool**)((byte*)views + 124) = tool;
@@ -280,34 +280,34 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool HasInterface(qv* self)
+	internal static unsafe bool HasInterface(HWTableComPtr* self)
 	{
 		return *(void**)self != null;
 	}
 
-	internal static unsafe ImxwTask** GetTaskPointer(jb* self)
+	internal static unsafe ImxwTask** GetTaskPointer(TaskPtr* self)
 	{
 		return (ImxwTask**)self;
 	}
 
-	internal static unsafe ImxwETool3* GetETool(aom* self)
+	internal static unsafe ImxwETool3* GetETool(ETool3Ptr* self)
 	{
 		return *(ImxwETool3**)self;
 	}
 
-	internal static unsafe void InitializeToolViews(aon* self, CmxwTableTool* tool, ImxwToolViewsContainer* container)
+	internal static unsafe void InitializeToolViews(TableToolViews* self, CmxwTableTool* tool, ImxwToolViewsContainer* container)
 	{
 		ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
 		*(CmxwTableTool**)((byte*)self + 124) = tool;
 	}
 
-	internal static unsafe void ResetToolViews(aon* self)
+	internal static unsafe void ResetToolViews(TableToolViews* self)
 	{
 		*(int*)((byte*)self + 128) = 0;
 		*(int*)((byte*)self + 104) = 0;
 	}
 
-	internal static unsafe ImxwUpdateHint6* GetUpdateHint(aoo* self)
+	internal static unsafe ImxwUpdateHint6* GetUpdateHint(UpdateHint6Ptr* self)
 	{
 		return *(ImxwUpdateHint6**)self;
 	}
@@ -336,7 +336,7 @@ internal partial class Module1
 		return TableToolViewGetThisMessageMap();
 	}
 
-	internal static unsafe void ReleaseControlWindow(Microsoft.VisualC.MFC.apu* self)
+	internal static unsafe void ReleaseControlWindow(Microsoft.VisualC.MFC.ChannelViewControl* self)
 	{
 		WndDestructor((CWnd*)self);
 	}
@@ -362,9 +362,9 @@ internal partial class Module1
 		control.Focus();
 	}
 
-	internal static unsafe void DestroyPair(std.aqa* self)
+	internal static unsafe void DestroyPair(std.ImxwBase3VectorPair* self)
 	{
-		std.qu* second = (std.qu*)((byte*)self + 4);
+		std.ImxwBase3PairVector* second = (std.ImxwBase3PairVector*)((byte*)self + 4);
 		void* buffer = *(void**)((byte*)second + 4);
 		if (buffer != null)
 		{
@@ -519,7 +519,7 @@ internal partial class Module1
 		return 1;
 	}
 
-	internal static unsafe CmxwTableToolView.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.xu* self, CmxwTableToolView* pNativeTarget)
+	internal static unsafe CmxwTableToolView.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.TableToolViewDelegateMap* self, CmxwTableToolView* pNativeTarget)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)((byte*)self + 4)));
 		if (handle.Target == null)
@@ -552,7 +552,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe aqj* ConstructRoot(aqj* self)
+	internal static unsafe PropertyBagRoot* ConstructRoot(PropertyBagRoot* self)
 	{
 		IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		*(void**)self = handle.ToPointer();
@@ -560,7 +560,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void DestroyRoot(aqj* self)
+	internal static unsafe void DestroyRoot(PropertyBagRoot* self)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		handle.Free();
@@ -568,27 +568,27 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe aqj* AssignRoot(aqj* self, PropertyBag t)
+	internal static unsafe PropertyBagRoot* AssignRoot(PropertyBagRoot* self, PropertyBag t)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		handle.Target = t;
 		return self;
 	}
 
-	internal static unsafe PropertyBag GetRootTarget(aqj* self)
+	internal static unsafe PropertyBag GetRootTarget(PropertyBagRoot* self)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		return (PropertyBag)handle.Target;
 	}
 
-	internal static unsafe PropertyBag DereferenceRoot(aqj* self)
+	internal static unsafe PropertyBag DereferenceRoot(PropertyBagRoot* self)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		return (PropertyBag)handle.Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe aqk* ConstructRoot(aqk* self)
+	internal static unsafe SharedVarInfoListRoot* ConstructRoot(SharedVarInfoListRoot* self)
 	{
 		IntPtr handle = GCHandle.ToIntPtr(GCHandle.Alloc(null));
 		*(void**)self = handle.ToPointer();
@@ -596,7 +596,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void DestroyRoot(aqk* self)
+	internal static unsafe void DestroyRoot(SharedVarInfoListRoot* self)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		handle.Free();
@@ -604,26 +604,26 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe aqk* AssignRoot(aqk* self, List<SharedVarInfo> t)
+	internal static unsafe SharedVarInfoListRoot* AssignRoot(SharedVarInfoListRoot* self, List<SharedVarInfo> t)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		handle.Target = t;
 		return self;
 	}
 
-	internal static unsafe List<SharedVarInfo> GetRootTarget(aqk* self)
+	internal static unsafe List<SharedVarInfo> GetRootTarget(SharedVarInfoListRoot* self)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		return (List<SharedVarInfo>)handle.Target;
 	}
 
-	internal static unsafe List<SharedVarInfo> DereferenceRoot(aqk* self)
+	internal static unsafe List<SharedVarInfo> DereferenceRoot(SharedVarInfoListRoot* self)
 	{
 		GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(void**)self));
 		return (List<SharedVarInfo>)handle.Target;
 	}
 
-	internal static unsafe aql* InitializeVector(aql* self)
+	internal static unsafe HWTableVectorObject* InitializeVector(HWTableVectorObject* self)
 	{
 		*(int*)((byte*)self + 4) = 0;
 		*(int*)((byte*)self + 8) = 0;
@@ -631,29 +631,29 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.ape* VectorBegin(std.aqm* self, std.ape* result)
+	internal static unsafe std.HWTablePointerVectorIterator* VectorBegin(std.HWTablePointerVector* self, std.HWTablePointerVectorIterator* result)
 	{
-		aqr** first = *(aqr***)((byte*)self + 4);
+		HWTablePointerVectorElement** first = *(HWTablePointerVectorElement***)((byte*)self + 4);
 		*(void**)result = null;
-		if (first > *(aqr***)((byte*)self + 8))
+		if (first > *(HWTablePointerVectorElement***)((byte*)self + 8))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(std.aqm**)result = self;
-		*(aqr***)((byte*)result + 4) = first;
+		*(std.HWTablePointerVector**)result = self;
+		*(HWTablePointerVectorElement***)((byte*)result + 4) = first;
 		return result;
 	}
 
-	internal static unsafe std.ape* VectorEnd(std.aqm* self, std.ape* result)
+	internal static unsafe std.HWTablePointerVectorIterator* VectorEnd(std.HWTablePointerVector* self, std.HWTablePointerVectorIterator* result)
 	{
-		aqr** last = *(aqr***)((byte*)self + 8);
+		HWTablePointerVectorElement** last = *(HWTablePointerVectorElement***)((byte*)self + 8);
 		*(void**)result = null;
-		if (*(aqr***)((byte*)self + 4) > last)
+		if (*(HWTablePointerVectorElement***)((byte*)self + 4) > last)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(std.aqm**)result = self;
-		*(aqr***)((byte*)result + 4) = last;
+		*(std.HWTablePointerVector**)result = self;
+		*(HWTablePointerVectorElement***)((byte*)result + 4) = last;
 		return result;
 	}
 
@@ -696,7 +696,7 @@ internal partial class Module1
 		return *(void**)((byte*)self + 4) != *(void**)((byte*)_Right + 4);
 	}
 
-	internal static unsafe std.ape* InitializeIterator(std.ape* self)
+	internal static unsafe std.HWTablePointerVectorIterator* InitializeIterator(std.HWTablePointerVectorIterator* self)
 	{
 		*(void**)self = null;
 		*(void**)((byte*)self + 4) = null;
@@ -704,7 +704,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IteratorNotEqual(std.aqs* self, std.aqs* _Right)
+	internal static unsafe bool IteratorNotEqual(std.HWTablePointerVectorConstIterator* self, std.HWTablePointerVectorConstIterator* _Right)
 	{
 		void* container = *(void**)self;
 		if (container == null || container != *(void**)_Right)
@@ -823,10 +823,10 @@ internal partial class Module1
 		return *(void**)((byte*)self + 4) != *(void**)((byte*)_Right + 4);
 	}
 
-	internal static unsafe std.aqa* ConstructPair(std.aqa* self, ImxwBase3** _Val1, std.qu* _Val2)
+	internal static unsafe std.ImxwBase3VectorPair* ConstructPair(std.ImxwBase3VectorPair* self, ImxwBase3** _Val1, std.ImxwBase3PairVector* _Val2)
 	{
 		*(ImxwBase3**)self = *_Val1;
-		CopyConstructPairVector((std.qu*)((byte*)self + 4), _Val2);
+		CopyConstructPairVector((std.ImxwBase3PairVector*)((byte*)self + 4), _Val2);
 		return self;
 	}
 
@@ -848,7 +848,7 @@ internal partial class Module1
 		return *(void**)((byte*)self + 4) != *(void**)((byte*)_Right + 4);
 	}
 
-	internal static unsafe std.aqv* InitializeVector(std.aqv* self)
+	internal static unsafe std.HWTableComPtrVector* InitializeVector(std.HWTableComPtrVector* self)
 	{
 		*(int*)((byte*)self + 4) = 0;
 		*(int*)((byte*)self + 8) = 0;
@@ -856,25 +856,25 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void DestroyVector(std.aqv* self)
+	internal static unsafe void DestroyVector(std.HWTableComPtrVector* self)
 	{
 		ComPtrVectorTidy(self);
 	}
 
-	internal static unsafe std.apc* VectorBegin(std.aqv* self, std.apc* result)
+	internal static unsafe std.HWTableComPtrVectorIterator* VectorBegin(std.HWTableComPtrVector* self, std.HWTableComPtrVectorIterator* result)
 	{
-		qv* first = *(qv**)((byte*)self + 4);
+		HWTableComPtr* first = *(HWTableComPtr**)((byte*)self + 4);
 		*(void**)result = null;
-		if (first > *(qv**)((byte*)self + 8))
+		if (first > *(HWTableComPtr**)((byte*)self + 8))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(std.aqv**)result = self;
-		*(qv**)((byte*)result + 4) = first;
+		*(std.HWTableComPtrVector**)result = self;
+		*(HWTableComPtr**)((byte*)result + 4) = first;
 		return result;
 	}
 
-	internal static unsafe uint VectorSize(std.aqv* self)
+	internal static unsafe uint VectorSize(std.HWTableComPtrVector* self)
 	{
 		byte* first = *(byte**)((byte*)self + 4);
 		if (first == null)
@@ -884,24 +884,24 @@ internal partial class Module1
 		return (uint)((*(byte**)((byte*)self + 8) - first) >> 2);
 	}
 
-	internal static unsafe qv* VectorAt(std.aqv* self, uint _Pos)
+	internal static unsafe HWTableComPtr* VectorAt(std.HWTableComPtrVector* self, uint _Pos)
 	{
 		byte* first = *(byte**)((byte*)self + 4);
 		if (first == null || _Pos >= (uint)((*(byte**)((byte*)self + 8) - first) >> 2))
 		{
 			_invalid_parameter_noinfo();
 		}
-		return (qv*)(*(byte**)((byte*)self + 4) + _Pos * 4u);
+		return (HWTableComPtr*)(*(byte**)((byte*)self + 4) + _Pos * 4u);
 	}
 
-	internal static unsafe qv* VectorFront(std.aqv* self)
+	internal static unsafe HWTableComPtr* VectorFront(std.HWTableComPtrVector* self)
 	{
-		qv* first = *(qv**)((byte*)self + 4);
-		if (first > *(qv**)((byte*)self + 8))
+		HWTableComPtr* first = *(HWTableComPtr**)((byte*)self + 4);
+		if (first > *(HWTableComPtr**)((byte*)self + 8))
 		{
 			_invalid_parameter_noinfo();
 		}
-		if (first >= *(qv**)((byte*)self + 8))
+		if (first >= *(HWTableComPtr**)((byte*)self + 8))
 		{
 			_invalid_parameter_noinfo();
 		}

@@ -1,6 +1,6 @@
 internal partial class Module1
 {
-	internal static unsafe std.ae* CdVectorIteratorInit(std.ae* b, cd* _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.CdVectorIterator* CdVectorIteratorInit(std.CdVectorIterator* b, cd* _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -12,7 +12,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.aip* CdVectorConstIteratorInit(std.aip* b, cd* _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.CdVectorConstIterator* CdVectorConstIteratorInit(std.CdVectorConstIterator* b, cd* _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -24,13 +24,13 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.aiv* ClearPointer(std.aiv* b)
+	internal static unsafe std.CdVectorIteratorBase* ClearPointer(std.CdVectorIteratorBase* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe std.ae* CdVectorBegin(std.agp* b, std.ae* d)
+	internal static unsafe std.CdVectorIterator* CdVectorBegin(std.CdVector* b, std.CdVectorIterator* d)
 	{
 		cd* e = (cd*)*(int*)((nint)b + 4);
 		*(int*)d = 0;
@@ -91,7 +91,7 @@ internal partial class Module1
 		return DataViewGetThisMessageMap();
 	}
 
-	internal static unsafe void DataViewControlDestroy(Microsoft.VisualC.MFC.awj* b)
+	internal static unsafe void DataViewControlDestroy(Microsoft.VisualC.MFC.DataViewControl* b)
 	{
 		WndDestructor((CWnd*)b);
 	}
@@ -167,7 +167,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awe* AwoPointerVectorBegin(std.awl* b, std.awe* d)
+	internal static unsafe std.AwoPointerVectorIterator* AwoPointerVectorBegin(std.AwoPointerVector* b, std.AwoPointerVectorIterator* d)
 	{
 		awo** e = (awo**)*(int*)((nint)b + 4);
 		*(int*)d = 0;
@@ -180,7 +180,7 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.awe* AwoPointerVectorEnd(std.awl* b, std.awe* d)
+	internal static unsafe std.AwoPointerVectorIterator* AwoPointerVectorEnd(std.AwoPointerVector* b, std.AwoPointerVectorIterator* d)
 	{
 		awo** e = (awo**)*(int*)((nint)b + 8);
 		*(int*)d = 0;
@@ -193,28 +193,28 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.awf.iterator* DataViewCmdMapEnd(std.awf* b, std.awf.iterator* d)
+	internal static unsafe std.DataViewCmdMap.iterator* DataViewCmdMapEnd(std.DataViewCmdMap* b, std.DataViewCmdMap.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
 		*(int*)d = (int)b;
 		return d;
 	}
 
-	internal static unsafe std.awg.iterator* DataViewCheckMapEnd(std.awg* b, std.awg.iterator* d)
+	internal static unsafe std.DataViewCheckMap.iterator* DataViewCheckMapEnd(std.DataViewCheckMap* b, std.DataViewCheckMap.iterator* d)
 	{
 		*(int*)((nint)d + 4) = *(int*)((nint)b + 4);
 		*(int*)d = (int)b;
 		return d;
 	}
 
-	internal static unsafe std.awf.iterator* DataViewCmdMapIteratorInit(std.awf.iterator* b)
+	internal static unsafe std.DataViewCmdMap.iterator* DataViewCmdMapIteratorInit(std.DataViewCmdMap.iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
 		return b;
 	}
 
-	internal static unsafe std.awf.const_iterator* DataViewCmdMapConstIteratorInit(std.awf.const_iterator* b)
+	internal static unsafe std.DataViewCmdMap.const_iterator* DataViewCmdMapConstIteratorInit(std.DataViewCmdMap.const_iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -222,7 +222,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool DataViewCmdMapIteratorNotEquals(std.awf.const_iterator* b, std.awf.const_iterator* _Right)
+	internal static unsafe bool DataViewCmdMapIteratorNotEquals(std.DataViewCmdMap.const_iterator* b, std.DataViewCmdMap.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -232,7 +232,7 @@ internal partial class Module1
 		return (byte)((byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awe* AwoPointerVectorIteratorInit(std.awe* b)
+	internal static unsafe std.AwoPointerVectorIterator* AwoPointerVectorIteratorInit(std.AwoPointerVectorIterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -240,7 +240,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool AwoPointerVectorConstIteratorNotEquals(std.awp* b, std.awp* _Right)
+	internal static unsafe bool AwoPointerVectorConstIteratorNotEquals(std.AwoPointerVectorConstIterator* b, std.AwoPointerVectorConstIterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -250,7 +250,7 @@ internal partial class Module1
 		return (byte)((byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awg.iterator* DataViewCheckMapIteratorInit(std.awg.iterator* b)
+	internal static unsafe std.DataViewCheckMap.iterator* DataViewCheckMapIteratorInit(std.DataViewCheckMap.iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -258,7 +258,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool DataViewCheckMapIteratorNotEquals(std.awg.const_iterator* b, std.awg.const_iterator* _Right)
+	internal static unsafe bool DataViewCheckMapIteratorNotEquals(std.DataViewCheckMap.const_iterator* b, std.DataViewCheckMap.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -268,13 +268,13 @@ internal partial class Module1
 		return (byte)((byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) == 0 ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awr* ClearPointer(std.awr* b)
+	internal static unsafe std.AwoPointerVectorIteratorBaseLayer* ClearPointer(std.AwoPointerVectorIteratorBaseLayer* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe std.awl* AwoPointerVectorInit(std.awl* b)
+	internal static unsafe std.AwoPointerVector* AwoPointerVectorInit(std.AwoPointerVector* b)
 	{
 		*(int*)((nint)b + 4) = 0;
 		*(int*)((nint)b + 8) = 0;
@@ -282,7 +282,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe void AwoPointerVectorDestroy(std.awl* b)
+	internal static unsafe void AwoPointerVectorDestroy(std.AwoPointerVector* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		if (d != 0u)
@@ -294,7 +294,7 @@ internal partial class Module1
 		*(int*)((nint)b + 12) = 0;
 	}
 
-	internal static unsafe uint AwoPointerVectorCapacity(std.awl* b)
+	internal static unsafe uint AwoPointerVectorCapacity(std.AwoPointerVector* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -309,7 +309,7 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe uint AwoPointerVectorSize(std.awl* b)
+	internal static unsafe uint AwoPointerVectorSize(std.AwoPointerVector* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -324,33 +324,33 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe uint AwoPointerVectorMaxSize(std.awl* b)
+	internal static unsafe uint AwoPointerVectorMaxSize(std.AwoPointerVector* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe void AwoPointerVectorDestroyRange(std.awl* b, awo** _First, awo** _Last)
+	internal static unsafe void AwoPointerVectorDestroyRange(std.AwoPointerVector* b, awo** _First, awo** _Last)
 	{
 	}
 
-	internal static unsafe void AwoPointerAllocatorDeallocate(std.aws* b, awo** _Ptr, uint __unnamed001)
+	internal static unsafe void AwoPointerAllocatorDeallocate(std.AwoPointerAllocator* b, awo** _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe MaxCmdKey* DataViewCmdMapNodeKey(std.awu._Node* _Pnode)
+	internal static unsafe MaxCmdKey* DataViewCmdMapNodeKey(std.DataViewCmdMapTreeNod._Node* _Pnode)
 	{
 		return (MaxCmdKey*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.awm* DataViewCmdMapNodeValue(std.awu._Node* _Pnode)
+	internal static unsafe std.DataViewCmdMapValue* DataViewCmdMapNodeValue(std.DataViewCmdMapTreeNod._Node* _Pnode)
 	{
-		return (std.awm*)((nint)_Pnode + 16);
+		return (std.DataViewCmdMapValue*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.awf.iterator* DataViewCmdMapLowerBound(std.awf* b, std.awf.iterator* d, MaxCmdKey* _Keyval)
+	internal static unsafe std.DataViewCmdMap.iterator* DataViewCmdMapLowerBound(std.DataViewCmdMap* b, std.DataViewCmdMap.iterator* d, MaxCmdKey* _Keyval)
 	{
-		std.awu._Node* e = DataViewCmdMapLbound(b, _Keyval);
+		std.DataViewCmdMapTreeNod._Node* e = DataViewCmdMapLbound(b, _Keyval);
 		*(int*)d = 0;
 		*(int*)((nint)d + 4) = (int)e;
 		if (b == null)
@@ -361,24 +361,24 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.awu._Node** DataViewCmdMapLmost(std.awf* b)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node** DataViewCmdMapLmost(std.DataViewCmdMap* b)
 	{
-		return (std.awu._Node**)*(int*)((nint)b + 4);
+		return (std.DataViewCmdMapTreeNod._Node**)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.awv* DataViewCmdMapAllocatorInit(std.awv* b)
+	internal static unsafe std.DataViewCmdMapAllocator* DataViewCmdMapAllocatorInit(std.DataViewCmdMapAllocator* b)
 	{
 		return b;
 	}
 
-	internal static unsafe MaxCmdKey* DataViewCheckMapNodeKey(std.axb._Node* _Pnode)
+	internal static unsafe MaxCmdKey* DataViewCheckMapNodeKey(std.DataViewCheckMapTreeNod._Node* _Pnode)
 	{
 		return (MaxCmdKey*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.awg.iterator* DataViewCheckMapLowerBound(std.awg* b, std.awg.iterator* d, MaxCmdKey* _Keyval)
+	internal static unsafe std.DataViewCheckMap.iterator* DataViewCheckMapLowerBound(std.DataViewCheckMap* b, std.DataViewCheckMap.iterator* d, MaxCmdKey* _Keyval)
 	{
-		std.axb._Node* e = DataViewCheckMapLbound(b, _Keyval);
+		std.DataViewCheckMapTreeNod._Node* e = DataViewCheckMapLbound(b, _Keyval);
 		*(int*)d = 0;
 		*(int*)((nint)d + 4) = (int)e;
 		if (b == null)
@@ -389,12 +389,12 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe std.axc* DataViewCheckMapAllocatorInit(std.axc* b)
+	internal static unsafe std.DataViewCheckMapAllocator* DataViewCheckMapAllocatorInit(std.DataViewCheckMapAllocator* b)
 	{
 		return b;
 	}
 
-	internal static unsafe std.awf.iterator* DataViewCmdMapIteratorInit(std.awf.iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
+	internal static unsafe std.DataViewCmdMap.iterator* DataViewCmdMapIteratorInit(std.DataViewCmdMap.iterator* b, std.DataViewCmdMapTreeNod._Node* _Pnode, std.DataViewCmdMap* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -406,14 +406,14 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awf.const_iterator* DataViewCmdMapConstIteratorPreIncrement(std.awf.const_iterator* b)
+	internal static unsafe std.DataViewCmdMap.const_iterator* DataViewCmdMapConstIteratorPreIncrement(std.DataViewCmdMap.const_iterator* b)
 	{
 		DataViewCmdMapIteratorInc(b);
 		return b;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool DataViewCmdMapIteratorEquals(std.awf.const_iterator* b, std.awf.const_iterator* _Right)
+	internal static unsafe bool DataViewCmdMapIteratorEquals(std.DataViewCmdMap.const_iterator* b, std.DataViewCmdMap.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -423,12 +423,12 @@ internal partial class Module1
 		return (byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awu._Node* DataViewCmdMapIteratorNode(std.awf.const_iterator* b)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node* DataViewCmdMapIteratorNode(std.DataViewCmdMap.const_iterator* b)
 	{
-		return (std.awu._Node*)*(int*)((nint)b + 4);
+		return (std.DataViewCmdMapTreeNod._Node*)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.awe* AwoPointerVectorIteratorInit(std.awe* b, awo** _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.AwoPointerVectorIterator* AwoPointerVectorIteratorInit(std.AwoPointerVectorIterator* b, awo** _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -440,7 +440,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awp* AwoPointerVectorConstIteratorInit(std.awp* b)
+	internal static unsafe std.AwoPointerVectorConstIterator* AwoPointerVectorConstIteratorInit(std.AwoPointerVectorConstIterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -448,7 +448,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool AwoPointerVectorConstIteratorEquals(std.awp* b, std.awp* _Right)
+	internal static unsafe bool AwoPointerVectorConstIteratorEquals(std.AwoPointerVectorConstIterator* b, std.AwoPointerVectorConstIterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -458,7 +458,7 @@ internal partial class Module1
 		return (byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.awg.iterator* DataViewCheckMapIteratorInit(std.awg.iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
+	internal static unsafe std.DataViewCheckMap.iterator* DataViewCheckMapIteratorInit(std.DataViewCheckMap.iterator* b, std.DataViewCheckMapTreeNod._Node* _Pnode, std.DataViewCheckMap* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -470,7 +470,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awg.const_iterator* DataViewCheckMapConstIteratorInit(std.awg.const_iterator* b)
+	internal static unsafe std.DataViewCheckMap.const_iterator* DataViewCheckMapConstIteratorInit(std.DataViewCheckMap.const_iterator* b)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = 0;
@@ -478,7 +478,7 @@ internal partial class Module1
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool DataViewCheckMapIteratorEquals(std.awg.const_iterator* b, std.awg.const_iterator* _Right)
+	internal static unsafe bool DataViewCheckMapIteratorEquals(std.DataViewCheckMap.const_iterator* b, std.DataViewCheckMap.const_iterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -488,25 +488,25 @@ internal partial class Module1
 		return (byte)((*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe std.axb._Node* DataViewCheckMapIteratorNode(std.awg.const_iterator* b)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node* DataViewCheckMapIteratorNode(std.DataViewCheckMap.const_iterator* b)
 	{
-		return (std.axb._Node*)*(int*)((nint)b + 4);
+		return (std.DataViewCheckMapTreeNod._Node*)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.axi* ClearPointer(std.axi* b)
+	internal static unsafe std.DataViewCmdMapIteratorBase* ClearPointer(std.DataViewCmdMapIteratorBase* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe std.axj* ClearPointer(std.axj* b)
+	internal static unsafe std.DataViewCheckMapIteratorBase* ClearPointer(std.DataViewCheckMapIteratorBase* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool AwoPointerVectorBuy(std.awl* b, uint _Capacity)
+	internal static unsafe bool AwoPointerVectorBuy(std.AwoPointerVector* b, uint _Capacity)
 	{
 		*(int*)((nint)b + 4) = 0;
 		*(int*)((nint)b + 8) = 0;
@@ -519,14 +519,14 @@ internal partial class Module1
 		{
 			AwoPointerVectorThrowTooLong();
 		}
-		awo** d = AwoPointerAllocatorAllocate((std.aws*)b, _Capacity);
+		awo** d = AwoPointerAllocatorAllocate((std.AwoPointerAllocator*)b, _Capacity);
 		*(int*)((nint)b + 4) = (int)d;
 		*(int*)((nint)b + 8) = (int)d;
 		*(int*)((nint)b + 12) = (int)((int)_Capacity * 4 + (nint)d);
 		return true;
 	}
 
-	internal static unsafe void AwoPointerVectorTidy(std.awl* b)
+	internal static unsafe void AwoPointerVectorTidy(std.AwoPointerVector* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		if (d != 0u)
@@ -538,115 +538,115 @@ internal partial class Module1
 		*(int*)((nint)b + 12) = 0;
 	}
 
-	internal static unsafe std.axk* AwoPointerVectorBaseInit(std.axk* b, std.aws* _Al)
+	internal static unsafe std.AwoPointerVectorVal* AwoPointerVectorBaseInit(std.AwoPointerVectorVal* b, std.AwoPointerAllocator* _Al)
 	{
 		return b;
 	}
 
-	internal static unsafe std.aws* AwoPointerAllocatorInit(std.aws* b)
+	internal static unsafe std.AwoPointerAllocator* AwoPointerAllocatorInit(std.AwoPointerAllocator* b)
 	{
 		return b;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.aws* AwoPointerAllocatorInit(std.aws* b, std.aws* d)
+	internal static unsafe std.AwoPointerAllocator* AwoPointerAllocatorInit(std.AwoPointerAllocator* b, std.AwoPointerAllocator* d)
 	{
 		return b;
 	}
 
-	internal static unsafe uint AwoPointerAllocatorMaxSize(std.aws* b)
+	internal static unsafe uint AwoPointerAllocatorMaxSize(std.AwoPointerAllocator* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe std.awu._Node** DataViewCmdMapNodeLeft(std.awu._Node* _Pnode)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node** DataViewCmdMapNodeLeft(std.DataViewCmdMapTreeNod._Node* _Pnode)
 	{
-		return (std.awu._Node**)_Pnode;
+		return (std.DataViewCmdMapTreeNod._Node**)_Pnode;
 	}
 
-	internal static unsafe std.awu._Node** DataViewCmdMapNodeParent(std.awu._Node* _Pnode)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node** DataViewCmdMapNodeParent(std.DataViewCmdMapTreeNod._Node* _Pnode)
 	{
-		return (std.awu._Node**)((nint)_Pnode + 4);
+		return (std.DataViewCmdMapTreeNod._Node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe std.awu._Node** DataViewCmdMapNodeRight(std.awu._Node* _Pnode)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node** DataViewCmdMapNodeRight(std.DataViewCmdMapTreeNod._Node* _Pnode)
 	{
-		return (std.awu._Node**)((nint)_Pnode + 8);
+		return (std.DataViewCmdMapTreeNod._Node**)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.axl* DataViewCmdMapTreeInit(std.axl* b, std.bp* _Parg, std.awv* _Al)
+	internal static unsafe std.DataViewCmdMapTreePtr* DataViewCmdMapTreeInit(std.DataViewCmdMapTreePtr* b, std.MaxCmdKeyLessComparer* _Parg, std.DataViewCmdMapAllocator* _Al)
 	{
-		std.bp d = *_Parg;
+		std.MaxCmdKeyLessComparer d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe MaxCmdKey* DataViewCmdMapValueKey(std.awm* _Val)
+	internal static unsafe MaxCmdKey* DataViewCmdMapValueKey(std.DataViewCmdMapValue* _Val)
 	{
 		return (MaxCmdKey*)_Val;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.awv* DataViewCmdMapAllocatorInit(std.awv* b, std.awv* d)
+	internal static unsafe std.DataViewCmdMapAllocator* DataViewCmdMapAllocatorInit(std.DataViewCmdMapAllocator* b, std.DataViewCmdMapAllocator* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void DataViewCmdMapNodeAllocatorDeallocate(std.axn* b, std.awu._Node* _Ptr, uint __unnamed001)
+	internal static unsafe void DataViewCmdMapNodeAllocatorDeallocate(std.DataViewCmdMapNodeAllocator* b, std.DataViewCmdMapTreeNod._Node* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void DataViewCmdMapNodePtrAllocatorDestroy(std.axo* b, std.awu._Node** _Ptr)
+	internal static unsafe void DataViewCmdMapNodePtrAllocatorDestroy(std.DataViewCmdMapNodePtrAllocator* b, std.DataViewCmdMapTreeNod._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe std.axb._Node** DataViewCheckMapNodeLeft(std.axb._Node* _Pnode)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node** DataViewCheckMapNodeLeft(std.DataViewCheckMapTreeNod._Node* _Pnode)
 	{
-		return (std.axb._Node**)_Pnode;
+		return (std.DataViewCheckMapTreeNod._Node**)_Pnode;
 	}
 
-	internal static unsafe std.axb._Node** DataViewCheckMapNodeParent(std.axb._Node* _Pnode)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node** DataViewCheckMapNodeParent(std.DataViewCheckMapTreeNod._Node* _Pnode)
 	{
-		return (std.axb._Node**)((nint)_Pnode + 4);
+		return (std.DataViewCheckMapTreeNod._Node**)((nint)_Pnode + 4);
 	}
 
-	internal static unsafe std.axb._Node** DataViewCheckMapNodeRight(std.axb._Node* _Pnode)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node** DataViewCheckMapNodeRight(std.DataViewCheckMapTreeNod._Node* _Pnode)
 	{
-		return (std.axb._Node**)((nint)_Pnode + 8);
+		return (std.DataViewCheckMapTreeNod._Node**)((nint)_Pnode + 8);
 	}
 
-	internal static unsafe std.awq* DataViewCheckMapNodeValue(std.axb._Node* _Pnode)
+	internal static unsafe std.DataViewCheckMapValue* DataViewCheckMapNodeValue(std.DataViewCheckMapTreeNod._Node* _Pnode)
 	{
-		return (std.awq*)((nint)_Pnode + 16);
+		return (std.DataViewCheckMapValue*)((nint)_Pnode + 16);
 	}
 
-	internal static unsafe std.axp* DataViewCheckMapTreeInit(std.axp* b, std.bp* _Parg, std.axc* _Al)
+	internal static unsafe std.DataViewCheckMapTreePtr* DataViewCheckMapTreeInit(std.DataViewCheckMapTreePtr* b, std.MaxCmdKeyLessComparer* _Parg, std.DataViewCheckMapAllocator* _Al)
 	{
-		std.bp d = *_Parg;
+		std.MaxCmdKeyLessComparer d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe MaxCmdKey* DataViewCheckMapValueKey(std.awq* _Val)
+	internal static unsafe MaxCmdKey* DataViewCheckMapValueKey(std.DataViewCheckMapValue* _Val)
 	{
 		return (MaxCmdKey*)_Val;
 	}
 
 	[System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe std.axc* DataViewCheckMapAllocatorInit(std.axc* b, std.axc* d)
+	internal static unsafe std.DataViewCheckMapAllocator* DataViewCheckMapAllocatorInit(std.DataViewCheckMapAllocator* b, std.DataViewCheckMapAllocator* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void DataViewCheckMapNodeAllocatorDeallocate(std.axr* b, std.axb._Node* _Ptr, uint __unnamed001)
+	internal static unsafe void DataViewCheckMapNodeAllocatorDeallocate(std.DataViewCheckMapNodeAllocator* b, std.DataViewCheckMapTreeNod._Node* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void DataViewCheckMapNodePtrAllocatorDestroy(std.axs* b, std.axb._Node** _Ptr)
+	internal static unsafe void DataViewCheckMapNodePtrAllocatorDestroy(std.DataViewCheckMapNodePtrAllocator* b, std.DataViewCheckMapTreeNod._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe std.awf.const_iterator* DataViewCmdMapConstIteratorInit(std.awf.const_iterator* b, std.awu._Node* _Pnode, std.awf* _Plist)
+	internal static unsafe std.DataViewCmdMap.const_iterator* DataViewCmdMapConstIteratorInit(std.DataViewCmdMap.const_iterator* b, std.DataViewCmdMapTreeNod._Node* _Pnode, std.DataViewCmdMap* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -658,7 +658,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awp* AwoPointerVectorConstIteratorInit(std.awp* b, awo** _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.AwoPointerVectorConstIterator* AwoPointerVectorConstIteratorInit(std.AwoPointerVectorConstIterator* b, awo** _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)b = 0;
 		if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)(nint)_Ptr || !((nuint)(nint)_Ptr <= (uint)(*(int*)((nint)_Pvector + 8))))
@@ -670,7 +670,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe std.awg.const_iterator* DataViewCheckMapConstIteratorInit(std.awg.const_iterator* b, std.axb._Node* _Pnode, std.awg* _Plist)
+	internal static unsafe std.DataViewCheckMap.const_iterator* DataViewCheckMapConstIteratorInit(std.DataViewCheckMap.const_iterator* b, std.DataViewCheckMapTreeNod._Node* _Pnode, std.DataViewCheckMap* _Plist)
 	{
 		*(int*)b = 0;
 		*(int*)((nint)b + 4) = (int)_Pnode;
@@ -682,65 +682,65 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe sbyte* DataViewCmdMapNodeIsNil(std.awu._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCmdMapNodeIsNil(std.DataViewCmdMapTreeNod._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 73);
 	}
 
-	internal static unsafe std.awu._Node** DataViewCmdMapRmost(std.awf* b)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node** DataViewCmdMapRmost(std.DataViewCmdMap* b)
 	{
-		return (std.awu._Node**)(*(int*)((nint)b + 4) + 8);
+		return (std.DataViewCmdMapTreeNod._Node**)(*(int*)((nint)b + 4) + 8);
 	}
 
-	internal static unsafe std.awu._Node** DataViewCmdMapRoot(std.awf* b)
+	internal static unsafe std.DataViewCmdMapTreeNod._Node** DataViewCmdMapRoot(std.DataViewCmdMap* b)
 	{
-		return (std.awu._Node**)(*(int*)((nint)b + 4) + 4);
+		return (std.DataViewCmdMapTreeNod._Node**)(*(int*)((nint)b + 4) + 4);
 	}
 
-	internal static unsafe std.axt* DataViewCmdMapTreeInit(std.axt* b, std.bp* _Parg, std.awv* _Al)
+	internal static unsafe std.DataViewCmdMapTreeVal* DataViewCmdMapTreeInit(std.DataViewCmdMapTreeVal* b, std.MaxCmdKeyLessComparer* _Parg, std.DataViewCmdMapAllocator* _Al)
 	{
-		std.bp d = *_Parg;
+		std.MaxCmdKeyLessComparer d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe sbyte* DataViewCheckMapNodeIsNil(std.axb._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCheckMapNodeIsNil(std.DataViewCheckMapTreeNod._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 81);
 	}
 
-	internal static unsafe std.axb._Node** DataViewCheckMapLmost(std.awg* b)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node** DataViewCheckMapLmost(std.DataViewCheckMap* b)
 	{
-		return (std.axb._Node**)*(int*)((nint)b + 4);
+		return (std.DataViewCheckMapTreeNod._Node**)*(int*)((nint)b + 4);
 	}
 
-	internal static unsafe std.axb._Node** DataViewCheckMapRmost(std.awg* b)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node** DataViewCheckMapRmost(std.DataViewCheckMap* b)
 	{
-		return (std.axb._Node**)(*(int*)((nint)b + 4) + 8);
+		return (std.DataViewCheckMapTreeNod._Node**)(*(int*)((nint)b + 4) + 8);
 	}
 
-	internal static unsafe std.axb._Node** DataViewCheckMapRoot(std.awg* b)
+	internal static unsafe std.DataViewCheckMapTreeNod._Node** DataViewCheckMapRoot(std.DataViewCheckMap* b)
 	{
-		return (std.axb._Node**)(*(int*)((nint)b + 4) + 4);
+		return (std.DataViewCheckMapTreeNod._Node**)(*(int*)((nint)b + 4) + 4);
 	}
 
-	internal static unsafe std.axu* DataViewCheckMapTreeInit(std.axu* b, std.bp* _Parg, std.axc* _Al)
+	internal static unsafe std.DataViewCheckMapTreeVal* DataViewCheckMapTreeInit(std.DataViewCheckMapTreeVal* b, std.MaxCmdKeyLessComparer* _Parg, std.DataViewCheckMapAllocator* _Al)
 	{
-		std.bp d = *_Parg;
+		std.MaxCmdKeyLessComparer d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe sbyte* DataViewCmdMapNodeColor(std.awu._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCmdMapNodeColor(std.DataViewCmdMapTreeNod._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 72);
 	}
 
-	internal static unsafe std.awu* DataViewCmdMapTreeInit(std.awu* b, std.bp* _Parg, std.awv* _Al)
+	internal static unsafe std.DataViewCmdMapTreeNod* DataViewCmdMapTreeInit(std.DataViewCmdMapTreeNod* b, std.MaxCmdKeyLessComparer* _Parg, std.DataViewCmdMapAllocator* _Al)
 	{
-		std.bp d = *_Parg;
+		std.MaxCmdKeyLessComparer d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe void DataViewCmdMapNodePtrAllocatorConstruct(std.axo* b, std.awu._Node** _Ptr, std.awu._Node** _Val)
+	internal static unsafe void DataViewCmdMapNodePtrAllocatorConstruct(std.DataViewCmdMapNodePtrAllocator* b, std.DataViewCmdMapTreeNod._Node** _Ptr, std.DataViewCmdMapTreeNod._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -748,20 +748,20 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe sbyte* DataViewCheckMapNodeColor(std.axb._Node* _Pnode)
+	internal static unsafe sbyte* DataViewCheckMapNodeColor(std.DataViewCheckMapTreeNod._Node* _Pnode)
 	{
 		return (sbyte*)((nint)_Pnode + 80);
 	}
 
-	internal static unsafe void DataViewCheckMapErase(std.awg* b, std.axb._Node* _Rootnode)
+	internal static unsafe void DataViewCheckMapErase(std.DataViewCheckMap* b, std.DataViewCheckMapTreeNod._Node* _Rootnode)
 	{
-		std.axb._Node* d = _Rootnode;
+		std.DataViewCheckMapTreeNod._Node* d = _Rootnode;
 		if (*(sbyte*)((nint)_Rootnode + 81) == 0)
 		{
 			do
 			{
-				DataViewCheckMapErase(b, (std.axb._Node*)*(int*)((nint)d + 8));
-				d = (std.axb._Node*)*(int*)d;
+				DataViewCheckMapErase(b, (std.DataViewCheckMapTreeNod._Node*)*(int*)((nint)d + 8));
+				d = (std.DataViewCheckMapTreeNod._Node*)*(int*)d;
 				delete((void*)_Rootnode);
 				_Rootnode = d;
 			}
@@ -769,17 +769,17 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.axb* DataViewCheckMapTreeInit(std.axb* b, std.bp* _Parg, std.axc* _Al)
+	internal static unsafe std.DataViewCheckMapTreeNod* DataViewCheckMapTreeInit(std.DataViewCheckMapTreeNod* b, std.MaxCmdKeyLessComparer* _Parg, std.DataViewCheckMapAllocator* _Al)
 	{
-		std.bp d = *_Parg;
+		std.MaxCmdKeyLessComparer d = *_Parg;
 		return b;
 	}
 
-	internal static unsafe void DataViewCheckMapNodeAllocatorDestroy(std.axr* b, std.axb._Node* _Ptr)
+	internal static unsafe void DataViewCheckMapNodeAllocatorDestroy(std.DataViewCheckMapNodeAllocator* b, std.DataViewCheckMapTreeNod._Node* _Ptr)
 	{
 	}
 
-	internal static unsafe void DataViewCheckMapNodePtrAllocatorConstruct(std.axs* b, std.axb._Node** _Ptr, std.axb._Node** _Val)
+	internal static unsafe void DataViewCheckMapNodePtrAllocatorConstruct(std.DataViewCheckMapNodePtrAllocator* b, std.DataViewCheckMapTreeNod._Node** _Ptr, std.DataViewCheckMapTreeNod._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -787,29 +787,29 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.awf.iterator* DataViewCmdMapIteratorPreIncrement(std.awf.iterator* b)
+	internal static unsafe std.DataViewCmdMap.iterator* DataViewCmdMapIteratorPreIncrement(std.DataViewCmdMap.iterator* b)
 	{
-		DataViewCmdMapIteratorInc((std.awf.const_iterator*)b);
+		DataViewCmdMapIteratorInc((std.DataViewCmdMap.const_iterator*)b);
 		return b;
 	}
 
-	internal static unsafe std.awg.iterator* DataViewCheckMapIteratorPreIncrement(std.awg.iterator* b)
+	internal static unsafe std.DataViewCheckMap.iterator* DataViewCheckMapIteratorPreIncrement(std.DataViewCheckMap.iterator* b)
 	{
-		DataViewCheckMapIteratorInc((std.awg.const_iterator*)b);
+		DataViewCheckMapIteratorInc((std.DataViewCheckMap.const_iterator*)b);
 		return b;
 	}
 
-	internal static unsafe std.axm* DataViewCmdMapTraitsInit(std.axm* b, std.bp _Parg)
-	{
-		return b;
-	}
-
-	internal static unsafe std.axq* DataViewCheckMapTraitsInit(std.axq* b, std.bp _Parg)
+	internal static unsafe std.DataViewCmdMapTraits* DataViewCmdMapTraitsInit(std.DataViewCmdMapTraits* b, std.MaxCmdKeyLessComparer _Parg)
 	{
 		return b;
 	}
 
-	internal static unsafe std.awg.const_iterator* DataViewCheckMapConstIteratorPreIncrement(std.awg.const_iterator* b)
+	internal static unsafe std.DataViewCheckMapTraits* DataViewCheckMapTraitsInit(std.DataViewCheckMapTraits* b, std.MaxCmdKeyLessComparer _Parg)
+	{
+		return b;
+	}
+
+	internal static unsafe std.DataViewCheckMap.const_iterator* DataViewCheckMapConstIteratorPreIncrement(std.DataViewCheckMap.const_iterator* b)
 	{
 		DataViewCheckMapIteratorInc(b);
 		return b;
@@ -850,7 +850,7 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView DataViewGetControl(Microsoft.VisualC.MFC.awj* b)
+	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView DataViewGetControl(Microsoft.VisualC.MFC.DataViewControl* b)
 	{
 		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 80);
 		System.Windows.Forms.Control? e = null;
@@ -861,7 +861,7 @@ internal partial class Module1
 		return (NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e;
 	}
 
-	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView DataViewControlOperatorArrow(Microsoft.VisualC.MFC.awj* b)
+	internal static unsafe NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView DataViewControlOperatorArrow(Microsoft.VisualC.MFC.DataViewControl* b)
 	{
 		Microsoft.VisualC.MFC.CWinFormsControlSite* d = (Microsoft.VisualC.MFC.CWinFormsControlSite*)*(int*)((nint)b + 80);
 		System.Windows.Forms.Control? e = null;
@@ -872,61 +872,61 @@ internal partial class Module1
 		return (NationalInstruments.SignalExpress.Plugins.Viewers.UI.DataView)e;
 	}
 
-	internal static unsafe axv* ChooseDataDropTargetPtrInit(axv* b)
+	internal static unsafe ChooseDataDropTargetPtr* ChooseDataDropTargetPtrInit(ChooseDataDropTargetPtr* b)
 	{
 		*(int*)b = 0;
 		return b;
 	}
 
-	internal static unsafe CmxwChooseDataDropTarget* ChooseDataDropTargetPtrGet(axv* b)
+	internal static unsafe CmxwChooseDataDropTarget* ChooseDataDropTargetPtrGet(ChooseDataDropTargetPtr* b)
 	{
 		return (CmxwChooseDataDropTarget*)*(int*)b;
 	}
 
-	internal static unsafe CmxwChooseDataDropTarget* ChooseDataDropTargetPtrDereference(axv* b)
+	internal static unsafe CmxwChooseDataDropTarget* ChooseDataDropTargetPtrDereference(ChooseDataDropTargetPtr* b)
 	{
 		return (CmxwChooseDataDropTarget*)*(int*)b;
 	}
 
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-	internal static unsafe bool EData7PtrIsNull(axw* b)
+	internal static unsafe bool EData7PtrIsNull(EData7Ptr* b)
 	{
 		return (byte)((*(int*)b == 0) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe ImxwEData7* EData7PtrGet(axw* b)
+	internal static unsafe ImxwEData7* EData7PtrGet(EData7Ptr* b)
 	{
 		return (ImxwEData7*)*(int*)b;
 	}
 
-	internal static unsafe void DestroyRange(awo** _First, awo** _Last, std.aws* _Al)
+	internal static unsafe void DestroyRange(awo** _First, awo** _Last, std.AwoPointerAllocator* _Al)
 	{
 	}
 
-	internal static unsafe void DataViewCmdMapNodePtrDestroy(std.awu._Node** _Ptr)
+	internal static unsafe void DataViewCmdMapNodePtrDestroy(std.DataViewCmdMapTreeNod._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe void DataViewCheckMapNodePtrDestroy(std.axb._Node** _Ptr)
+	internal static unsafe void DataViewCheckMapNodePtrDestroy(std.DataViewCheckMapTreeNod._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe std.axo* DataViewCmdMapNodePtrAllocatorInit(std.axo* b, std.awv* d)
-	{
-		return b;
-	}
-
-	internal static unsafe std.axs* DataViewCheckMapNodePtrAllocatorInit(std.axs* b, std.axc* d)
+	internal static unsafe std.DataViewCmdMapNodePtrAllocator* DataViewCmdMapNodePtrAllocatorInit(std.DataViewCmdMapNodePtrAllocator* b, std.DataViewCmdMapAllocator* d)
 	{
 		return b;
 	}
 
-	internal static unsafe std.axn* DataViewCmdMapNodeAllocatorInit(std.axn* b, std.awv* d)
+	internal static unsafe std.DataViewCheckMapNodePtrAllocator* DataViewCheckMapNodePtrAllocatorInit(std.DataViewCheckMapNodePtrAllocator* b, std.DataViewCheckMapAllocator* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void StoreNode(std.awu._Node** _Ptr, std.awu._Node** _Val)
+	internal static unsafe std.DataViewCmdMapNodeAllocator* DataViewCmdMapNodeAllocatorInit(std.DataViewCmdMapNodeAllocator* b, std.DataViewCmdMapAllocator* d)
+	{
+		return b;
+	}
+
+	internal static unsafe void StoreNode(std.DataViewCmdMapTreeNod._Node** _Ptr, std.DataViewCmdMapTreeNod._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -934,16 +934,16 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.axr* DataViewCheckMapNodeAllocatorInit(std.axr* b, std.axc* d)
+	internal static unsafe std.DataViewCheckMapNodeAllocator* DataViewCheckMapNodeAllocatorInit(std.DataViewCheckMapNodeAllocator* b, std.DataViewCheckMapAllocator* d)
 	{
 		return b;
 	}
 
-	internal static unsafe void DataViewCheckMapNodeDestroy(std.axb._Node* _Ptr)
+	internal static unsafe void DataViewCheckMapNodeDestroy(std.DataViewCheckMapTreeNod._Node* _Ptr)
 	{
 	}
 
-	internal static unsafe void StoreNode(std.axb._Node** _Ptr, std.axb._Node** _Val)
+	internal static unsafe void StoreNode(std.DataViewCheckMapTreeNod._Node** _Ptr, std.DataViewCheckMapTreeNod._Node** _Val)
 	{
 		if (_Ptr != null)
 		{
@@ -967,7 +967,7 @@ internal partial class Module1
 		return e;
 	}
 
-	internal static unsafe void DestroyRange(awo** _First, awo** _Last, std.aws* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+	internal static unsafe void DestroyRange(awo** _First, awo** _Last, std.AwoPointerAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 
@@ -977,7 +977,7 @@ internal partial class Module1
 		return (byte)((!CdEquals(b, *(int*)other)) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe awo** Unwrap(std.awe* _It)
+	internal static unsafe awo** Unwrap(std.AwoPointerVectorIterator* _It)
 	{
 		return (awo**)*(int*)((nint)_It + 4);
 	}
@@ -988,7 +988,7 @@ internal partial class Module1
 		return d;
 	}
 
-	internal static unsafe awo** UninitMove(awo** _First, awo** _Last, awo** _Dest, std.aws* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal static unsafe awo** UninitMove(awo** _First, awo** _Last, awo** _Dest, std.AwoPointerAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int b;
 		uint d = (uint)(int)((nint)_Last - (nint)_First >> 2);
@@ -1001,12 +1001,12 @@ internal partial class Module1
 		return (awo**)e;
 	}
 
-	internal static unsafe awo** Unwrap(std.awe* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
+	internal static unsafe awo** Unwrap(std.AwoPointerVectorIterator* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
 	{
 		return (awo**)*(int*)((nint)_It + 4);
 	}
 
-	internal static unsafe awo** UninitCopy(awo** _First, awo** _Last, awo** _Dest, std.aws* _Al)
+	internal static unsafe awo** UninitCopy(awo** _First, awo** _Last, awo** _Dest, std.AwoPointerAllocator* _Al)
 	{
 		int b;
 		uint d = (uint)(int)((nint)_Last - (nint)_First >> 2);
@@ -1019,7 +1019,7 @@ internal partial class Module1
 		return (awo**)e;
 	}
 
-	internal static unsafe awo** AwoPointerVectorIteratorBase(std.awe* b)
+	internal static unsafe awo** AwoPointerVectorIteratorBase(std.AwoPointerVectorIterator* b)
 	{
 		return (awo**)*(int*)((nint)b + 4);
 	}
@@ -1029,7 +1029,7 @@ internal partial class Module1
 		return (awo**)*(int*)_It;
 	}
 
-	internal static unsafe awo** UninitCopy(awo** _First, awo** _Last, awo** _Dest, std.aws* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
+	internal static unsafe awo** UninitCopy(awo** _First, awo** _Last, awo** _Dest, std.AwoPointerAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
 		int b;
 		uint d = (uint)(int)((nint)_Last - (nint)_First >> 2);
@@ -1047,7 +1047,7 @@ internal partial class Module1
 		return (awo**)*(int*)_It;
 	}
 
-	internal static unsafe uint CdVectorSize(std.agp* b)
+	internal static unsafe uint CdVectorSize(std.CdVector* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -1062,7 +1062,7 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe uint CdVectorCapacity(std.agp* b)
+	internal static unsafe uint CdVectorCapacity(std.CdVector* b)
 	{
 		uint d = (uint)(*(int*)((nint)b + 4));
 		int e;
@@ -1077,7 +1077,7 @@ internal partial class Module1
 		return (uint)e;
 	}
 
-	internal static unsafe int CdVectorIteratorDifference(std.ae* b, std.aip* _Right)
+	internal static unsafe int CdVectorIteratorDifference(std.CdVectorIterator* b, std.CdVectorConstIterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -1087,7 +1087,7 @@ internal partial class Module1
 		return *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
 	}
 
-	internal static unsafe int CdVectorIteratorDifference(std.aip* b, std.aip* _Right)
+	internal static unsafe int CdVectorIteratorDifference(std.CdVectorConstIterator* b, std.CdVectorConstIterator* _Right)
 	{
 		uint d = (uint)(*(int*)b);
 		if (d == 0u || (int)d != *(int*)_Right)
@@ -1097,17 +1097,17 @@ internal partial class Module1
 		return *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
 	}
 
-	internal static unsafe uint CdVectorMaxSize(std.agp* b)
+	internal static unsafe uint CdVectorMaxSize(std.CdVector* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe uint CdAllocatorMaxSize(std.il* b)
+	internal static unsafe uint CdAllocatorMaxSize(std.CdVectorAllocator* b)
 	{
 		return 1073741823u;
 	}
 
-	internal static unsafe void CdAllocatorDeallocate(std.il* b, cd* _Ptr, uint __unnamed001)
+	internal static unsafe void CdAllocatorDeallocate(std.CdVectorAllocator* b, cd* _Ptr, uint __unnamed001)
 	{
 		delete((void*)_Ptr);
 	}
@@ -1126,7 +1126,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void CdVectorDestroy(std.agp* b)
+	internal static unsafe void CdVectorDestroy(std.CdVector* b)
 	{
 		CdVectorTidy(b);
 	}

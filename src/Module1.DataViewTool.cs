@@ -112,7 +112,7 @@ internal partial class Module1
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static unsafe awo** AwoPointerAllocatorAllocate(std.aws* b, uint _Count)
+	internal static unsafe awo** AwoPointerAllocatorAllocate(std.AwoPointerAllocator* b, uint _Count)
 	{
 		if (1073741823u < _Count)
 		{
@@ -121,12 +121,12 @@ internal partial class Module1
 		return (awo**)@new(_Count * 4);
 	}
 
-	internal static unsafe void DataViewCmdMapIteratorInc(std.awf.const_iterator* b)
+	internal static unsafe void DataViewCmdMapIteratorInc(std.DataViewCmdMap.const_iterator* b)
 	{
 		TreeIteratorInc((byte*)b, 73);
 	}
 
-	internal static unsafe void DataViewCheckMapIteratorInc(std.awg.const_iterator* b)
+	internal static unsafe void DataViewCheckMapIteratorInc(std.DataViewCheckMap.const_iterator* b)
 	{
 		TreeIteratorInc((byte*)b, 81);
 	}
@@ -141,12 +141,12 @@ internal partial class Module1
 		return *(int*)b == _Right;
 	}
 
-	internal static unsafe void CdVectorTidy(std.agp* b)
+	internal static unsafe void CdVectorTidy(std.CdVector* b)
 	{
 		int first = *(int*)((nint)b + 4);
 		if (first != 0)
 		{
-			CdAllocatorDeallocate((std.il*)b, (cd*)first, CdVectorCapacity(b));
+			CdAllocatorDeallocate((std.CdVectorAllocator*)b, (cd*)first, CdVectorCapacity(b));
 		}
 		*(int*)((nint)b + 4) = 0;
 		*(int*)((nint)b + 8) = 0;

@@ -18,7 +18,7 @@
 
         internal static unsafe int CreateToolViews(CmxwBaseEventViewer* viewer, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
         {
-            bfg* views = EventViewerToolViewsCreateInstance(outer, toolViews);
+            CmxwEventViewerToolViews* views = EventViewerToolViewsCreateInstance(outer, toolViews);
             CmxwBaseEventViewer* tool = (CmxwBaseEventViewer*)((byte*)viewer - 4);
             ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
             *(CmxwBaseEventViewer**)((byte*)views + ToolViewsToolOffset) = tool;
@@ -81,13 +81,13 @@
             return 1;
         }
 
-        internal static unsafe void InitializeToolViews(bfg* views, CmxwBaseEventViewer* tool, ImxwToolViewsContainer* container)
+        internal static unsafe void InitializeToolViews(CmxwEventViewerToolViews* views, CmxwBaseEventViewer* tool, ImxwToolViewsContainer* container)
         {
             ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
             *(CmxwBaseEventViewer**)((byte*)views + ToolViewsToolOffset) = tool;
         }
 
-        internal static unsafe void ResetToolViews(bfg* views)
+        internal static unsafe void ResetToolViews(CmxwEventViewerToolViews* views)
         {
             *(int*)((byte*)views + ToolViewsSecondResetOffset) = 0;
             *(int*)((byte*)views + ToolViewsFirstResetOffset) = 0;
@@ -131,7 +131,7 @@
 
         internal static unsafe void OnDestroy(CmxwEventView* view)
         {
-            msclr.delegate_map.@internal.bfe* delegateMap = (msclr.delegate_map.@internal.bfe*)((byte*)view + EventViewDelegateMapOffset);
+            msclr.delegate_map.@internal.EventViewDelegateProxyFactory* delegateMap = (msclr.delegate_map.@internal.EventViewDelegateProxyFactory*)((byte*)view + EventViewDelegateMapOffset);
             ((EventViewer)GetViewControl(view)).GoToItemSource -= new EventItem.GoToEventSourceHandler(GetDelegateProxy(delegateMap, view).OnGoToItem);
             ((EventViewer)GetViewControl(view)).ViewCleared -= new EventHandler(GetDelegateProxy(delegateMap, view).OnViewCleared);
             ((EventViewer)GetViewControl(view)).ItemDoubleClicked -= new EventHandler(GetDelegateProxy(delegateMap, view).OnItemDoubleClicked);
@@ -247,7 +247,7 @@
             }
         }
 
-        internal static unsafe CmxwEventView.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.bfe* delegateMap, CmxwEventView* nativeTarget)
+        internal static unsafe CmxwEventView.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.EventViewDelegateProxyFactory* delegateMap, CmxwEventView* nativeTarget)
         {
             GCHandle handle = GCHandle.FromIntPtr(*(IntPtr*)((byte*)delegateMap + 4));
             if (handle.Target == null)

@@ -10,9 +10,9 @@ internal partial class Module1
     private const int EventToolViewsSize = 132;
     private const int EventViewSize = 244;
 
-    internal static unsafe bfg* EventViewerToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
+    internal static unsafe CmxwEventViewerToolViews* EventViewerToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
     {
-        bfg* views = (bfg*)@new(EventToolViewsSize);
+        CmxwEventViewerToolViews* views = (CmxwEventViewerToolViews*)@new(EventToolViewsSize);
         *toolViews = (IUnknown*)views;
         return views;
     }
@@ -47,7 +47,7 @@ internal partial class Module1
         CmxwEventView* view = (CmxwEventView*)@new(EventViewSize);
         *(int*)((byte*)view + 32) = hwnd;
         *(int*)((byte*)view + EventViewOwnerOffset) = owner;
-        msclr.delegate_map.@internal.bfe* delegateMap = (msclr.delegate_map.@internal.bfe*)((byte*)view + EventViewDelegateMapOffset);
+        msclr.delegate_map.@internal.EventViewDelegateProxyFactory* delegateMap = (msclr.delegate_map.@internal.EventViewDelegateProxyFactory*)((byte*)view + EventViewDelegateMapOffset);
         *(int*)((byte*)delegateMap + 4) = (int)GCHandle.ToIntPtr(GCHandle.Alloc(null));
         EventViewer control = new EventViewer();
         Control.FromHandle((IntPtr)hwnd).Controls.Add(control);

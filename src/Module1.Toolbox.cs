@@ -8,23 +8,23 @@ using MFC = Microsoft.VisualC.MFC;
 
 internal partial class Module1
 {
-  internal static unsafe std.bcj* PropertiesCmdMapTraitsInit(std.bcj* self, std.bp _Parg)
+  internal static unsafe std.PropertiesCmdMapTraits* PropertiesCmdMapTraitsInit(std.PropertiesCmdMapTraits* self, std.MaxCmdKeyLessComparer _Parg)
   {
     return self;
   }
 
-  internal static unsafe std.bcn* PropertiesCheckMapTraitsInit(std.bcn* self, std.bp _Parg)
+  internal static unsafe std.PropertiesCheckMapTraits* PropertiesCheckMapTraitsInit(std.PropertiesCheckMapTraits* self, std.MaxCmdKeyLessComparer _Parg)
   {
     return self;
   }
 
-  internal static unsafe std.bbd.const_iterator* PropertiesCheckMapConstIteratorInc(std.bbd.const_iterator* self)
+  internal static unsafe std.PropertiesCheckMap.const_iterator* PropertiesCheckMapConstIteratorInc(std.PropertiesCheckMap.const_iterator* self)
   {
     PropertiesCheckMapIteratorInc(self);
     return self;
   }
 
-  internal static unsafe PropertyView PropertiesViewGetControl(MFC.bbg* self)
+  internal static unsafe PropertyView PropertiesViewGetControl(MFC.PropertyViewControl* self)
   {
     MFC.CWinFormsControlSite* site = (MFC.CWinFormsControlSite*)*(int*)((nint)self + 80);
     Control control = null;
@@ -35,34 +35,34 @@ internal partial class Module1
     return (PropertyView)control;
   }
 
-  internal static unsafe void DestroyRange(bbl** _First, bbl** _Last, std.bbp* _Al)
+  internal static unsafe void DestroyRange(PropertiesPointerVectorPointee** _First, PropertiesPointerVectorPointee** _Last, std.PropertiesPointerAllocator* _Al)
   {
   }
 
-  internal static unsafe void PropertiesCmdMapNodePtrDestroy(std.bbr._Node** _Ptr)
+  internal static unsafe void PropertiesCmdMapNodePtrDestroy(std.PropertiesCommandMapTreeNod._Node** _Ptr)
   {
   }
 
-  internal static unsafe void PropertiesCheckMapNodePtrDestroy(std.bby._Node** _Ptr)
+  internal static unsafe void PropertiesCheckMapNodePtrDestroy(std.PropertiesCheckMapTreeNod._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.bcl* PropertiesCmdMapNodePtrAllocatorInit(std.bcl* self, std.bbs* other)
-  {
-    return self;
-  }
-
-  internal static unsafe std.bcp* PropertiesCheckMapNodePtrAllocatorInit(std.bcp* self, std.bbz* other)
+  internal static unsafe std.PropertiesCommandMapNodePtrAllocator* PropertiesCmdMapNodePtrAllocatorInit(std.PropertiesCommandMapNodePtrAllocator* self, std.PropertiesCommandMapValueAllocator* other)
   {
     return self;
   }
 
-  internal static unsafe std.bck* PropertiesCmdMapNodeAllocatorInit(std.bck* self, std.bbs* other)
+  internal static unsafe std.PropertiesCheckMapNodePtrAllocator* PropertiesCheckMapNodePtrAllocatorInit(std.PropertiesCheckMapNodePtrAllocator* self, std.PropertiesCheckMapValueAllocator* other)
   {
     return self;
   }
 
-  internal static unsafe void StoreNode(std.bbr._Node** _Ptr, std.bbr._Node** _Val)
+  internal static unsafe std.PropertiesCommandMapNodeAllocator* PropertiesCmdMapNodeAllocatorInit(std.PropertiesCommandMapNodeAllocator* self, std.PropertiesCommandMapValueAllocator* other)
+  {
+    return self;
+  }
+
+  internal static unsafe void StoreNode(std.PropertiesCommandMapTreeNod._Node** _Ptr, std.PropertiesCommandMapTreeNod._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -70,16 +70,16 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe std.bco* PropertiesCheckMapNodeAllocatorInit(std.bco* self, std.bbz* other)
+  internal static unsafe std.PropertiesCheckMapNodeAllocator* PropertiesCheckMapNodeAllocatorInit(std.PropertiesCheckMapNodeAllocator* self, std.PropertiesCheckMapValueAllocator* other)
   {
     return self;
   }
 
-  internal static unsafe void PropertiesCheckMapNodeDestroy(std.bby._Node* _Ptr)
+  internal static unsafe void PropertiesCheckMapNodeDestroy(std.PropertiesCheckMapTreeNod._Node* _Ptr)
   {
   }
 
-  internal static unsafe void StoreNode(std.bby._Node** _Ptr, std.bby._Node** _Val)
+  internal static unsafe void StoreNode(std.PropertiesCheckMapTreeNod._Node** _Ptr, std.PropertiesCheckMapTreeNod._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -87,7 +87,7 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe PropertyView PropertiesViewControlOperator(MFC.bbg* self)
+  internal static unsafe PropertyView PropertiesViewControlOperator(MFC.PropertyViewControl* self)
   {
     MFC.CWinFormsControlSite* site = (MFC.CWinFormsControlSite*)*(int*)((nint)self + 80);
     Control control = null;
@@ -98,26 +98,26 @@ internal partial class Module1
     return (PropertyView)control;
   }
 
-  internal static unsafe std._Scalar_ptr_iterator_tag PointerCategory(bbl*** self, bbl*** other)
+  internal static unsafe std._Scalar_ptr_iterator_tag PointerCategory(PropertiesPointerVectorPointee*** self, PropertiesPointerVectorPointee*** other)
   {
     return default(std._Scalar_ptr_iterator_tag);
   }
 
-  internal static unsafe void DestroyRange(bbl** _First, bbl** _Last, std.bbp* _Al, std._Scalar_ptr_iterator_tag tag)
+  internal static unsafe void DestroyRange(PropertiesPointerVectorPointee** _First, PropertiesPointerVectorPointee** _Last, std.PropertiesPointerAllocator* _Al, std._Scalar_ptr_iterator_tag tag)
   {
   }
 
-  internal static unsafe bbl** Unwrap(std.bbb* _It)
+  internal static unsafe PropertiesPointerVectorPointee** Unwrap(std.PropertiesPointerVectorIterator* _It)
   {
-    return (bbl**)*(int*)((nint)_It + 4);
+    return (PropertiesPointerVectorPointee**)*(int*)((nint)_It + 4);
   }
 
-  internal static unsafe std._Undefined_move_tag MoveCategory(bbl*** self)
+  internal static unsafe std._Undefined_move_tag MoveCategory(PropertiesPointerVectorPointee*** self)
   {
     return default(std._Undefined_move_tag);
   }
 
-  internal static unsafe bbl** UninitMove(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+  internal static unsafe PropertiesPointerVectorPointee** UninitMove(PropertiesPointerVectorPointee** _First, PropertiesPointerVectorPointee** _Last, PropertiesPointerVectorPointee** _Dest, std.PropertiesPointerAllocator* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
   {
     uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
     int byteCount = (int)count * 4;
@@ -126,37 +126,15 @@ internal partial class Module1
     {
       memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
     }
-    return (bbl**)end;
+    return (PropertiesPointerVectorPointee**)end;
   }
 
-  internal static unsafe bbl** Unwrap(std.bbb* _It, std._Different_checked_iterator_base_type_tag tag)
+  internal static unsafe PropertiesPointerVectorPointee** Unwrap(std.PropertiesPointerVectorIterator* _It, std._Different_checked_iterator_base_type_tag tag)
   {
-    return (bbl**)*(int*)((nint)_It + 4);
+    return (PropertiesPointerVectorPointee**)*(int*)((nint)_It + 4);
   }
 
-  internal static unsafe bbl** UninitCopy(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* _Al)
-  {
-    uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
-    int byteCount = (int)count * 4;
-    nint end = byteCount + (nint)_Dest;
-    if (count > 0u)
-    {
-      memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
-    }
-    return (bbl**)end;
-  }
-
-  internal static unsafe bbl** PropertiesPtrVectorIteratorPointer(std.bbb* self)
-  {
-    return (bbl**)*(int*)((nint)self + 4);
-  }
-
-  internal static unsafe bbl** Unwrap(bbl*** _It)
-  {
-    return (bbl**)*(int*)_It;
-  }
-
-  internal static unsafe bbl** UninitCopy(bbl** _First, bbl** _Last, bbl** _Dest, std.bbp* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
+  internal static unsafe PropertiesPointerVectorPointee** UninitCopy(PropertiesPointerVectorPointee** _First, PropertiesPointerVectorPointee** _Last, PropertiesPointerVectorPointee** _Dest, std.PropertiesPointerAllocator* _Al)
   {
     uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
     int byteCount = (int)count * 4;
@@ -165,12 +143,34 @@ internal partial class Module1
     {
       memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
     }
-    return (bbl**)end;
+    return (PropertiesPointerVectorPointee**)end;
   }
 
-  internal static unsafe bbl** Unwrap(bbl*** _It, std._Unchanged_checked_iterator_base_type_tag tag)
+  internal static unsafe PropertiesPointerVectorPointee** PropertiesPtrVectorIteratorPointer(std.PropertiesPointerVectorIterator* self)
   {
-    return (bbl**)*(int*)_It;
+    return (PropertiesPointerVectorPointee**)*(int*)((nint)self + 4);
+  }
+
+  internal static unsafe PropertiesPointerVectorPointee** Unwrap(PropertiesPointerVectorPointee*** _It)
+  {
+    return (PropertiesPointerVectorPointee**)*(int*)_It;
+  }
+
+  internal static unsafe PropertiesPointerVectorPointee** UninitCopy(PropertiesPointerVectorPointee** _First, PropertiesPointerVectorPointee** _Last, PropertiesPointerVectorPointee** _Dest, std.PropertiesPointerAllocator* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
+  {
+    uint count = (uint)(int)((nint)_Last - (nint)_First >> 2);
+    int byteCount = (int)count * 4;
+    nint end = byteCount + (nint)_Dest;
+    if (count > 0u)
+    {
+      memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
+    }
+    return (PropertiesPointerVectorPointee**)end;
+  }
+
+  internal static unsafe PropertiesPointerVectorPointee** Unwrap(PropertiesPointerVectorPointee*** _It, std._Unchanged_checked_iterator_base_type_tag tag)
+  {
+    return (PropertiesPointerVectorPointee**)*(int*)_It;
   }
 
   internal static unsafe int ToolboxToolInit(CmxwToolboxTool* self)
@@ -199,7 +199,7 @@ internal partial class Module1
 
   internal static unsafe int ToolboxToolCreateToolViews(CmxwToolboxTool* self, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
   {
-    bdb* views = CreateToolboxToolViews(outer, toolViews);
+    CmxwToolboxToolViews* views = CreateToolboxToolViews(outer, toolViews);
     CmxwToolboxTool* tool = (CmxwToolboxTool*)((nint)self - 4);
     ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
     *(int*)((nint)views + 124) = (int)tool;
@@ -221,13 +221,13 @@ internal partial class Module1
     return 1;
   }
 
-  internal static unsafe void ToolboxToolViewsInit(bdb* self, CmxwToolboxTool* tool, ImxwToolViewsContainer* container)
+  internal static unsafe void ToolboxToolViewsInit(CmxwToolboxToolViews* self, CmxwToolboxTool* tool, ImxwToolViewsContainer* container)
   {
     ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
     *(int*)((nint)self + 124) = (int)tool;
   }
 
-  internal static unsafe void ToolboxToolViewsConstruct(bdb* self)
+  internal static unsafe void ToolboxToolViewsConstruct(CmxwToolboxToolViews* self)
   {
     *(int*)((nint)self + 128) = 0;
     *(int*)((nint)self + 104) = 0;
@@ -261,7 +261,7 @@ internal partial class Module1
   internal static unsafe AFX_MSGMAP* ToolboxViewGetMessageMap(CmxwToolboxToolView* self) =>
     ToolboxViewGetThisMessageMap();
 
-  internal static unsafe void ToolboxViewControlDestroy(MFC.bdl* self)
+  internal static unsafe void ToolboxViewControlDestroy(MFC.ToolboxControl* self)
   {
     WndDestructor((CWnd*)self);
   }
@@ -297,12 +297,12 @@ internal partial class Module1
       {
         control = ControlSiteGetControl(site);
       }
-      ((Toolbox)control).ActivateMe -= new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.bcz*)((nint)self + 108), self).OnActivateMe);
+      ((Toolbox)control).ActivateMe -= new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.ToolboxViewDelegateProxyFactory*)((nint)self + 108), self).OnActivateMe);
     }
     WndOnDestroy((CWnd*)self);
   }
 
-  internal static unsafe CmxwToolboxToolView.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.bcz* map, CmxwToolboxToolView* pNativeTarget)
+  internal static unsafe CmxwToolboxToolView.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.ToolboxViewDelegateProxyFactory* map, CmxwToolboxToolView* pNativeTarget)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)((nint)map + 4));
     if (handle.Target == null)
@@ -314,7 +314,7 @@ internal partial class Module1
     return (CmxwToolboxToolView.delegate_proxy_type)((GCHandle)new IntPtr(*(int*)((nint)map + 4))).Target;
   }
 
-  internal static unsafe bdm* ToolboxVectorObjectInit(bdm* self)
+  internal static unsafe ToolboxVectorObject* ToolboxVectorObjectInit(ToolboxVectorObject* self)
   {
     *(int*)((nint)self + 4) = 0;
     *(int*)((nint)self + 8) = 0;
@@ -322,9 +322,9 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdg* ToolboxPtrVectorBegin(std.bdn* self, std.bdg* result)
+  internal static unsafe std.ToolboxPtrVectorIterator* ToolboxPtrVectorBegin(std.ToolboxPtrVector* self, std.ToolboxPtrVectorIterator* result)
   {
-    bdq** first = (bdq**)*(int*)((nint)self + 4);
+    ToolboxPtrVectorItem** first = (ToolboxPtrVectorItem**)*(int*)((nint)self + 4);
     *(int*)result = 0;
     if (!((nuint)first <= (uint)*(int*)((nint)self + 8)))
     {
@@ -335,9 +335,9 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bdg* ToolboxPtrVectorEnd(std.bdn* self, std.bdg* result)
+  internal static unsafe std.ToolboxPtrVectorIterator* ToolboxPtrVectorEnd(std.ToolboxPtrVector* self, std.ToolboxPtrVectorIterator* result)
   {
-    bdq** last = (bdq**)*(int*)((nint)self + 8);
+    ToolboxPtrVectorItem** last = (ToolboxPtrVectorItem**)*(int*)((nint)self + 8);
     *(int*)result = 0;
     if (!((uint)*(int*)((nint)self + 4) <= (nuint)last))
     {
@@ -348,28 +348,28 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bdh.iterator* ToolboxCmdMapEnd(std.bdh* self, std.bdh.iterator* result)
+  internal static unsafe std.ToolboxCmdMap.iterator* ToolboxCmdMapEnd(std.ToolboxCmdMap* self, std.ToolboxCmdMap.iterator* result)
   {
     *(int*)((nint)result + 4) = *(int*)((nint)self + 4);
     *(int*)result = (int)self;
     return result;
   }
 
-  internal static unsafe std.bdi.iterator* ToolboxCheckMapEnd(std.bdi* self, std.bdi.iterator* result)
+  internal static unsafe std.ToolboxCheckMap.iterator* ToolboxCheckMapEnd(std.ToolboxCheckMap* self, std.ToolboxCheckMap.iterator* result)
   {
     *(int*)((nint)result + 4) = *(int*)((nint)self + 4);
     *(int*)result = (int)self;
     return result;
   }
 
-  internal static unsafe std.bdh.iterator* ToolboxCmdMapIteratorInit(std.bdh.iterator* self)
+  internal static unsafe std.ToolboxCmdMap.iterator* ToolboxCmdMapIteratorInit(std.ToolboxCmdMap.iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
     return self;
   }
 
-  internal static unsafe std.bdh.const_iterator* ToolboxCmdMapConstIteratorInit(std.bdh.const_iterator* self)
+  internal static unsafe std.ToolboxCmdMap.const_iterator* ToolboxCmdMapConstIteratorInit(std.ToolboxCmdMap.const_iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -377,7 +377,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ToolboxCmdMapIteratorNotEquals(std.bdh.const_iterator* self, std.bdh.const_iterator* _Right)
+  internal static unsafe bool ToolboxCmdMapIteratorNotEquals(std.ToolboxCmdMap.const_iterator* self, std.ToolboxCmdMap.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -387,7 +387,7 @@ internal partial class Module1
     return *(int*)((nint)self + 4) != *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdg* ToolboxPtrVectorIteratorInit(std.bdg* self)
+  internal static unsafe std.ToolboxPtrVectorIterator* ToolboxPtrVectorIteratorInit(std.ToolboxPtrVectorIterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -395,7 +395,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ToolboxPtrVectorIteratorNotEquals(std.bdr* self, std.bdr* _Right)
+  internal static unsafe bool ToolboxPtrVectorIteratorNotEquals(std.ToolboxPtrVectorConstIterator* self, std.ToolboxPtrVectorConstIterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -405,7 +405,7 @@ internal partial class Module1
     return *(int*)((nint)self + 4) != *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdi.iterator* ToolboxCheckMapIteratorInit(std.bdi.iterator* self)
+  internal static unsafe std.ToolboxCheckMap.iterator* ToolboxCheckMapIteratorInit(std.ToolboxCheckMap.iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -413,7 +413,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ToolboxCheckMapIteratorNotEquals(std.bdi.const_iterator* self, std.bdi.const_iterator* _Right)
+  internal static unsafe bool ToolboxCheckMapIteratorNotEquals(std.ToolboxCheckMap.const_iterator* self, std.ToolboxCheckMap.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -423,14 +423,14 @@ internal partial class Module1
     return *(int*)((nint)self + 4) != *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdt* ToolboxIteratorBaseInit(std.bdt* self)
+  internal static unsafe std.ToolboxPtrVectorIteratorBase* ToolboxIteratorBaseInit(std.ToolboxPtrVectorIteratorBase* self)
   {
     *(int*)self = 0;
     return self;
   }
 
   [System.Diagnostics.DebuggerStepThrough]
-  internal static unsafe bda* ToolboxProxyRootInit(bda* self)
+  internal static unsafe ToolboxProxyRoot* ToolboxProxyRootInit(ToolboxProxyRoot* self)
   {
     IntPtr handle = (IntPtr)GCHandle.Alloc(null);
     *(int*)self = (int)handle.ToPointer();
@@ -438,7 +438,7 @@ internal partial class Module1
   }
 
   [System.Diagnostics.DebuggerStepThrough]
-  internal static unsafe void ToolboxProxyRootFree(bda* self)
+  internal static unsafe void ToolboxProxyRootFree(ToolboxProxyRoot* self)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     handle.Free();
@@ -446,26 +446,26 @@ internal partial class Module1
   }
 
   [System.Diagnostics.DebuggerStepThrough]
-  internal static unsafe bda* ToolboxProxyRootSetTarget(bda* self, CmxwToolboxToolView.delegate_proxy_type t)
+  internal static unsafe ToolboxProxyRoot* ToolboxProxyRootSetTarget(ToolboxProxyRoot* self, CmxwToolboxToolView.delegate_proxy_type t)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     handle.Target = t;
     return self;
   }
 
-  internal static unsafe CmxwToolboxToolView.delegate_proxy_type ToolboxProxyRootTarget(bda* self)
+  internal static unsafe CmxwToolboxToolView.delegate_proxy_type ToolboxProxyRootTarget(ToolboxProxyRoot* self)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     return (CmxwToolboxToolView.delegate_proxy_type)handle.Target;
   }
 
-  internal static unsafe CmxwToolboxToolView.delegate_proxy_type ToolboxProxyRootValue(bda* self)
+  internal static unsafe CmxwToolboxToolView.delegate_proxy_type ToolboxProxyRootValue(ToolboxProxyRoot* self)
   {
     GCHandle handle = (GCHandle)new IntPtr(*(int*)self);
     return (CmxwToolboxToolView.delegate_proxy_type)handle.Target;
   }
 
-  internal static unsafe std.bdn* ToolboxPtrVectorInit(std.bdn* self)
+  internal static unsafe std.ToolboxPtrVector* ToolboxPtrVectorInit(std.ToolboxPtrVector* self)
   {
     *(int*)((nint)self + 4) = 0;
     *(int*)((nint)self + 8) = 0;
@@ -473,7 +473,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe void ToolboxPtrVectorDestroy(std.bdn* self)
+  internal static unsafe void ToolboxPtrVectorDestroy(std.ToolboxPtrVector* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     if (first != 0u)
@@ -485,7 +485,7 @@ internal partial class Module1
     *(int*)((nint)self + 12) = 0;
   }
 
-  internal static unsafe uint ToolboxPtrVectorCapacity(std.bdn* self)
+  internal static unsafe uint ToolboxPtrVectorCapacity(std.ToolboxPtrVector* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     int capacity;
@@ -500,7 +500,7 @@ internal partial class Module1
     return (uint)capacity;
   }
 
-  internal static unsafe uint ToolboxPtrVectorSize(std.bdn* self)
+  internal static unsafe uint ToolboxPtrVectorSize(std.ToolboxPtrVector* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     int size;
@@ -515,33 +515,33 @@ internal partial class Module1
     return (uint)size;
   }
 
-  internal static unsafe uint ToolboxPtrVectorMaxSize(std.bdn* self)
+  internal static unsafe uint ToolboxPtrVectorMaxSize(std.ToolboxPtrVector* self)
   {
     return 1073741823u;
   }
 
-  internal static unsafe void ToolboxPtrVectorDestroyRange(std.bdn* self, bdq** _First, bdq** _Last)
+  internal static unsafe void ToolboxPtrVectorDestroyRange(std.ToolboxPtrVector* self, ToolboxPtrVectorItem** _First, ToolboxPtrVectorItem** _Last)
   {
   }
 
-  internal static unsafe void ToolboxPtrVectorDeallocate(std.bdu* self, bdq** _Ptr, uint count)
+  internal static unsafe void ToolboxPtrVectorDeallocate(std.ToolboxPtrVectorAllocator* self, ToolboxPtrVectorItem** _Ptr, uint count)
   {
     delete((void*)_Ptr);
   }
 
-  internal static unsafe MaxCmdKey* ToolboxCmdMapNodeKey(std.bdw._Node* _Pnode)
+  internal static unsafe MaxCmdKey* ToolboxCmdMapNodeKey(std.ToolboxCmdMapTreeNod._Node* _Pnode)
   {
     return (MaxCmdKey*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.bdo* ToolboxCmdMapNodeValue(std.bdw._Node* _Pnode)
+  internal static unsafe std.ToolboxCmdMapValue* ToolboxCmdMapNodeValue(std.ToolboxCmdMapTreeNod._Node* _Pnode)
   {
-    return (std.bdo*)((nint)_Pnode + 16);
+    return (std.ToolboxCmdMapValue*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.bdh.iterator* ToolboxCmdMapLowerBound(std.bdh* self, std.bdh.iterator* result, MaxCmdKey* _Keyval)
+  internal static unsafe std.ToolboxCmdMap.iterator* ToolboxCmdMapLowerBound(std.ToolboxCmdMap* self, std.ToolboxCmdMap.iterator* result, MaxCmdKey* _Keyval)
   {
-    std.bdw._Node* node = ToolboxCmdMapLbound(self, _Keyval);
+    std.ToolboxCmdMapTreeNod._Node* node = ToolboxCmdMapLbound(self, _Keyval);
     *(int*)result = 0;
     *(int*)((nint)result + 4) = (int)node;
     if (self == null)
@@ -552,24 +552,24 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bdw._Node** ToolboxCmdMapLmost(std.bdh* self)
+  internal static unsafe std.ToolboxCmdMapTreeNod._Node** ToolboxCmdMapLmost(std.ToolboxCmdMap* self)
   {
-    return (std.bdw._Node**)*(int*)((nint)self + 4);
+    return (std.ToolboxCmdMapTreeNod._Node**)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bdx* ToolboxCmdMapAllocatorInit(std.bdx* self)
+  internal static unsafe std.ToolboxCmdMapAllocator* ToolboxCmdMapAllocatorInit(std.ToolboxCmdMapAllocator* self)
   {
     return self;
   }
 
-  internal static unsafe MaxCmdKey* ToolboxCheckMapNodeKey(std.bed._Node* _Pnode)
+  internal static unsafe MaxCmdKey* ToolboxCheckMapNodeKey(std.ToolboxCheckMapTreeNod._Node* _Pnode)
   {
     return (MaxCmdKey*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.bdi.iterator* ToolboxCheckMapLowerBound(std.bdi* self, std.bdi.iterator* result, MaxCmdKey* _Keyval)
+  internal static unsafe std.ToolboxCheckMap.iterator* ToolboxCheckMapLowerBound(std.ToolboxCheckMap* self, std.ToolboxCheckMap.iterator* result, MaxCmdKey* _Keyval)
   {
-    std.bed._Node* node = ToolboxCheckMapLbound(self, _Keyval);
+    std.ToolboxCheckMapTreeNod._Node* node = ToolboxCheckMapLbound(self, _Keyval);
     *(int*)result = 0;
     *(int*)((nint)result + 4) = (int)node;
     if (self == null)
@@ -580,12 +580,12 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe std.bee* ToolboxCheckMapAllocatorInit(std.bee* self)
+  internal static unsafe std.ToolboxCheckMapAllocator* ToolboxCheckMapAllocatorInit(std.ToolboxCheckMapAllocator* self)
   {
     return self;
   }
 
-  internal static unsafe std.bdh.iterator* ToolboxCmdMapIteratorInit(std.bdh.iterator* self, std.bdw._Node* _Pnode, std.bdh* _Plist)
+  internal static unsafe std.ToolboxCmdMap.iterator* ToolboxCmdMapIteratorInit(std.ToolboxCmdMap.iterator* self, std.ToolboxCmdMapTreeNod._Node* _Pnode, std.ToolboxCmdMap* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -597,14 +597,14 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdh.const_iterator* ToolboxCmdMapConstIteratorInc(std.bdh.const_iterator* self)
+  internal static unsafe std.ToolboxCmdMap.const_iterator* ToolboxCmdMapConstIteratorInc(std.ToolboxCmdMap.const_iterator* self)
   {
     ToolboxCmdMapIteratorNextNode(self);
     return self;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ToolboxCmdMapIteratorEquals(std.bdh.const_iterator* self, std.bdh.const_iterator* _Right)
+  internal static unsafe bool ToolboxCmdMapIteratorEquals(std.ToolboxCmdMap.const_iterator* self, std.ToolboxCmdMap.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -614,12 +614,12 @@ internal partial class Module1
     return *(int*)((nint)self + 4) == *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdw._Node* ToolboxCmdMapIteratorNode(std.bdh.const_iterator* self)
+  internal static unsafe std.ToolboxCmdMapTreeNod._Node* ToolboxCmdMapIteratorNode(std.ToolboxCmdMap.const_iterator* self)
   {
-    return (std.bdw._Node*)*(int*)((nint)self + 4);
+    return (std.ToolboxCmdMapTreeNod._Node*)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bdg* ToolboxPtrVectorIteratorInit(std.bdg* self, bdq** _Ptr, std._Container_base* _Pvector)
+  internal static unsafe std.ToolboxPtrVectorIterator* ToolboxPtrVectorIteratorInit(std.ToolboxPtrVectorIterator* self, ToolboxPtrVectorItem** _Ptr, std._Container_base* _Pvector)
   {
     *(int*)self = 0;
     if (_Pvector == null || (uint)*(int*)((nint)_Pvector + 4) > (nuint)_Ptr || !((nuint)_Ptr <= (uint)*(int*)((nint)_Pvector + 8)))
@@ -631,7 +631,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdr* ToolboxPtrVectorConstIteratorInit(std.bdr* self)
+  internal static unsafe std.ToolboxPtrVectorConstIterator* ToolboxPtrVectorConstIteratorInit(std.ToolboxPtrVectorConstIterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -639,7 +639,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ToolboxPtrVectorIteratorEquals(std.bdr* self, std.bdr* _Right)
+  internal static unsafe bool ToolboxPtrVectorIteratorEquals(std.ToolboxPtrVectorConstIterator* self, std.ToolboxPtrVectorConstIterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -649,7 +649,7 @@ internal partial class Module1
     return *(int*)((nint)self + 4) == *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bdi.iterator* ToolboxCheckMapIteratorInit(std.bdi.iterator* self, std.bed._Node* _Pnode, std.bdi* _Plist)
+  internal static unsafe std.ToolboxCheckMap.iterator* ToolboxCheckMapIteratorInit(std.ToolboxCheckMap.iterator* self, std.ToolboxCheckMapTreeNod._Node* _Pnode, std.ToolboxCheckMap* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -661,7 +661,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdi.const_iterator* ToolboxCheckMapConstIteratorInit(std.bdi.const_iterator* self)
+  internal static unsafe std.ToolboxCheckMap.const_iterator* ToolboxCheckMapConstIteratorInit(std.ToolboxCheckMap.const_iterator* self)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = 0;
@@ -669,7 +669,7 @@ internal partial class Module1
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ToolboxCheckMapIteratorEquals(std.bdi.const_iterator* self, std.bdi.const_iterator* _Right)
+  internal static unsafe bool ToolboxCheckMapIteratorEquals(std.ToolboxCheckMap.const_iterator* self, std.ToolboxCheckMap.const_iterator* _Right)
   {
     uint container = (uint)*(int*)self;
     if (container == 0u || (int)container != *(int*)_Right)
@@ -679,25 +679,25 @@ internal partial class Module1
     return *(int*)((nint)self + 4) == *(int*)((nint)_Right + 4);
   }
 
-  internal static unsafe std.bed._Node* ToolboxCheckMapIteratorNode(std.bdi.const_iterator* self)
+  internal static unsafe std.ToolboxCheckMapTreeNod._Node* ToolboxCheckMapIteratorNode(std.ToolboxCheckMap.const_iterator* self)
   {
-    return (std.bed._Node*)*(int*)((nint)self + 4);
+    return (std.ToolboxCheckMapTreeNod._Node*)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bek* ToolboxIteratorBaseInit(std.bek* self)
+  internal static unsafe std.ToolboxCmdMapIteratorBase* ToolboxIteratorBaseInit(std.ToolboxCmdMapIteratorBase* self)
   {
     *(int*)self = 0;
     return self;
   }
 
-  internal static unsafe std.bel* ToolboxIteratorBaseInit(std.bel* self)
+  internal static unsafe std.ToolboxCheckMapIteratorBase* ToolboxIteratorBaseInit(std.ToolboxCheckMapIteratorBase* self)
   {
     *(int*)self = 0;
     return self;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool ToolboxPtrVectorBuy(std.bdn* self, uint _Capacity)
+  internal static unsafe bool ToolboxPtrVectorBuy(std.ToolboxPtrVector* self, uint _Capacity)
   {
     *(int*)((nint)self + 4) = 0;
     *(int*)((nint)self + 8) = 0;
@@ -710,14 +710,14 @@ internal partial class Module1
     {
       ToolboxPtrVectorTooLong();
     }
-    bdq** buffer = ToolboxPtrVectorAllocate((std.bdu*)self, _Capacity);
+    ToolboxPtrVectorItem** buffer = ToolboxPtrVectorAllocate((std.ToolboxPtrVectorAllocator*)self, _Capacity);
     *(int*)((nint)self + 4) = (int)buffer;
     *(int*)((nint)self + 8) = (int)buffer;
     *(int*)((nint)self + 12) = (int)((int)_Capacity * 4 + (nint)buffer);
     return true;
   }
 
-  internal static unsafe void ToolboxPtrVectorTidy(std.bdn* self)
+  internal static unsafe void ToolboxPtrVectorTidy(std.ToolboxPtrVector* self)
   {
     uint first = (uint)*(int*)((nint)self + 4);
     if (first != 0u)
@@ -729,113 +729,113 @@ internal partial class Module1
     *(int*)((nint)self + 12) = 0;
   }
 
-  internal static unsafe std.bem* ToolboxPtrVectorValInit(std.bem* self, std.bdu* _Al)
+  internal static unsafe std.ToolboxPtrVectorVal* ToolboxPtrVectorValInit(std.ToolboxPtrVectorVal* self, std.ToolboxPtrVectorAllocator* _Al)
   {
     return self;
   }
 
-  internal static unsafe std.bdu* ToolboxPtrVectorAllocatorInit(std.bdu* self)
+  internal static unsafe std.ToolboxPtrVectorAllocator* ToolboxPtrVectorAllocatorInit(std.ToolboxPtrVectorAllocator* self)
   {
     return self;
   }
 
   [SpecialName]
-  internal static unsafe std.bdu* ToolboxPtrVectorAllocatorInit(std.bdu* self, std.bdu* other)
+  internal static unsafe std.ToolboxPtrVectorAllocator* ToolboxPtrVectorAllocatorInit(std.ToolboxPtrVectorAllocator* self, std.ToolboxPtrVectorAllocator* other)
   {
     return self;
   }
 
-  internal static unsafe uint ToolboxPtrVectorAllocatorMaxSize(std.bdu* self)
+  internal static unsafe uint ToolboxPtrVectorAllocatorMaxSize(std.ToolboxPtrVectorAllocator* self)
   {
     return 1073741823u;
   }
 
-  internal static unsafe std.bdw._Node** ToolboxCmdMapNodeLeft(std.bdw._Node* _Pnode)
+  internal static unsafe std.ToolboxCmdMapTreeNod._Node** ToolboxCmdMapNodeLeft(std.ToolboxCmdMapTreeNod._Node* _Pnode)
   {
-    return (std.bdw._Node**)_Pnode;
+    return (std.ToolboxCmdMapTreeNod._Node**)_Pnode;
   }
 
-  internal static unsafe std.bdw._Node** ToolboxCmdMapNodeParent(std.bdw._Node* _Pnode)
+  internal static unsafe std.ToolboxCmdMapTreeNod._Node** ToolboxCmdMapNodeParent(std.ToolboxCmdMapTreeNod._Node* _Pnode)
   {
-    return (std.bdw._Node**)((nint)_Pnode + 4);
+    return (std.ToolboxCmdMapTreeNod._Node**)((nint)_Pnode + 4);
   }
 
-  internal static unsafe std.bdw._Node** ToolboxCmdMapNodeRight(std.bdw._Node* _Pnode)
+  internal static unsafe std.ToolboxCmdMapTreeNod._Node** ToolboxCmdMapNodeRight(std.ToolboxCmdMapTreeNod._Node* _Pnode)
   {
-    return (std.bdw._Node**)((nint)_Pnode + 8);
+    return (std.ToolboxCmdMapTreeNod._Node**)((nint)_Pnode + 8);
   }
 
-  internal static unsafe std.ben* ToolboxCmdMapBaseInit(std.ben* self, std.bp* _Parg, std.bdx* _Al)
+  internal static unsafe std.ToolboxCmdMapTreePtr* ToolboxCmdMapBaseInit(std.ToolboxCmdMapTreePtr* self, std.MaxCmdKeyLessComparer* _Parg, std.ToolboxCmdMapAllocator* _Al)
   {
     return self;
   }
 
-  internal static unsafe MaxCmdKey* ToolboxCmdMapValueKey(std.bdo* _Val)
+  internal static unsafe MaxCmdKey* ToolboxCmdMapValueKey(std.ToolboxCmdMapValue* _Val)
   {
     return (MaxCmdKey*)_Val;
   }
 
   [SpecialName]
-  internal static unsafe std.bdx* ToolboxCmdMapAllocatorInit(std.bdx* self, std.bdx* other)
+  internal static unsafe std.ToolboxCmdMapAllocator* ToolboxCmdMapAllocatorInit(std.ToolboxCmdMapAllocator* self, std.ToolboxCmdMapAllocator* other)
   {
     return self;
   }
 
-  internal static unsafe void ToolboxCmdMapNodeDeallocate(std.bep* self, std.bdw._Node* _Ptr, uint count)
+  internal static unsafe void ToolboxCmdMapNodeDeallocate(std.ToolboxCmdMapNodeAllocator* self, std.ToolboxCmdMapTreeNod._Node* _Ptr, uint count)
   {
     delete((void*)_Ptr);
   }
 
-  internal static unsafe void ToolboxCmdMapNodePtrAllocatorDestroy(std.beq* self, std.bdw._Node** _Ptr)
+  internal static unsafe void ToolboxCmdMapNodePtrAllocatorDestroy(std.ToolboxCmdMapNodePtrAllocator* self, std.ToolboxCmdMapTreeNod._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.bed._Node** ToolboxCheckMapNodeLeft(std.bed._Node* _Pnode)
+  internal static unsafe std.ToolboxCheckMapTreeNod._Node** ToolboxCheckMapNodeLeft(std.ToolboxCheckMapTreeNod._Node* _Pnode)
   {
-    return (std.bed._Node**)_Pnode;
+    return (std.ToolboxCheckMapTreeNod._Node**)_Pnode;
   }
 
-  internal static unsafe std.bed._Node** ToolboxCheckMapNodeParent(std.bed._Node* _Pnode)
+  internal static unsafe std.ToolboxCheckMapTreeNod._Node** ToolboxCheckMapNodeParent(std.ToolboxCheckMapTreeNod._Node* _Pnode)
   {
-    return (std.bed._Node**)((nint)_Pnode + 4);
+    return (std.ToolboxCheckMapTreeNod._Node**)((nint)_Pnode + 4);
   }
 
-  internal static unsafe std.bed._Node** ToolboxCheckMapNodeRight(std.bed._Node* _Pnode)
+  internal static unsafe std.ToolboxCheckMapTreeNod._Node** ToolboxCheckMapNodeRight(std.ToolboxCheckMapTreeNod._Node* _Pnode)
   {
-    return (std.bed._Node**)((nint)_Pnode + 8);
+    return (std.ToolboxCheckMapTreeNod._Node**)((nint)_Pnode + 8);
   }
 
-  internal static unsafe std.bds* ToolboxCheckMapNodeValue(std.bed._Node* _Pnode)
+  internal static unsafe std.ToolboxCheckMapValue* ToolboxCheckMapNodeValue(std.ToolboxCheckMapTreeNod._Node* _Pnode)
   {
-    return (std.bds*)((nint)_Pnode + 16);
+    return (std.ToolboxCheckMapValue*)((nint)_Pnode + 16);
   }
 
-  internal static unsafe std.ber* ToolboxCheckMapBaseInit(std.ber* self, std.bp* _Parg, std.bee* _Al)
+  internal static unsafe std.ToolboxCheckMapTreePtr* ToolboxCheckMapBaseInit(std.ToolboxCheckMapTreePtr* self, std.MaxCmdKeyLessComparer* _Parg, std.ToolboxCheckMapAllocator* _Al)
   {
     return self;
   }
 
-  internal static unsafe MaxCmdKey* ToolboxCheckMapValueKey(std.bds* _Val)
+  internal static unsafe MaxCmdKey* ToolboxCheckMapValueKey(std.ToolboxCheckMapValue* _Val)
   {
     return (MaxCmdKey*)_Val;
   }
 
   [SpecialName]
-  internal static unsafe std.bee* ToolboxCheckMapAllocatorInit(std.bee* self, std.bee* other)
+  internal static unsafe std.ToolboxCheckMapAllocator* ToolboxCheckMapAllocatorInit(std.ToolboxCheckMapAllocator* self, std.ToolboxCheckMapAllocator* other)
   {
     return self;
   }
 
-  internal static unsafe void ToolboxCheckMapNodeDeallocate(std.bet* self, std.bed._Node* _Ptr, uint count)
+  internal static unsafe void ToolboxCheckMapNodeDeallocate(std.ToolboxCheckMapNodeAllocator* self, std.ToolboxCheckMapTreeNod._Node* _Ptr, uint count)
   {
     delete((void*)_Ptr);
   }
 
-  internal static unsafe void ToolboxCheckMapNodePtrAllocatorDestroy(std.beu* self, std.bed._Node** _Ptr)
+  internal static unsafe void ToolboxCheckMapNodePtrAllocatorDestroy(std.ToolboxCheckMapNodePtrAllocator* self, std.ToolboxCheckMapTreeNod._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.bdh.const_iterator* ToolboxCmdMapConstIteratorInit(std.bdh.const_iterator* self, std.bdw._Node* _Pnode, std.bdh* _Plist)
+  internal static unsafe std.ToolboxCmdMap.const_iterator* ToolboxCmdMapConstIteratorInit(std.ToolboxCmdMap.const_iterator* self, std.ToolboxCmdMapTreeNod._Node* _Pnode, std.ToolboxCmdMap* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -847,7 +847,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdr* ToolboxPtrVectorConstIteratorInit(std.bdr* self, bdq** _Ptr, std._Container_base* _Pvector)
+  internal static unsafe std.ToolboxPtrVectorConstIterator* ToolboxPtrVectorConstIteratorInit(std.ToolboxPtrVectorConstIterator* self, ToolboxPtrVectorItem** _Ptr, std._Container_base* _Pvector)
   {
     *(int*)self = 0;
     if (_Pvector == null || (uint)*(int*)((nint)_Pvector + 4) > (nuint)_Ptr || !((nuint)_Ptr <= (uint)*(int*)((nint)_Pvector + 8)))
@@ -859,7 +859,7 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe std.bdi.const_iterator* ToolboxCheckMapConstIteratorInit(std.bdi.const_iterator* self, std.bed._Node* _Pnode, std.bdi* _Plist)
+  internal static unsafe std.ToolboxCheckMap.const_iterator* ToolboxCheckMapConstIteratorInit(std.ToolboxCheckMap.const_iterator* self, std.ToolboxCheckMapTreeNod._Node* _Pnode, std.ToolboxCheckMap* _Plist)
   {
     *(int*)self = 0;
     *(int*)((nint)self + 4) = (int)_Pnode;
@@ -871,62 +871,62 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe sbyte* ToolboxCmdMapNodeIsNil(std.bdw._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCmdMapNodeIsNil(std.ToolboxCmdMapTreeNod._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 73);
   }
 
-  internal static unsafe std.bdw._Node** ToolboxCmdMapRmost(std.bdh* self)
+  internal static unsafe std.ToolboxCmdMapTreeNod._Node** ToolboxCmdMapRmost(std.ToolboxCmdMap* self)
   {
-    return (std.bdw._Node**)(*(int*)((nint)self + 4) + 8);
+    return (std.ToolboxCmdMapTreeNod._Node**)(*(int*)((nint)self + 4) + 8);
   }
 
-  internal static unsafe std.bdw._Node** ToolboxCmdMapRoot(std.bdh* self)
+  internal static unsafe std.ToolboxCmdMapTreeNod._Node** ToolboxCmdMapRoot(std.ToolboxCmdMap* self)
   {
-    return (std.bdw._Node**)(*(int*)((nint)self + 4) + 4);
+    return (std.ToolboxCmdMapTreeNod._Node**)(*(int*)((nint)self + 4) + 4);
   }
 
-  internal static unsafe std.bev* ToolboxCmdMapBaseInit(std.bev* self, std.bp* _Parg, std.bdx* _Al)
+  internal static unsafe std.ToolboxCmdMapTreeVal* ToolboxCmdMapBaseInit(std.ToolboxCmdMapTreeVal* self, std.MaxCmdKeyLessComparer* _Parg, std.ToolboxCmdMapAllocator* _Al)
   {
     return self;
   }
 
-  internal static unsafe sbyte* ToolboxCheckMapNodeIsNil(std.bed._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCheckMapNodeIsNil(std.ToolboxCheckMapTreeNod._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 81);
   }
 
-  internal static unsafe std.bed._Node** ToolboxCheckMapLmost(std.bdi* self)
+  internal static unsafe std.ToolboxCheckMapTreeNod._Node** ToolboxCheckMapLmost(std.ToolboxCheckMap* self)
   {
-    return (std.bed._Node**)*(int*)((nint)self + 4);
+    return (std.ToolboxCheckMapTreeNod._Node**)*(int*)((nint)self + 4);
   }
 
-  internal static unsafe std.bed._Node** ToolboxCheckMapRmost(std.bdi* self)
+  internal static unsafe std.ToolboxCheckMapTreeNod._Node** ToolboxCheckMapRmost(std.ToolboxCheckMap* self)
   {
-    return (std.bed._Node**)(*(int*)((nint)self + 4) + 8);
+    return (std.ToolboxCheckMapTreeNod._Node**)(*(int*)((nint)self + 4) + 8);
   }
 
-  internal static unsafe std.bed._Node** ToolboxCheckMapRoot(std.bdi* self)
+  internal static unsafe std.ToolboxCheckMapTreeNod._Node** ToolboxCheckMapRoot(std.ToolboxCheckMap* self)
   {
-    return (std.bed._Node**)(*(int*)((nint)self + 4) + 4);
+    return (std.ToolboxCheckMapTreeNod._Node**)(*(int*)((nint)self + 4) + 4);
   }
 
-  internal static unsafe std.bew* ToolboxCheckMapBaseInit(std.bew* self, std.bp* _Parg, std.bee* _Al)
+  internal static unsafe std.ToolboxCheckMapTreeVal* ToolboxCheckMapBaseInit(std.ToolboxCheckMapTreeVal* self, std.MaxCmdKeyLessComparer* _Parg, std.ToolboxCheckMapAllocator* _Al)
   {
     return self;
   }
 
-  internal static unsafe sbyte* ToolboxCmdMapNodeColor(std.bdw._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCmdMapNodeColor(std.ToolboxCmdMapTreeNod._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 72);
   }
 
-  internal static unsafe std.bdw* ToolboxCmdMapBaseInit(std.bdw* self, std.bp* _Parg, std.bdx* _Al)
+  internal static unsafe std.ToolboxCmdMapTreeNod* ToolboxCmdMapBaseInit(std.ToolboxCmdMapTreeNod* self, std.MaxCmdKeyLessComparer* _Parg, std.ToolboxCmdMapAllocator* _Al)
   {
     return self;
   }
 
-  internal static unsafe void ToolboxCmdMapNodePtrAllocatorConstruct(std.beq* self, std.bdw._Node** _Ptr, std.bdw._Node** _Val)
+  internal static unsafe void ToolboxCmdMapNodePtrAllocatorConstruct(std.ToolboxCmdMapNodePtrAllocator* self, std.ToolboxCmdMapTreeNod._Node** _Ptr, std.ToolboxCmdMapTreeNod._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -934,36 +934,36 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe sbyte* ToolboxCheckMapNodeColor(std.bed._Node* _Pnode)
+  internal static unsafe sbyte* ToolboxCheckMapNodeColor(std.ToolboxCheckMapTreeNod._Node* _Pnode)
   {
     return (sbyte*)((nint)_Pnode + 80);
   }
 
-  internal static unsafe void ToolboxCheckMapErase(std.bdi* self, std.bed._Node* _Rootnode)
+  internal static unsafe void ToolboxCheckMapErase(std.ToolboxCheckMap* self, std.ToolboxCheckMapTreeNod._Node* _Rootnode)
   {
-    std.bed._Node* node = _Rootnode;
+    std.ToolboxCheckMapTreeNod._Node* node = _Rootnode;
     if (*(sbyte*)((nint)_Rootnode + 81) == 0)
     {
       do
       {
-        ToolboxCheckMapErase(self, (std.bed._Node*)*(int*)((nint)node + 8));
-        node = (std.bed._Node*)*(int*)node;
+        ToolboxCheckMapErase(self, (std.ToolboxCheckMapTreeNod._Node*)*(int*)((nint)node + 8));
+        node = (std.ToolboxCheckMapTreeNod._Node*)*(int*)node;
         delete((void*)_Rootnode);
         _Rootnode = node;
       } while (*(sbyte*)((nint)node + 81) == 0);
     }
   }
 
-  internal static unsafe std.bed* ToolboxCheckMapBaseInit(std.bed* self, std.bp* _Parg, std.bee* _Al)
+  internal static unsafe std.ToolboxCheckMapTreeNod* ToolboxCheckMapBaseInit(std.ToolboxCheckMapTreeNod* self, std.MaxCmdKeyLessComparer* _Parg, std.ToolboxCheckMapAllocator* _Al)
   {
     return self;
   }
 
-  internal static unsafe void ToolboxCheckMapNodeAllocatorDestroy(std.bet* self, std.bed._Node* _Ptr)
+  internal static unsafe void ToolboxCheckMapNodeAllocatorDestroy(std.ToolboxCheckMapNodeAllocator* self, std.ToolboxCheckMapTreeNod._Node* _Ptr)
   {
   }
 
-  internal static unsafe void ToolboxCheckMapNodePtrAllocatorConstruct(std.beu* self, std.bed._Node** _Ptr, std.bed._Node** _Val)
+  internal static unsafe void ToolboxCheckMapNodePtrAllocatorConstruct(std.ToolboxCheckMapNodePtrAllocator* self, std.ToolboxCheckMapTreeNod._Node** _Ptr, std.ToolboxCheckMapTreeNod._Node** _Val)
   {
     if (_Ptr != null)
     {
@@ -971,35 +971,35 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe std.bdh.iterator* ToolboxCmdMapIteratorInc(std.bdh.iterator* self)
+  internal static unsafe std.ToolboxCmdMap.iterator* ToolboxCmdMapIteratorInc(std.ToolboxCmdMap.iterator* self)
   {
-    ToolboxCmdMapIteratorNextNode((std.bdh.const_iterator*)self);
+    ToolboxCmdMapIteratorNextNode((std.ToolboxCmdMap.const_iterator*)self);
     return self;
   }
 
-  internal static unsafe std.bdi.iterator* ToolboxCheckMapIteratorInc(std.bdi.iterator* self)
+  internal static unsafe std.ToolboxCheckMap.iterator* ToolboxCheckMapIteratorInc(std.ToolboxCheckMap.iterator* self)
   {
-    ToolboxCheckMapIteratorNextNode((std.bdi.const_iterator*)self);
+    ToolboxCheckMapIteratorNextNode((std.ToolboxCheckMap.const_iterator*)self);
     return self;
   }
 
-  internal static unsafe std.beo* ToolboxCmdMapTraitsInit(std.beo* self, std.bp _Parg)
-  {
-    return self;
-  }
-
-  internal static unsafe std.bes* ToolboxCheckMapTraitsInit(std.bes* self, std.bp _Parg)
+  internal static unsafe std.ToolboxCmdMapTraits* ToolboxCmdMapTraitsInit(std.ToolboxCmdMapTraits* self, std.MaxCmdKeyLessComparer _Parg)
   {
     return self;
   }
 
-  internal static unsafe std.bdi.const_iterator* ToolboxCheckMapConstIteratorInc(std.bdi.const_iterator* self)
+  internal static unsafe std.ToolboxCheckMapTraits* ToolboxCheckMapTraitsInit(std.ToolboxCheckMapTraits* self, std.MaxCmdKeyLessComparer _Parg)
+  {
+    return self;
+  }
+
+  internal static unsafe std.ToolboxCheckMap.const_iterator* ToolboxCheckMapConstIteratorInc(std.ToolboxCheckMap.const_iterator* self)
   {
     ToolboxCheckMapIteratorNextNode(self);
     return self;
   }
 
-  internal static unsafe Toolbox ToolboxViewGetControl(MFC.bdl* self)
+  internal static unsafe Toolbox ToolboxViewGetControl(MFC.ToolboxControl* self)
   {
     MFC.CWinFormsControlSite* site = (MFC.CWinFormsControlSite*)*(int*)((nint)self + 80);
     Control control = null;
@@ -1010,29 +1010,29 @@ internal partial class Module1
     return (Toolbox)control;
   }
 
-  internal static unsafe void DestroyRange(bdq** _First, bdq** _Last, std.bdu* _Al)
+  internal static unsafe void DestroyRange(ToolboxPtrVectorItem** _First, ToolboxPtrVectorItem** _Last, std.ToolboxPtrVectorAllocator* _Al)
   {
   }
 
-  internal static unsafe void ToolboxCmdMapNodePtrDestroy(std.bdw._Node** _Ptr)
+  internal static unsafe void ToolboxCmdMapNodePtrDestroy(std.ToolboxCmdMapTreeNod._Node** _Ptr)
   {
   }
 
-  internal static unsafe void ToolboxCheckMapNodePtrDestroy(std.bed._Node** _Ptr)
+  internal static unsafe void ToolboxCheckMapNodePtrDestroy(std.ToolboxCheckMapTreeNod._Node** _Ptr)
   {
   }
 
-  internal static unsafe std.beq* ToolboxCmdMapNodePtrAllocatorInit(std.beq* self, std.bdx* other)
-  {
-    return self;
-  }
-
-  internal static unsafe std.beu* ToolboxCheckMapNodePtrAllocatorInit(std.beu* self, std.bee* other)
+  internal static unsafe std.ToolboxCmdMapNodePtrAllocator* ToolboxCmdMapNodePtrAllocatorInit(std.ToolboxCmdMapNodePtrAllocator* self, std.ToolboxCmdMapAllocator* other)
   {
     return self;
   }
 
-  internal static unsafe std.bep* ToolboxCmdMapNodeAllocatorInit(std.bep* self, std.bdx* other)
+  internal static unsafe std.ToolboxCheckMapNodePtrAllocator* ToolboxCheckMapNodePtrAllocatorInit(std.ToolboxCheckMapNodePtrAllocator* self, std.ToolboxCheckMapAllocator* other)
+  {
+    return self;
+  }
+
+  internal static unsafe std.ToolboxCmdMapNodeAllocator* ToolboxCmdMapNodeAllocatorInit(std.ToolboxCmdMapNodeAllocator* self, std.ToolboxCmdMapAllocator* other)
   {
     return self;
   }

@@ -40,21 +40,21 @@ internal partial class Module1
     return (CmxwToolboxTool*)@new(ToolboxToolSize);
   }
 
-  internal static unsafe bdb* CreateToolboxToolViews(IUnknown* outer, IUnknown** toolViews)
+  internal static unsafe CmxwToolboxToolViews* CreateToolboxToolViews(IUnknown* outer, IUnknown** toolViews)
   {
     void* views = @new(ToolboxToolViewsSize);
-    ToolboxToolViewsConstruct((bdb*)views);
+    ToolboxToolViewsConstruct((CmxwToolboxToolViews*)views);
     *(int*)toolViews = (int)views;
-    return (bdb*)views;
+    return (CmxwToolboxToolViews*)views;
   }
 
   // the views object's view over the window the host made for it (m_hWnd at +32); it keeps the views object at +104
-  internal static unsafe CmxwToolboxToolView* CreateToolboxToolView(bdb* views, int hwnd)
+  internal static unsafe CmxwToolboxToolView* CreateToolboxToolView(CmxwToolboxToolViews* views, int hwnd)
   {
     void* view = @new(ToolboxToolViewSize);
     *(int*)((nint)view + 32) = hwnd;
     *(int*)((nint)view + ToolboxViewViewsOffset) = (int)views;
-    ToolboxProxyRootInit((bda*)((nint)view + ToolboxDelegateMapOffset + 4));
+    ToolboxProxyRootInit((ToolboxProxyRoot*)((nint)view + ToolboxDelegateMapOffset + 4));
     RegisterCommandView((CmxwToolboxToolView*)((nint)view + ToolboxInterfaceOffset));
     return (CmxwToolboxToolView*)view;
   }
@@ -80,14 +80,14 @@ internal partial class Module1
       return -1;
     }
     Control control = CreateHostedControl((CWnd*)self, (CWnd*)((nint)self + ToolboxControlOffset), new Toolbox());
-    ((Toolbox)control).ActivateMe += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.bcz*)((nint)self + ToolboxDelegateMapOffset), self).OnActivateMe);
+    ((Toolbox)control).ActivateMe += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.ToolboxViewDelegateProxyFactory*)((nint)self + ToolboxDelegateMapOffset), self).OnActivateMe);
     return 0;
   }
 
   // CmxwToolboxToolView::OnActivateMe: the container activates the Toolbox panel
   internal static unsafe void ToolboxViewOnActivateMe(CmxwToolboxToolView* self, object sender, EventArgs e)
   {
-    bdb* views = (bdb*)*(int*)((nint)self + ToolboxViewViewsOffset);
+    CmxwToolboxToolViews* views = (CmxwToolboxToolViews*)*(int*)((nint)self + ToolboxViewViewsOffset);
     Host.Implementation<HostToolboxContainer>((void*)*(int*)((nint)views + ToolViewsBaseContainerOffset)).ActivateToolViews((int)views);
   }
 
@@ -101,17 +101,17 @@ internal partial class Module1
     AwoPointerVectorThrowTooLong();
   }
 
-  internal static unsafe bdq** ToolboxPtrVectorAllocate(std.bdu* self, uint count)
+  internal static unsafe ToolboxPtrVectorItem** ToolboxPtrVectorAllocate(std.ToolboxPtrVectorAllocator* self, uint count)
   {
-    return (bdq**)AwoPointerAllocatorAllocate((std.aws*)self, count);
+    return (ToolboxPtrVectorItem**)AwoPointerAllocatorAllocate((std.AwoPointerAllocator*)self, count);
   }
 
-  internal static unsafe void ToolboxCmdMapIteratorNextNode(std.bdh.const_iterator* self)
+  internal static unsafe void ToolboxCmdMapIteratorNextNode(std.ToolboxCmdMap.const_iterator* self)
   {
     TreeIteratorInc((byte*)self, 73);
   }
 
-  internal static unsafe void ToolboxCheckMapIteratorNextNode(std.bdi.const_iterator* self)
+  internal static unsafe void ToolboxCheckMapIteratorNextNode(std.ToolboxCheckMap.const_iterator* self)
   {
     TreeIteratorInc((byte*)self, 81);
   }

@@ -1,6 +1,4 @@
 // Native types declared for the managed code: used only through pointers at their x86 offsets.
-// CWinFormsControl<PropertyView> is named both bbg and MFC.bbg: one type.
-global using bbg = Microsoft.VisualC.MFC.bbg;
 internal unsafe partial struct CSharedVariableBlock { }
 internal unsafe partial struct CSharedVariableBlockView
 {
@@ -67,186 +65,186 @@ internal unsafe partial struct CmxwToolboxToolView
     internal partial class delegate_proxy_type { }
 }
 internal unsafe partial struct MaxCmdKey { }
-internal unsafe partial struct aac
+internal unsafe partial struct SharedVariableWStringMap
 {
     internal unsafe partial struct const_iterator { }
     internal unsafe partial struct iterator { }
 }
-internal unsafe partial struct aae { }
-internal unsafe partial struct aaf { }
-internal unsafe partial struct aag { }
-internal unsafe partial struct aai { }
-internal unsafe partial struct aaj { }
-internal unsafe partial struct aak { }
-internal unsafe partial struct aam { }
-internal unsafe partial struct aan
+internal unsafe partial struct SharedVariableWStringMapValue { }
+internal unsafe partial struct SharedVariableBlockSubscriberRoot { }
+internal unsafe partial struct SharedVariableComPtrVector { }
+internal unsafe partial struct SharedVariableBlockPathListRoot { }
+internal unsafe partial struct SharedVariableViewDelegateMap { }
+internal unsafe partial struct SharedVariableComPtrAllocator { }
+internal unsafe partial struct SharedVariableComPtrVectorBase { }
+internal unsafe partial struct SharedVariableWStringMapTreeNod
 {
     internal unsafe partial struct _Node { }
 }
-internal unsafe partial struct aao { }
-internal unsafe partial struct aau { }
-internal unsafe partial struct aav { }
-internal unsafe partial struct aaw { }
-internal unsafe partial struct aax { }
-internal unsafe partial struct aay { }
+internal unsafe partial struct SharedVariableWStringMapAllocator { }
+internal unsafe partial struct SharedVariableWStringMapTraits { }
+internal unsafe partial struct SharedVariableWStringMapNodeAllocator { }
+internal unsafe partial struct SharedVariableViewProxyRoot { }
+internal unsafe partial struct SharedVariableWStringMapTreePtr { }
+internal unsafe partial struct SharedVariableWStringMapNodePtrAllocator { }
 internal unsafe partial struct aaz { }
-internal unsafe partial struct aba { }
-internal unsafe partial struct abb { }
-internal unsafe partial struct abc { }
-internal unsafe partial struct abd { }
+internal unsafe partial struct SharedVariableWStringMapTreeVal { }
+internal unsafe partial struct SharedVariableBlockViews { }
+internal unsafe partial struct ImxwBlockContainer6Ptr { }
+internal unsafe partial struct ImxwGenerateCodeTarget6Ptr { }
 internal unsafe partial struct abe { }
-internal unsafe partial struct abn { }
-internal unsafe partial struct abo { }
-internal unsafe partial struct abq { }
-internal unsafe partial struct abr { }
-internal unsafe partial struct abv { }
-internal unsafe partial struct aby { }
-internal unsafe partial struct aom { }
-internal unsafe partial struct aon { }
-internal unsafe partial struct aoo { }
+internal unsafe partial struct ImxwContainerPtr { }
+internal unsafe partial struct IniStreamPtr { }
+internal unsafe partial struct WStringIterator { }
+internal unsafe partial struct SharedVariableViewControl { }
+internal unsafe partial struct ImxwBlockViewsContainerPtr { }
+internal unsafe partial struct EventsHelperRoot { }
+internal unsafe partial struct ETool3Ptr { }
+internal unsafe partial struct TableToolViews { }
+internal unsafe partial struct UpdateHint6Ptr { }
 internal unsafe partial struct aop { }
-internal unsafe partial struct aqj { }
-internal unsafe partial struct aqk { }
-internal unsafe partial struct aql { }
-internal unsafe partial struct aqr { }
+internal unsafe partial struct PropertyBagRoot { }
+internal unsafe partial struct SharedVarInfoListRoot { }
+internal unsafe partial struct HWTableVectorObject { }
+internal unsafe partial struct HWTablePointerVectorElement { }
 internal unsafe partial struct awk { }
 internal unsafe partial struct awo { }
-internal unsafe partial struct axv { }
-internal unsafe partial struct axw { }
+internal unsafe partial struct ChooseDataDropTargetPtr { }
+internal unsafe partial struct EData7Ptr { }
 internal unsafe partial struct axx { }
-internal unsafe partial struct ayf { }
-internal unsafe partial struct ayh { }
-internal unsafe partial struct ayi { }
+internal unsafe partial struct DesignerDataRoot { }
+internal unsafe partial struct DesignerViewProxyRoot { }
+internal unsafe partial struct DesignerToolViews { }
 internal unsafe partial struct ayj { }
-internal unsafe partial struct aza { }
-internal unsafe partial struct azb { }
-internal unsafe partial struct azh { }
-internal unsafe partial struct azu { }
-internal unsafe partial struct bac { }
-internal unsafe partial struct bap { }
-internal unsafe partial struct bas { }
-internal unsafe partial struct bat { }
-internal unsafe partial struct bav { }
+internal unsafe partial struct DesignerViewControl { }
+internal unsafe partial struct DesignerVector { }
+internal unsafe partial struct DesignerPointerVectorItem { }
+internal unsafe partial struct DesignerCommandMapTraits { }
+internal unsafe partial struct DesignerCheckMapTraits { }
+internal unsafe partial struct AggregateActionPtr { }
+internal unsafe partial struct ActionFromNIActionPtr { }
+internal unsafe partial struct DispatchObject { }
+internal unsafe partial struct PropertiesToolViews { }
 internal unsafe partial struct baw { }
-internal unsafe partial struct bbc
+internal unsafe partial struct PropertiesCommandMap
 {
     internal unsafe partial struct const_iterator { }
     internal unsafe partial struct iterator { }
 }
-internal unsafe partial struct bbd
+internal unsafe partial struct PropertiesCheckMap
 {
     internal unsafe partial struct const_iterator { }
     internal unsafe partial struct iterator { }
 }
-internal unsafe partial struct bbh { }
-internal unsafe partial struct bbi { }
-internal unsafe partial struct bbj { }
-internal unsafe partial struct bbl { }
-internal unsafe partial struct bbm { }
-internal unsafe partial struct bbn { }
+internal unsafe partial struct PropertiesVector { }
+internal unsafe partial struct PropertiesPointerVector { }
+internal unsafe partial struct PropertiesCommandMapValue { }
+internal unsafe partial struct PropertiesPointerVectorPointee { }
+internal unsafe partial struct PropertiesPointerVectorConstIterator { }
+internal unsafe partial struct PropertiesCheckMapValue { }
 internal unsafe partial struct bbo { }
 internal unsafe partial struct bcf { }
 internal unsafe partial struct bcg { }
-internal unsafe partial struct bch { }
-internal unsafe partial struct bci { }
-internal unsafe partial struct bcm { }
-internal unsafe partial struct bcq { }
-internal unsafe partial struct bcr { }
-internal unsafe partial struct bda { }
-internal unsafe partial struct bdb { }
+internal unsafe partial struct PropertiesPointerReboundAllocator { }
+internal unsafe partial struct PropertiesCommandMapTreePtr { }
+internal unsafe partial struct PropertiesCheckMapTreePtr { }
+internal unsafe partial struct PropertiesCommandMapTreeVal { }
+internal unsafe partial struct PropertiesCheckMapTreeVal { }
+internal unsafe partial struct ToolboxProxyRoot { }
+internal unsafe partial struct CmxwToolboxToolViews { }
 internal unsafe partial struct bdc { }
-internal unsafe partial struct bdm { }
-internal unsafe partial struct bdq { }
-internal unsafe partial struct bfg { }
+internal unsafe partial struct ToolboxVectorObject { }
+internal unsafe partial struct ToolboxPtrVectorItem { }
+internal unsafe partial struct CmxwEventViewerToolViews { }
 internal unsafe partial struct bv { }
 internal unsafe partial struct cd { }
-internal unsafe partial struct ch { }
-internal unsafe partial struct ea { }
-internal unsafe partial struct eb { }
-internal unsafe partial struct ec { }
-internal unsafe partial struct ed { }
+internal unsafe partial struct SharedVariableComPtr { }
+internal unsafe partial struct ErrorViewDlgRoot { }
+internal unsafe partial struct AnalyzerDebugViewRoot { }
+internal unsafe partial struct AnalyzerDataListRoot { }
+internal unsafe partial struct AnalyzerParameterListRoot { }
 internal unsafe partial struct ee { }
 internal unsafe partial struct em { }
-internal unsafe partial struct ep { }
-internal unsafe partial struct fg { }
-internal unsafe partial struct ij { }
-internal unsafe partial struct ja { }
-internal unsafe partial struct jb { }
-internal unsafe partial struct jj { }
-internal unsafe partial struct pg { }
-internal unsafe partial struct pi { }
-internal unsafe partial struct pj { }
-internal unsafe partial struct pk { }
-internal unsafe partial struct pl { }
+internal unsafe partial struct BlockDataRoot { }
+internal unsafe partial struct AnalyzerProxyRoot { }
+internal unsafe partial struct ImxwEBlockPtr { }
+internal unsafe partial struct ServerSitePtr { }
+internal unsafe partial struct TaskPtr { }
+internal unsafe partial struct IniLVBrokerPtr { }
+internal unsafe partial struct EStylePtr { }
+internal unsafe partial struct OptionsDlgRoot { }
+internal unsafe partial struct PropertySpecRoot { }
+internal unsafe partial struct OptionsDlgObserverRoot { }
+internal unsafe partial struct OptionsDlgProxyRoot { }
 internal unsafe partial struct qj { }
-internal unsafe partial struct qk { }
-internal unsafe partial struct qv { }
-internal unsafe partial struct rj { }
-internal unsafe partial struct rl { }
-internal unsafe partial struct rz { }
-internal unsafe partial struct sa { }
-internal unsafe partial struct sj { }
-internal unsafe partial struct tv { }
-internal unsafe partial struct ug { }
-internal unsafe partial struct uh { }
-internal unsafe partial struct ui { }
-internal unsafe partial struct uj { }
-internal unsafe partial struct uk { }
-internal unsafe partial struct ul { }
-internal unsafe partial struct um { }
-internal unsafe partial struct un { }
-internal unsafe partial struct uo { }
-internal unsafe partial struct up { }
-internal unsafe partial struct uq { }
-internal unsafe partial struct ur { }
-internal unsafe partial struct us { }
-internal unsafe partial struct ut { }
-internal unsafe partial struct uu { }
-internal unsafe partial struct uv { }
-internal unsafe partial struct uw { }
-internal unsafe partial struct ux { }
-internal unsafe partial struct uy { }
-internal unsafe partial struct uz { }
+internal unsafe partial struct UserOptionPtr { }
+internal unsafe partial struct HWTableComPtr { }
+internal unsafe partial struct EToolPtr { }
+internal unsafe partial struct ItemUIPtr { }
+internal unsafe partial struct DotNetMenuItemRoot { }
+internal unsafe partial struct DotNetMenuStripRoot { }
+internal unsafe partial struct DotNetMenuProxyRoot { }
+internal unsafe partial struct PropertiesToolProxyRoot { }
+internal unsafe partial struct SharedVariableBlockInfoComObject { }
+internal unsafe partial struct SharedVariableBlockInfo { }
+internal unsafe partial struct FileTypeInfoPtr { }
+internal unsafe partial struct FileTypeInfo { }
+internal unsafe partial struct HWTableToolInfoPtr { }
+internal unsafe partial struct HWTableToolInfo { }
+internal unsafe partial struct ToolInfoPtr { }
+internal unsafe partial struct EventViewerInfoPtr { }
+internal unsafe partial struct EventViewerInfo { }
+internal unsafe partial struct DesignerToolInfoPtr { }
+internal unsafe partial struct DesignerToolInfo { }
+internal unsafe partial struct PropertiesToolInfoPtr { }
+internal unsafe partial struct PropertiesToolInfo { }
+internal unsafe partial struct ToolboxToolInfoPtr { }
+internal unsafe partial struct ToolboxToolInfo { }
+internal unsafe partial struct LogTableToolInfoPtr { }
+internal unsafe partial struct LogTableToolInfo { }
+internal unsafe partial struct LogEventViewerInfoPtr { }
+internal unsafe partial struct LogEventViewerInfo { }
+internal unsafe partial struct FileTypeInfoComObject { }
 internal unsafe partial struct va { }
-internal unsafe partial struct vb { }
-internal unsafe partial struct vc { }
+internal unsafe partial struct SharedVariableBlockComObject { }
+internal unsafe partial struct HWTableToolInfoComObject { }
 internal unsafe partial struct vd { }
-internal unsafe partial struct ve { }
-internal unsafe partial struct vf { }
+internal unsafe partial struct HWTableToolComObject { }
+internal unsafe partial struct EventViewerInfoComObject { }
 internal unsafe partial struct vg { }
-internal unsafe partial struct vh { }
-internal unsafe partial struct vi { }
+internal unsafe partial struct EventViewerComObject { }
+internal unsafe partial struct DesignerToolInfoComObject { }
 internal unsafe partial struct vj { }
-internal unsafe partial struct vk { }
-internal unsafe partial struct vl { }
+internal unsafe partial struct DesignerToolComObject { }
+internal unsafe partial struct PropertiesToolInfoComObject { }
 internal unsafe partial struct vm { }
-internal unsafe partial struct vn { }
-internal unsafe partial struct vo { }
+internal unsafe partial struct PropertiesToolComObject { }
+internal unsafe partial struct ToolboxToolInfoComObject { }
 internal unsafe partial struct vp { }
-internal unsafe partial struct vq { }
-internal unsafe partial struct vr { }
+internal unsafe partial struct ToolboxToolComObject { }
+internal unsafe partial struct LogTableToolInfoComObject { }
 internal unsafe partial struct vs { }
-internal unsafe partial struct vt { }
-internal unsafe partial struct vu { }
+internal unsafe partial struct LogTableToolComObject { }
+internal unsafe partial struct LogEventViewerInfoComObject { }
 internal unsafe partial struct vv { }
-internal unsafe partial struct vw { }
+internal unsafe partial struct LogEventViewerComObject { }
 internal unsafe partial struct vx { }
-internal unsafe partial struct vy { }
-internal unsafe partial struct yg { }
-internal unsafe partial struct zv { }
-internal unsafe partial struct zw { }
-internal unsafe partial struct zx { }
-internal unsafe partial struct zy { }
+internal unsafe partial struct AnalyzerComObject { }
+internal unsafe partial struct PluginManagerPtr { }
+internal unsafe partial struct PluginManager6Ptr { }
+internal unsafe partial struct PluginManager2Ptr { }
+internal unsafe partial struct EStyle6Ptr { }
+internal unsafe partial struct PluginManager7Ptr { }
 namespace msclr.delegate_map.@internal
 {
-    internal unsafe partial struct ayg { }
-    internal unsafe partial struct bcz { }
-    internal unsafe partial struct bfe { }
-    internal unsafe partial struct dz { }
-    internal unsafe partial struct ph { }
-    internal unsafe partial struct ry { }
-    internal unsafe partial struct tu { }
-    internal unsafe partial struct xu { }
+    internal unsafe partial struct DesignerViewDelegateProxyFactory { }
+    internal unsafe partial struct ToolboxViewDelegateProxyFactory { }
+    internal unsafe partial struct EventViewDelegateProxyFactory { }
+    internal unsafe partial struct AnalyzerDelegateMap { }
+    internal unsafe partial struct OptionsDlgDelegateMap { }
+    internal unsafe partial struct DotNetMenuDelegateMap { }
+    internal unsafe partial struct PropertiesToolDelegateMap { }
+    internal unsafe partial struct TableToolViewDelegateMap { }
 }
 namespace std
 {
@@ -258,19 +256,19 @@ namespace std
     internal unsafe partial struct _Swap_move_tag { }
     internal unsafe partial struct _Unchanged_checked_iterator_base_type_tag { }
     internal unsafe partial struct _Undefined_move_tag { }
-    internal unsafe partial struct ae { }
-    internal unsafe partial struct agp { }
+    internal unsafe partial struct CdVectorIterator { }
+    internal unsafe partial struct CdVector { }
     internal unsafe partial struct ahx { }
-    internal unsafe partial struct aif { }
-    internal unsafe partial struct aip { }
-    internal unsafe partial struct aiv { }
+    internal unsafe partial struct CdVectorVal { }
+    internal unsafe partial struct CdVectorConstIterator { }
+    internal unsafe partial struct CdVectorIteratorBase { }
     internal unsafe partial struct apb
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct apc { }
-    internal unsafe partial struct ape { }
+    internal unsafe partial struct HWTableComPtrVectorIterator { }
+    internal unsafe partial struct HWTablePointerVectorIterator { }
     internal unsafe partial struct apf
     {
         internal unsafe partial struct const_iterator { }
@@ -305,205 +303,205 @@ namespace std
     {
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct aqa { }
-    internal unsafe partial struct aqm { }
-    internal unsafe partial struct aqs { }
-    internal unsafe partial struct aqv { }
-    internal unsafe partial struct awe { }
-    internal unsafe partial struct awf
+    internal unsafe partial struct ImxwBase3VectorPair { }
+    internal unsafe partial struct HWTablePointerVector { }
+    internal unsafe partial struct HWTablePointerVectorConstIterator { }
+    internal unsafe partial struct HWTableComPtrVector { }
+    internal unsafe partial struct AwoPointerVectorIterator { }
+    internal unsafe partial struct DataViewCmdMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct awg
+    internal unsafe partial struct DataViewCheckMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct awl { }
-    internal unsafe partial struct awm { }
-    internal unsafe partial struct awp { }
-    internal unsafe partial struct awq { }
-    internal unsafe partial struct awr { }
-    internal unsafe partial struct aws { }
-    internal unsafe partial struct awu
+    internal unsafe partial struct AwoPointerVector { }
+    internal unsafe partial struct DataViewCmdMapValue { }
+    internal unsafe partial struct AwoPointerVectorConstIterator { }
+    internal unsafe partial struct DataViewCheckMapValue { }
+    internal unsafe partial struct AwoPointerVectorIteratorBaseLayer { }
+    internal unsafe partial struct AwoPointerAllocator { }
+    internal unsafe partial struct DataViewCmdMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct awv { }
-    internal unsafe partial struct axb
+    internal unsafe partial struct DataViewCmdMapAllocator { }
+    internal unsafe partial struct DataViewCheckMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct axc { }
-    internal unsafe partial struct axi { }
-    internal unsafe partial struct axj { }
-    internal unsafe partial struct axk { }
-    internal unsafe partial struct axl { }
-    internal unsafe partial struct axm { }
-    internal unsafe partial struct axn { }
-    internal unsafe partial struct axo { }
-    internal unsafe partial struct axp { }
-    internal unsafe partial struct axq { }
-    internal unsafe partial struct axr { }
-    internal unsafe partial struct axs { }
-    internal unsafe partial struct axt { }
-    internal unsafe partial struct axu { }
-    internal unsafe partial struct ayu { }
-    internal unsafe partial struct ayv
+    internal unsafe partial struct DataViewCheckMapAllocator { }
+    internal unsafe partial struct DataViewCmdMapIteratorBase { }
+    internal unsafe partial struct DataViewCheckMapIteratorBase { }
+    internal unsafe partial struct AwoPointerVectorVal { }
+    internal unsafe partial struct DataViewCmdMapTreePtr { }
+    internal unsafe partial struct DataViewCmdMapTraits { }
+    internal unsafe partial struct DataViewCmdMapNodeAllocator { }
+    internal unsafe partial struct DataViewCmdMapNodePtrAllocator { }
+    internal unsafe partial struct DataViewCheckMapTreePtr { }
+    internal unsafe partial struct DataViewCheckMapTraits { }
+    internal unsafe partial struct DataViewCheckMapNodeAllocator { }
+    internal unsafe partial struct DataViewCheckMapNodePtrAllocator { }
+    internal unsafe partial struct DataViewCmdMapTreeVal { }
+    internal unsafe partial struct DataViewCheckMapTreeVal { }
+    internal unsafe partial struct DesignerPointerVectorIterator { }
+    internal unsafe partial struct DesignerCommandMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct ayw
+    internal unsafe partial struct DesignerCheckMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct ayz { }
-    internal unsafe partial struct azc { }
-    internal unsafe partial struct azf { }
-    internal unsafe partial struct azi { }
-    internal unsafe partial struct azk { }
-    internal unsafe partial struct azl { }
-    internal unsafe partial struct azn
+    internal unsafe partial struct DesignerCommandMapValue { }
+    internal unsafe partial struct DesignerPointerVector { }
+    internal unsafe partial struct DesignerCheckMapValue { }
+    internal unsafe partial struct DesignerPointerVectorConstIterator { }
+    internal unsafe partial struct DesignerPointerVectorIteratorBase { }
+    internal unsafe partial struct DesignerPointerVectorAllocator { }
+    internal unsafe partial struct DesignerCommandMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct azo { }
-    internal unsafe partial struct azv
+    internal unsafe partial struct DesignerCommandMapAllocator { }
+    internal unsafe partial struct DesignerCheckMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct azw { }
-    internal unsafe partial struct bad { }
-    internal unsafe partial struct bae { }
-    internal unsafe partial struct baf { }
-    internal unsafe partial struct bah { }
-    internal unsafe partial struct bai { }
-    internal unsafe partial struct baj { }
-    internal unsafe partial struct bak { }
-    internal unsafe partial struct bal { }
-    internal unsafe partial struct bam { }
-    internal unsafe partial struct ban { }
-    internal unsafe partial struct bao { }
-    internal unsafe partial struct bb
+    internal unsafe partial struct DesignerCheckMapAllocator { }
+    internal unsafe partial struct DesignerCommandMapIteratorBase { }
+    internal unsafe partial struct DesignerCheckMapIteratorBase { }
+    internal unsafe partial struct DesignerPointerVectorVal { }
+    internal unsafe partial struct DesignerCommandMapTreeVal { }
+    internal unsafe partial struct DesignerCommandMapNodeAllocator { }
+    internal unsafe partial struct DesignerCommandMapNodePtrAllocator { }
+    internal unsafe partial struct DesignerCheckMapTreeVal { }
+    internal unsafe partial struct DesignerCheckMapNodeAllocator { }
+    internal unsafe partial struct DesignerCheckMapNodePtrAllocator { }
+    internal unsafe partial struct DesignerCommandMapTreePtr { }
+    internal unsafe partial struct DesignerCheckMapTreePtr { }
+    internal unsafe partial struct AnalyzerBlockMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct bbb { }
-    internal unsafe partial struct bbd
+    internal unsafe partial struct PropertiesPointerVectorIterator { }
+    internal unsafe partial struct PropertiesCheckMap
     {
         internal unsafe partial struct const_iterator { }
     }
-    internal unsafe partial struct bbp { }
-    internal unsafe partial struct bbr
+    internal unsafe partial struct PropertiesPointerAllocator { }
+    internal unsafe partial struct PropertiesCommandMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct bbs { }
-    internal unsafe partial struct bby
+    internal unsafe partial struct PropertiesCommandMapValueAllocator { }
+    internal unsafe partial struct PropertiesCheckMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct bbz { }
-    internal unsafe partial struct bcj { }
-    internal unsafe partial struct bck { }
-    internal unsafe partial struct bcl { }
-    internal unsafe partial struct bcn { }
-    internal unsafe partial struct bco { }
-    internal unsafe partial struct bcp { }
-    internal unsafe partial struct bdg { }
-    internal unsafe partial struct bdh
+    internal unsafe partial struct PropertiesCheckMapValueAllocator { }
+    internal unsafe partial struct PropertiesCmdMapTraits { }
+    internal unsafe partial struct PropertiesCommandMapNodeAllocator { }
+    internal unsafe partial struct PropertiesCommandMapNodePtrAllocator { }
+    internal unsafe partial struct PropertiesCheckMapTraits { }
+    internal unsafe partial struct PropertiesCheckMapNodeAllocator { }
+    internal unsafe partial struct PropertiesCheckMapNodePtrAllocator { }
+    internal unsafe partial struct ToolboxPtrVectorIterator { }
+    internal unsafe partial struct ToolboxCmdMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct bdi
+    internal unsafe partial struct ToolboxCheckMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct bdn { }
-    internal unsafe partial struct bdo { }
-    internal unsafe partial struct bdr { }
-    internal unsafe partial struct bds { }
-    internal unsafe partial struct bdt { }
-    internal unsafe partial struct bdu { }
-    internal unsafe partial struct bdw
+    internal unsafe partial struct ToolboxPtrVector { }
+    internal unsafe partial struct ToolboxCmdMapValue { }
+    internal unsafe partial struct ToolboxPtrVectorConstIterator { }
+    internal unsafe partial struct ToolboxCheckMapValue { }
+    internal unsafe partial struct ToolboxPtrVectorIteratorBase { }
+    internal unsafe partial struct ToolboxPtrVectorAllocator { }
+    internal unsafe partial struct ToolboxCmdMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct bdx { }
-    internal unsafe partial struct bed
+    internal unsafe partial struct ToolboxCmdMapAllocator { }
+    internal unsafe partial struct ToolboxCheckMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct bee { }
-    internal unsafe partial struct bek { }
-    internal unsafe partial struct bel { }
-    internal unsafe partial struct bem { }
-    internal unsafe partial struct ben { }
-    internal unsafe partial struct beo { }
-    internal unsafe partial struct bep { }
-    internal unsafe partial struct beq { }
-    internal unsafe partial struct ber { }
-    internal unsafe partial struct bes { }
-    internal unsafe partial struct bet { }
-    internal unsafe partial struct beu { }
-    internal unsafe partial struct bev { }
-    internal unsafe partial struct bew { }
-    internal unsafe partial struct bh { }
-    internal unsafe partial struct bi { }
-    internal unsafe partial struct bk
+    internal unsafe partial struct ToolboxCheckMapAllocator { }
+    internal unsafe partial struct ToolboxCmdMapIteratorBase { }
+    internal unsafe partial struct ToolboxCheckMapIteratorBase { }
+    internal unsafe partial struct ToolboxPtrVectorVal { }
+    internal unsafe partial struct ToolboxCmdMapTreePtr { }
+    internal unsafe partial struct ToolboxCmdMapTraits { }
+    internal unsafe partial struct ToolboxCmdMapNodeAllocator { }
+    internal unsafe partial struct ToolboxCmdMapNodePtrAllocator { }
+    internal unsafe partial struct ToolboxCheckMapTreePtr { }
+    internal unsafe partial struct ToolboxCheckMapTraits { }
+    internal unsafe partial struct ToolboxCheckMapNodeAllocator { }
+    internal unsafe partial struct ToolboxCheckMapNodePtrAllocator { }
+    internal unsafe partial struct ToolboxCmdMapTreeVal { }
+    internal unsafe partial struct ToolboxCheckMapTreeVal { }
+    internal unsafe partial struct IntVectorIterator { }
+    internal unsafe partial struct EmVectorIterator { }
+    internal unsafe partial struct GuidMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct bl
+    internal unsafe partial struct AnalyzerCommandMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct bm
+    internal unsafe partial struct AnalyzerCheckMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct bp { }
-    internal unsafe partial struct br { }
-    internal unsafe partial struct bu { }
-    internal unsafe partial struct cc { }
-    internal unsafe partial struct dl { }
-    internal unsafe partial struct dn { }
-    internal unsafe partial struct ef { }
-    internal unsafe partial struct ei { }
-    internal unsafe partial struct el { }
-    internal unsafe partial struct en { }
-    internal unsafe partial struct eq { }
+    internal unsafe partial struct MaxCmdKeyLessComparer { }
+    internal unsafe partial struct WString { }
+    internal unsafe partial struct AnalyzerCommandMapPair { }
+    internal unsafe partial struct AnalyzerBlockMapPair { }
+    internal unsafe partial struct IntVector { }
+    internal unsafe partial struct GuidMapPair { }
+    internal unsafe partial struct EmVector { }
+    internal unsafe partial struct AnalyzerCheckMapPair { }
+    internal unsafe partial struct IntVectorConstIterator { }
+    internal unsafe partial struct EmVectorConstIterator { }
+    internal unsafe partial struct IntAllocator { }
     internal unsafe partial struct es { }
     internal unsafe partial struct ev { }
     internal unsafe partial struct ew { }
-    internal unsafe partial struct ex { }
-    internal unsafe partial struct ey
+    internal unsafe partial struct IntRebindAllocator { }
+    internal unsafe partial struct GuidMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct ez { }
-    internal unsafe partial struct fh { }
-    internal unsafe partial struct fj
+    internal unsafe partial struct GuidMapAllocator { }
+    internal unsafe partial struct EmAllocator { }
+    internal unsafe partial struct AnalyzerCommandMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct fk { }
+    internal unsafe partial struct AnalyzerCommandMapAllocator { }
     internal unsafe partial struct forward_iterator_tag { }
-    internal unsafe partial struct fs
+    internal unsafe partial struct AnalyzerCheckMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct ft { }
-    internal unsafe partial struct il { }
+    internal unsafe partial struct AnalyzerCheckMapAllocator { }
+    internal unsafe partial struct CdVectorAllocator { }
     internal unsafe partial struct io { }
     internal unsafe partial struct iq { }
     internal unsafe partial struct iu { }
@@ -554,44 +552,44 @@ namespace std
     internal unsafe partial struct qg { }
     internal unsafe partial struct qh { }
     internal unsafe partial struct qi { }
-    internal unsafe partial struct qu { }
-    internal unsafe partial struct qz { }
+    internal unsafe partial struct ImxwBase3PairVector { }
+    internal unsafe partial struct DotNetChangeAllocator { }
     internal unsafe partial struct random_access_iterator_tag { }
-    internal unsafe partial struct rb { }
-    internal unsafe partial struct rs { }
-    internal unsafe partial struct rt { }
-    internal unsafe partial struct ru
+    internal unsafe partial struct ProgrammaticParameterAllocator { }
+    internal unsafe partial struct MenuInfoVectorIterator { }
+    internal unsafe partial struct ManagedItemVectorIterator { }
+    internal unsafe partial struct MenuMap
     {
         internal unsafe partial struct const_iterator { }
         internal unsafe partial struct iterator { }
     }
-    internal unsafe partial struct rv { }
-    internal unsafe partial struct rx { }
-    internal unsafe partial struct sb { }
-    internal unsafe partial struct sc { }
-    internal unsafe partial struct sd { }
-    internal unsafe partial struct se { }
-    internal unsafe partial struct sf { }
-    internal unsafe partial struct sh { }
-    internal unsafe partial struct sk { }
-    internal unsafe partial struct sl { }
-    internal unsafe partial struct sm
+    internal unsafe partial struct WStringLessComparer { }
+    internal unsafe partial struct MenuMapPair { }
+    internal unsafe partial struct MenuInfoVector { }
+    internal unsafe partial struct ManagedItemVector { }
+    internal unsafe partial struct MenuInfoVectorConstIterator { }
+    internal unsafe partial struct ManagedItemVectorConstIterator { }
+    internal unsafe partial struct MenuInfoVectorAllocator { }
+    internal unsafe partial struct ManagedItemVectorAllocator { }
+    internal unsafe partial struct MenuInfoVectorRebindAllocator { }
+    internal unsafe partial struct ManagedItemVectorRebindAllocator { }
+    internal unsafe partial struct MenuMapTreeNod
     {
         internal unsafe partial struct _Node { }
     }
-    internal unsafe partial struct sn { }
-    internal unsafe partial struct tk { }
-    internal unsafe partial struct tl { }
-    internal unsafe partial struct tw { }
-    internal unsafe partial struct tx { }
-    internal unsafe partial struct ty { }
-    internal unsafe partial struct tz { }
-    internal unsafe partial struct ua { }
-    internal unsafe partial struct uc { }
-    internal unsafe partial struct ue { }
-    internal unsafe partial struct uf { }
+    internal unsafe partial struct MenuMapAllocator { }
+    internal unsafe partial struct GuidVectorIterator { }
+    internal unsafe partial struct WStringVectorIterator { }
+    internal unsafe partial struct GuidVector { }
+    internal unsafe partial struct WStringVector { }
+    internal unsafe partial struct GuidVectorConstIterator { }
+    internal unsafe partial struct WStringVectorConstIterator { }
+    internal unsafe partial struct GuidAllocator { }
+    internal unsafe partial struct WStringAllocator { }
+    internal unsafe partial struct GuidVectorIteratorBase { }
+    internal unsafe partial struct WStringVectorIteratorBase { }
     internal unsafe partial struct yf { }
-    internal unsafe partial struct yl { }
+    internal unsafe partial struct WStringVectorBase { }
     internal unsafe partial struct ym { }
     internal unsafe partial struct ys { }
     internal unsafe partial struct yt { }

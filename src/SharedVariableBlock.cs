@@ -47,25 +47,25 @@ internal unsafe partial class Module1
     internal static CSharedVariableBlock* CreateSharedVariableBlock()
     {
         byte* b = (byte*)@new(SharedVariableBlockSize);
-        InitPathListRoot((aai*)(b + SharedVariableBlockPathsOffset));
-        SetPathListRoot((aai*)(b + SharedVariableBlockPathsOffset), new List<string>());
-        InitBlockRoot((aaf*)(b + SharedVariableBlockSubscriberOffset));
+        InitPathListRoot((SharedVariableBlockPathListRoot*)(b + SharedVariableBlockPathsOffset));
+        SetPathListRoot((SharedVariableBlockPathListRoot*)(b + SharedVariableBlockPathsOffset), new List<string>());
+        InitBlockRoot((SharedVariableBlockSubscriberRoot*)(b + SharedVariableBlockSubscriberOffset));
         return (CSharedVariableBlock*)b;
     }
 
     // CSharedVariableBlock::Acquire: subscribe to the block's path `index` and read its sample with the block's reader
     internal static int AcquireSharedVariable(CSharedVariableBlock* b, int index, byte* dataHandle, delegate*<CSharedVariableBlock*, byte*, NetworkVariableData<object>, int> read)
     {
-        List<string> paths = PathListRootTarget((aai*)((byte*)b + SharedVariableBlockPathsOffset));
+        List<string> paths = PathListRootTarget((SharedVariableBlockPathListRoot*)((byte*)b + SharedVariableBlockPathsOffset));
         NetworkVariableBufferedSubscriber<object> subscriber = new NetworkVariableBufferedSubscriber<object>(paths[index]);
         subscriber.Connect();
-        SetBlockRoot((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset), subscriber);
-        return read(b, dataHandle, BlockRootTarget((aaf*)((byte*)b + SharedVariableBlockSubscriberOffset)).ReadData());
+        SetBlockRoot((SharedVariableBlockSubscriberRoot*)((byte*)b + SharedVariableBlockSubscriberOffset), subscriber);
+        return read(b, dataHandle, BlockRootTarget((SharedVariableBlockSubscriberRoot*)((byte*)b + SharedVariableBlockSubscriberOffset)).ReadData());
     }
 
     internal static List<string> SharedVariableBlockPathList(int block)
     {
-        return PathListRootTarget((aai*)(block + SharedVariableBlockPathsOffset));
+        return PathListRootTarget((SharedVariableBlockPathListRoot*)(block + SharedVariableBlockPathsOffset));
     }
 
     internal static double SharedVariableBlockUpdateRate(int block)
@@ -74,19 +74,19 @@ internal unsafe partial class Module1
     }
 
     // the block's views object; its parameters window at +136, its preview window at +140
-    internal static abb* CreateSharedVariableBlockViews()
+    internal static SharedVariableBlockViews* CreateSharedVariableBlockViews()
     {
-        return (abb*)@new(SharedVariableBlockViewsSize);
+        return (SharedVariableBlockViews*)@new(SharedVariableBlockViewsSize);
     }
 
     // CreateParametersWnd: the pane over the window the host made for it (m_hWnd at +32), on the block, at its default size
-    internal static CSharedVariableBlockView* CreateSharedVariableBlockView(abb* views, CSharedVariableBlock* block, int hwnd)
+    internal static CSharedVariableBlockView* CreateSharedVariableBlockView(SharedVariableBlockViews* views, CSharedVariableBlock* block, int hwnd)
     {
         byte* view = (byte*)@new(SharedVariableViewSize);
         *(int*)(view + 32) = hwnd;
         *(int*)(view + SharedVariableViewBlockOffset) = (int)block;
         SharedVariableViewGetDefaultRect((CSharedVariableBlockView*)view, (tagRECT*)(view + SharedVariableViewRectOffset));
-        InitProxyRoot((aaw*)(view + SharedVariableViewDelegateMapOffset + 4));
+        InitProxyRoot((SharedVariableViewProxyRoot*)(view + SharedVariableViewDelegateMapOffset + 4));
         *(int*)((byte*)views + 136) = (int)view;
         return (CSharedVariableBlockView*)view;
     }
@@ -113,8 +113,8 @@ internal unsafe partial class Module1
             return -1;
         }
         mxwSharedVariableView control = (mxwSharedVariableView)CreateHostedControl((CWnd*)b, (CWnd*)((byte*)b + SharedVariableViewControlOffset), new mxwSharedVariableView());
-        control.ApplyEvent += new EventHandler(GetDelegateProxy((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnApplyEvent);
-        control.MouseEnterEvent += new mxwSharedVariableView.MouseEnterEventHandler(GetDelegateProxy((aaj*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnMouseEnter);
+        control.ApplyEvent += new EventHandler(GetDelegateProxy((SharedVariableViewDelegateMap*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnApplyEvent);
+        control.MouseEnterEvent += new mxwSharedVariableView.MouseEnterEventHandler(GetDelegateProxy((SharedVariableViewDelegateMap*)((byte*)b + SharedVariableViewDelegateMapOffset), b).OnMouseEnter);
         return 0;
     }
 
@@ -126,7 +126,7 @@ internal unsafe partial class Module1
     // Apply: the pane's paths and update rate become the block's
     internal static void SharedVariableViewOnApply(CSharedVariableBlockView* b, object sender, EventArgs e)
     {
-        mxwSharedVariableView control = SharedVariableViewGetControl((abr*)((byte*)b + SharedVariableViewControlOffset));
+        mxwSharedVariableView control = SharedVariableViewGetControl((SharedVariableViewControl*)((byte*)b + SharedVariableViewControlOffset));
         CSharedVariableBlock* block = (CSharedVariableBlock*)(*(int*)((byte*)b + SharedVariableViewBlockOffset));
         ClearPaths(block);
         foreach (string path in control.NetworkPathList)
@@ -142,6 +142,6 @@ internal unsafe partial class Module1
     // the pointer over the pane takes the keyboard to it; leaving it validates (SharedVariableViewOnKillFocus)
     internal static void SharedVariableViewOnMouseEnter(CSharedVariableBlockView* b, object sender, EventArgs e)
     {
-        SharedVariableViewGetControl((abr*)((byte*)b + SharedVariableViewControlOffset)).Focus();
+        SharedVariableViewGetControl((SharedVariableViewControl*)((byte*)b + SharedVariableViewControlOffset)).Focus();
     }
 }

@@ -14,26 +14,26 @@ using NationalInstruments.SignalExpress.Plugins;
 internal unsafe partial class Module1
 {
     [DebuggerStepThrough()]
-    internal static aaf* SetBlockRoot(aaf* b, NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> t)
+    internal static SharedVariableBlockSubscriberRoot* SetBlockRoot(SharedVariableBlockSubscriberRoot* b, NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> t)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Target = t;
         return b;
     }
 
-    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> BlockRootTarget(aaf* b)
+    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> BlockRootTarget(SharedVariableBlockSubscriberRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object>)h.Target;
     }
 
-    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> BlockRootValue(aaf* b)
+    internal static NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object> BlockRootValue(SharedVariableBlockSubscriberRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (NationalInstruments.NetworkVariable.NetworkVariableBufferedSubscriber<object>)h.Target;
     }
 
-    internal static aag* SharedVariableComPtrVectorInit(aag* b)
+    internal static SharedVariableComPtrVector* SharedVariableComPtrVectorInit(SharedVariableComPtrVector* b)
     {
 
         *(int*)((int)b + 4) = 0;
@@ -42,13 +42,13 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static void SharedVariableComPtrVectorDestroy(aag* b)
+    internal static void SharedVariableComPtrVectorDestroy(SharedVariableComPtrVector* b)
     {
 
         SharedVariableComPtrVectorTidy(b);
     }
 
-    internal static aac.iterator* SharedVariableWStringMapEnd(aac* b, aac.iterator* d)
+    internal static SharedVariableWStringMap.iterator* SharedVariableWStringMapEnd(SharedVariableWStringMap* b, SharedVariableWStringMap.iterator* d)
     {
 
         *(int*)((int)d + 4) = *(int*)((int)b + 4);
@@ -56,13 +56,13 @@ internal unsafe partial class Module1
         return d;
     }
 
-    internal static uint SharedVariableWStringMapSize(aac* b)
+    internal static uint SharedVariableWStringMapSize(SharedVariableWStringMap* b)
     {
         return (uint)(*(int*)((int)b + 8));
     }
 
     [DebuggerStepThrough()]
-    internal static aai* InitPathListRoot(aai* b)
+    internal static SharedVariableBlockPathListRoot* InitPathListRoot(SharedVariableBlockPathListRoot* b)
     {
 
         *(int*)(b) = (int)(IntPtr)GCHandle.Alloc(null);
@@ -70,7 +70,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static void FreePathListRoot(aai* b)
+    internal static void FreePathListRoot(SharedVariableBlockPathListRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Free();
@@ -78,34 +78,34 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static aai* SetPathListRoot(aai* b, List<string> t)
+    internal static SharedVariableBlockPathListRoot* SetPathListRoot(SharedVariableBlockPathListRoot* b, List<string> t)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Target = t;
         return b;
     }
 
-    internal static List<string> PathListRootTarget(aai* b)
+    internal static List<string> PathListRootTarget(SharedVariableBlockPathListRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (List<string>)h.Target;
     }
 
-    internal static List<string> PathListRootValue(aai* b)
+    internal static List<string> PathListRootValue(SharedVariableBlockPathListRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (List<string>)h.Target;
     }
 
-    internal static aac.iterator* SharedVariableWStringMapIteratorInc(aac.iterator* b)
+    internal static SharedVariableWStringMap.iterator* SharedVariableWStringMapIteratorInc(SharedVariableWStringMap.iterator* b)
     {
 
-        SharedVariableWStringMapIteratorStepNext((aac.const_iterator*)(aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepNext((SharedVariableWStringMap.const_iterator*)(SharedVariableWStringMap.const_iterator*)(b));
         return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool SharedVariableWStringMapIteratorNotEquals(aac.const_iterator* b, aac.const_iterator* _Right)
+    internal static bool SharedVariableWStringMapIteratorNotEquals(SharedVariableWStringMap.const_iterator* b, SharedVariableWStringMap.const_iterator* _Right)
     {
 
         if (*(int*)(b) == 0 || *(int*)(b) != *(int*)(_Right))
@@ -116,7 +116,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool SharedVariableComPtrVectorBuy(aag* b, uint _Capacity)
+    internal static bool SharedVariableComPtrVectorBuy(SharedVariableComPtrVector* b, uint _Capacity)
     {
 
         *(int*)((int)b + 4) = 0;
@@ -130,61 +130,61 @@ internal unsafe partial class Module1
         {
             SharedVariableComPtrVectorThrowTooLong();
         }
-        ch* _Ptr = SharedVariableComPtrAllocatorAllocate((aak*)(aak*)(b), _Capacity);
+        SharedVariableComPtr* _Ptr = SharedVariableComPtrAllocatorAllocate((SharedVariableComPtrAllocator*)(SharedVariableComPtrAllocator*)(b), _Capacity);
         *(int*)((int)b + 4) = (int)_Ptr;
         *(int*)((int)b + 8) = (int)_Ptr;
         *(int*)((int)b + 12) = (int)_Capacity * 4 + (int)_Ptr;
         return true;
     }
 
-    internal static aam* SharedVariableComPtrVectorBaseInit(aam* b, aak* _Al)
+    internal static SharedVariableComPtrVectorBase* SharedVariableComPtrVectorBaseInit(SharedVariableComPtrVectorBase* b, SharedVariableComPtrAllocator* _Al)
     {
         return b;
     }
 
-    internal static aak* SharedVariableComPtrAllocatorInit(aak* b)
+    internal static SharedVariableComPtrAllocator* SharedVariableComPtrAllocatorInit(SharedVariableComPtrAllocator* b)
     {
         return b;
     }
 
     [SpecialName()]
-    internal static aak* SharedVariableComPtrAllocatorInit(aak* b, aak* d)
+    internal static SharedVariableComPtrAllocator* SharedVariableComPtrAllocatorInit(SharedVariableComPtrAllocator* b, SharedVariableComPtrAllocator* d)
     {
         return b;
     }
 
-    internal static sbyte* SharedVariableWStringMapNodeColor(aan._Node* _Pnode)
+    internal static sbyte* SharedVariableWStringMapNodeColor(SharedVariableWStringMapTreeNod._Node* _Pnode)
     {
         return (((sbyte*)_Pnode) + 48);
     }
-    internal static sbyte* SharedVariableWStringMapNodeIsNil(aan._Node* _Pnode)
+    internal static sbyte* SharedVariableWStringMapNodeIsNil(SharedVariableWStringMapTreeNod._Node* _Pnode)
     {
         return (((sbyte*)_Pnode) + 49);
     }
-    internal static br* SharedVariableWStringMapNodeKey(aan._Node* _Pnode)
+    internal static WString* SharedVariableWStringMapNodeKey(SharedVariableWStringMapTreeNod._Node* _Pnode)
     {
-        return ((br*)(((sbyte*)_Pnode) + 12));
+        return ((WString*)(((sbyte*)_Pnode) + 12));
     }
 
-    internal static aan._Node** SharedVariableWStringMapNodeLeft(aan._Node* _Pnode)
+    internal static SharedVariableWStringMapTreeNod._Node** SharedVariableWStringMapNodeLeft(SharedVariableWStringMapTreeNod._Node* _Pnode)
     {
-        return (aan._Node**)_Pnode;
+        return (SharedVariableWStringMapTreeNod._Node**)_Pnode;
     }
 
-    internal static aan._Node** SharedVariableWStringMapNodeParent(aan._Node* _Pnode)
+    internal static SharedVariableWStringMapTreeNod._Node** SharedVariableWStringMapNodeParent(SharedVariableWStringMapTreeNod._Node* _Pnode)
     {
-        return (aan._Node**)(((sbyte*)_Pnode) + 4);
+        return (SharedVariableWStringMapTreeNod._Node**)(((sbyte*)_Pnode) + 4);
     }
 
-    internal static aan._Node** SharedVariableWStringMapNodeRight(aan._Node* _Pnode)
+    internal static SharedVariableWStringMapTreeNod._Node** SharedVariableWStringMapNodeRight(SharedVariableWStringMapTreeNod._Node* _Pnode)
     {
-        return (aan._Node**)(((sbyte*)_Pnode) + 8);
+        return (SharedVariableWStringMapTreeNod._Node**)(((sbyte*)_Pnode) + 8);
     }
 
-    internal static aac.iterator* SharedVariableWStringMapLowerBound(aac* b, aac.iterator* d, br* _Keyval)
+    internal static SharedVariableWStringMap.iterator* SharedVariableWStringMapLowerBound(SharedVariableWStringMap* b, SharedVariableWStringMap.iterator* d, WString* _Keyval)
     {
 
-        aan._Node* _Pnode = SharedVariableWStringMapLbound(b, _Keyval);
+        SharedVariableWStringMapTreeNod._Node* _Pnode = SharedVariableWStringMapLbound(b, _Keyval);
         *(int*)(d) = 0;
         *(int*)((int)d + 4) = (int)_Pnode;
         if (b == null)
@@ -195,37 +195,37 @@ internal unsafe partial class Module1
         return d;
     }
 
-    internal static aan._Node** SharedVariableWStringMapLmost(aac* b)
+    internal static SharedVariableWStringMapTreeNod._Node** SharedVariableWStringMapLmost(SharedVariableWStringMap* b)
     {
-        return (aan._Node**)(*(int*)((int)b + 4));
+        return (SharedVariableWStringMapTreeNod._Node**)(*(int*)((int)b + 4));
     }
 
-    internal static aan._Node** SharedVariableWStringMapRmost(aac* b)
+    internal static SharedVariableWStringMapTreeNod._Node** SharedVariableWStringMapRmost(SharedVariableWStringMap* b)
     {
-        return (aan._Node**)(*(int*)((int)b + 4) + 8);
+        return (SharedVariableWStringMapTreeNod._Node**)(*(int*)((int)b + 4) + 8);
     }
 
-    internal static aan._Node** SharedVariableWStringMapRoot(aac* b)
+    internal static SharedVariableWStringMapTreeNod._Node** SharedVariableWStringMapRoot(SharedVariableWStringMap* b)
     {
-        return (aan._Node**)(*(int*)((int)b + 4) + 4);
+        return (SharedVariableWStringMapTreeNod._Node**)(*(int*)((int)b + 4) + 4);
     }
 
-    internal static br* SharedVariableWStringMapValueKey(aae* _Val)
+    internal static WString* SharedVariableWStringMapValueKey(SharedVariableWStringMapValue* _Val)
     {
-        return (br*)(_Val);
+        return (WString*)(_Val);
     }
 
-    internal static aao* SharedVariableWStringMapAllocatorInit(aao* b)
+    internal static SharedVariableWStringMapAllocator* SharedVariableWStringMapAllocatorInit(SharedVariableWStringMapAllocator* b)
     {
         return b;
     }
 
-    internal static void SharedVariableWStringMapDeallocateNode(aav* b, aan._Node* _Ptr, uint count)
+    internal static void SharedVariableWStringMapDeallocateNode(SharedVariableWStringMapNodeAllocator* b, SharedVariableWStringMapTreeNod._Node* _Ptr, uint count)
     {
         delete((void*)(_Ptr));
     }
 
-    internal static aac.iterator* SharedVariableWStringMapIteratorInit(aac.iterator* b, aan._Node* _Pnode, aac* _Plist)
+    internal static SharedVariableWStringMap.iterator* SharedVariableWStringMapIteratorInit(SharedVariableWStringMap.iterator* b, SharedVariableWStringMapTreeNod._Node* _Pnode, SharedVariableWStringMap* _Plist)
     {
 
         *(int*)(b) = 0;
@@ -238,22 +238,22 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aac.iterator* SharedVariableWStringMapIteratorDec(aac.iterator* b)
+    internal static SharedVariableWStringMap.iterator* SharedVariableWStringMapIteratorDec(SharedVariableWStringMap.iterator* b)
     {
 
-        SharedVariableWStringMapIteratorStepPrevious((aac.const_iterator*)(aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepPrevious((SharedVariableWStringMap.const_iterator*)(SharedVariableWStringMap.const_iterator*)(b));
         return b;
     }
 
-    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorInc(aac.const_iterator* b)
+    internal static SharedVariableWStringMap.const_iterator* SharedVariableWStringMapConstIteratorInc(SharedVariableWStringMap.const_iterator* b)
     {
 
-        SharedVariableWStringMapIteratorStepNext((aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepNext((SharedVariableWStringMap.const_iterator*)(b));
         return b;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool SharedVariableWStringMapIteratorEquals(aac.const_iterator* b, aac.const_iterator* _Right)
+    internal static bool SharedVariableWStringMapIteratorEquals(SharedVariableWStringMap.const_iterator* b, SharedVariableWStringMap.const_iterator* _Right)
     {
 
         if (*(int*)(b) == 0 || *(int*)(b) != *(int*)(_Right))
@@ -263,50 +263,50 @@ internal unsafe partial class Module1
         return (*(int*)((int)b + 4) == *(int*)((int)_Right + 4)) != false ? true : false;
     }
 
-    internal static aan._Node* SharedVariableWStringMapIteratorNode(aac.const_iterator* b)
+    internal static SharedVariableWStringMapTreeNod._Node* SharedVariableWStringMapIteratorNode(SharedVariableWStringMap.const_iterator* b)
     {
-        return (aan._Node*)(*(int*)((int)b + 4));
+        return (SharedVariableWStringMapTreeNod._Node*)(*(int*)((int)b + 4));
     }
 
-    internal static uint SharedVariableComPtrVectorMaxSize(aag* b)
+    internal static uint SharedVariableComPtrVectorMaxSize(SharedVariableComPtrVector* b)
     {
         return 1073741823U;
     }
 
-    internal static void SharedVariableComPtrAllocatorDeallocate(aak* b, ch* _Ptr, uint count)
+    internal static void SharedVariableComPtrAllocatorDeallocate(SharedVariableComPtrAllocator* b, SharedVariableComPtr* _Ptr, uint count)
     {
         delete((void*)(_Ptr));
     }
 
-    internal static aae* SharedVariableWStringMapNodeValue(aan._Node* _Pnode)
+    internal static SharedVariableWStringMapValue* SharedVariableWStringMapNodeValue(SharedVariableWStringMapTreeNod._Node* _Pnode)
     {
-        return (aae*)(((sbyte*)_Pnode) + 12);
+        return (SharedVariableWStringMapValue*)(((sbyte*)_Pnode) + 12);
     }
 
-    internal static uint SharedVariableWStringMapMaxSize(aac* b)
+    internal static uint SharedVariableWStringMapMaxSize(SharedVariableWStringMap* b)
     {
         return 119304647U;
     }
 
-    internal static aax* SharedVariableWStringMapTreePtrInit(aax* b, rv* _Parg, aao* _Al)
+    internal static SharedVariableWStringMapTreePtr* SharedVariableWStringMapTreePtrInit(SharedVariableWStringMapTreePtr* b, WStringLessComparer* _Parg, SharedVariableWStringMapAllocator* _Al)
     {
 
-        rv _Val = *_Parg;
+        WStringLessComparer _Val = *_Parg;
         return b;
     }
 
     [SpecialName()]
-    internal static aao* SharedVariableWStringMapAllocatorInit(aao* b, aao* d)
+    internal static SharedVariableWStringMapAllocator* SharedVariableWStringMapAllocatorInit(SharedVariableWStringMapAllocator* b, SharedVariableWStringMapAllocator* d)
     {
         return b;
     }
 
-    internal static void SharedVariableWStringMapNodePtrAllocatorDestroy(aay* b, aan._Node** _Ptr)
+    internal static void SharedVariableWStringMapNodePtrAllocatorDestroy(SharedVariableWStringMapNodePtrAllocator* b, SharedVariableWStringMapTreeNod._Node** _Ptr)
     {
 
     }
 
-    internal static aac.iterator* SharedVariableWStringMapIteratorInit(aac.iterator* b)
+    internal static SharedVariableWStringMap.iterator* SharedVariableWStringMapIteratorInit(SharedVariableWStringMap.iterator* b)
     {
 
         *(int*)(b) = 0;
@@ -314,7 +314,7 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorInit(aac.const_iterator* b, aan._Node* _Pnode, aac* _Plist)
+    internal static SharedVariableWStringMap.const_iterator* SharedVariableWStringMapConstIteratorInit(SharedVariableWStringMap.const_iterator* b, SharedVariableWStringMapTreeNod._Node* _Pnode, SharedVariableWStringMap* _Plist)
     {
 
         *(int*)(b) = 0;
@@ -327,10 +327,10 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorDec(aac.const_iterator* b)
+    internal static SharedVariableWStringMap.const_iterator* SharedVariableWStringMapConstIteratorDec(SharedVariableWStringMap.const_iterator* b)
     {
 
-        SharedVariableWStringMapIteratorStepPrevious((aac.const_iterator*)(b));
+        SharedVariableWStringMapIteratorStepPrevious((SharedVariableWStringMap.const_iterator*)(b));
         return b;
     }
 
@@ -341,24 +341,24 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static uint SharedVariableComPtrAllocatorMaxSize(aak* b)
+    internal static uint SharedVariableComPtrAllocatorMaxSize(SharedVariableComPtrAllocator* b)
     {
         return 1073741823U;
     }
 
-    internal static aba* SharedVariableWStringMapTreeValInit(aba* b, rv* _Parg, aao* _Al)
+    internal static SharedVariableWStringMapTreeVal* SharedVariableWStringMapTreeValInit(SharedVariableWStringMapTreeVal* b, WStringLessComparer* _Parg, SharedVariableWStringMapAllocator* _Al)
     {
 
-        rv _Val = *_Parg;
+        WStringLessComparer _Val = *_Parg;
         return b;
     }
 
-    internal static uint SharedVariableWStringMapAllocatorMaxSize(aao* b)
+    internal static uint SharedVariableWStringMapAllocatorMaxSize(SharedVariableWStringMapAllocator* b)
     {
         return 119304647U;
     }
 
-    internal static aac.const_iterator* SharedVariableWStringMapConstIteratorInit(aac.const_iterator* b)
+    internal static SharedVariableWStringMap.const_iterator* SharedVariableWStringMapConstIteratorInit(SharedVariableWStringMap.const_iterator* b)
     {
 
         *(int*)(b) = 0;
@@ -366,14 +366,14 @@ internal unsafe partial class Module1
         return b;
     }
 
-    internal static aan* SharedVariableWStringMapTreeNodInit(aan* b, rv* _Parg, aao* _Al)
+    internal static SharedVariableWStringMapTreeNod* SharedVariableWStringMapTreeNodInit(SharedVariableWStringMapTreeNod* b, WStringLessComparer* _Parg, SharedVariableWStringMapAllocator* _Al)
     {
 
-        rv _Val = *_Parg;
+        WStringLessComparer _Val = *_Parg;
         return b;
     }
 
-    internal static void SharedVariableWStringMapNodePtrAllocatorConstruct(aay* b, aan._Node** _Ptr, aan._Node** _Val)
+    internal static void SharedVariableWStringMapNodePtrAllocatorConstruct(SharedVariableWStringMapNodePtrAllocator* b, SharedVariableWStringMapTreeNod._Node** _Ptr, SharedVariableWStringMapTreeNod._Node** _Val)
     {
 
         if (_Ptr != null)
@@ -382,26 +382,26 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static aau* SharedVariableWStringMapTraitsInit(aau* b, rv _Parg)
+    internal static SharedVariableWStringMapTraits* SharedVariableWStringMapTraitsInit(SharedVariableWStringMapTraits* b, WStringLessComparer _Parg)
     {
         return b;
     }
 
-    internal static void SharedVariableBlockViewsDestroyParametersWnd(abb* b)
+    internal static void SharedVariableBlockViewsDestroyParametersWnd(SharedVariableBlockViews* b)
     {
 
         BlockViewsDestroyParametersWindow((CmxwBaseBlockViews*)(CmxwBaseBlockViews*)(b));
         *(int*)((int)b + 136) = 0;
     }
 
-    internal static void SharedVariableBlockViewsDestroyPreviewWnd(abb* b)
+    internal static void SharedVariableBlockViewsDestroyPreviewWnd(SharedVariableBlockViews* b)
     {
 
         BlockViewsDestroyPreviewWindow((CmxwBaseBlockViews*)(CmxwBaseBlockViews*)(b));
         *(int*)((int)b + 140) = 0;
     }
 
-    internal static int SharedVariableBlockViewsReuseParametersWnd(abb* b, ImxwBlockViews* previousViews, HWND__* previousParametersWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
+    internal static int SharedVariableBlockViewsReuseParametersWnd(SharedVariableBlockViews* b, ImxwBlockViews* previousViews, HWND__* previousParametersWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
     {
 
 
@@ -409,24 +409,24 @@ internal unsafe partial class Module1
         return 1;
     }
 
-    internal static int SharedVariableBlockViewsReusePreviewWnd(abb* b, ImxwBlockViews* previousViews, HWND__* previousPreviewWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
+    internal static int SharedVariableBlockViewsReusePreviewWnd(SharedVariableBlockViews* b, ImxwBlockViews* previousViews, HWND__* previousPreviewWnd, __MIDL___MIDL_itf_PluginInterface_0000_0000_0004* currentReason)
     {
 
 
         return 1;
     }
 
-    internal static int SharedVariableBlockViewsReturnFail(abb* b)
+    internal static int SharedVariableBlockViewsReturnFail(SharedVariableBlockViews* b)
     {
         return -2147467259;
     }
 
-    internal static int SharedVariableBlockViewsReturnOk(abb* b)
+    internal static int SharedVariableBlockViewsReturnOk(SharedVariableBlockViews* b)
     {
         return 0;
     }
 
-    internal static IniLVBroker* IniLVBrokerPtrTarget(jj* b)
+    internal static IniLVBroker* IniLVBrokerPtrTarget(IniLVBrokerPtr* b)
     {
         return (IniLVBroker*)(*(int*)(b));
     }
@@ -438,32 +438,32 @@ internal unsafe partial class Module1
         return 0;
     }
 
-    internal static ImxwBlockContainer6* ImxwBlockContainer6PtrTarget(abc* b)
+    internal static ImxwBlockContainer6* ImxwBlockContainer6PtrTarget(ImxwBlockContainer6Ptr* b)
     {
         return (ImxwBlockContainer6*)(*(int*)(b));
     }
 
-    internal static ImxwGenerateCodeTarget6* ImxwGenerateCodeTarget6PtrTarget(abd* b)
+    internal static ImxwGenerateCodeTarget6* ImxwGenerateCodeTarget6PtrTarget(ImxwGenerateCodeTarget6Ptr* b)
     {
         return (ImxwGenerateCodeTarget6*)(*(int*)(b));
     }
 
-    internal static void SharedVariableWStringMapNodePtrDestroy(aan._Node** _Ptr)
+    internal static void SharedVariableWStringMapNodePtrDestroy(SharedVariableWStringMapTreeNod._Node** _Ptr)
     {
 
     }
 
-    internal static aay* SharedVariableWStringMapNodePtrAllocatorInit(aay* b, aao* d)
-    {
-        return b;
-    }
-
-    internal static aav* SharedVariableWStringMapNodeAllocatorInit(aav* b, aao* d)
+    internal static SharedVariableWStringMapNodePtrAllocator* SharedVariableWStringMapNodePtrAllocatorInit(SharedVariableWStringMapNodePtrAllocator* b, SharedVariableWStringMapAllocator* d)
     {
         return b;
     }
 
-    internal static void SharedVariableWStringMapNodePtrConstruct(aan._Node** _Ptr, aan._Node** _Val)
+    internal static SharedVariableWStringMapNodeAllocator* SharedVariableWStringMapNodeAllocatorInit(SharedVariableWStringMapNodeAllocator* b, SharedVariableWStringMapAllocator* d)
+    {
+        return b;
+    }
+
+    internal static void SharedVariableWStringMapNodePtrConstruct(SharedVariableWStringMapTreeNod._Node** _Ptr, SharedVariableWStringMapTreeNod._Node** _Val)
     {
 
         if (_Ptr != null)
@@ -478,29 +478,29 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool SharedVariableComPtrNotEquals(ch* b, ch* other)
+    internal static bool SharedVariableComPtrNotEquals(SharedVariableComPtr* b, SharedVariableComPtr* other)
     {
         return !SharedVariableComPtrEquals(b, *(int*)(other)) != false ? true : false;
     }
 
-    internal static _Nonscalar_ptr_iterator_tag SharedVariableComPtrPointerCategory(ch** b, ch** d)
+    internal static _Nonscalar_ptr_iterator_tag SharedVariableComPtrPointerCategory(SharedVariableComPtr** b, SharedVariableComPtr** d)
     {
         _Nonscalar_ptr_iterator_tag _Val = new _Nonscalar_ptr_iterator_tag();
         return _Val;
     }
 
-    internal static ImxwContainer* ImxwContainerPtrTarget(abn* b)
+    internal static ImxwContainer* ImxwContainerPtrTarget(ImxwContainerPtr* b)
     {
         return (ImxwContainer*)(*(int*)(b));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IniStreamPtrNotNull(abo* b)
+    internal static bool IniStreamPtrNotNull(IniStreamPtr* b)
     {
         return (*(int*)(b) == 0) == false ? true : false;
     }
 
-    internal static IniStream* IniStreamPtrTarget(abo* b)
+    internal static IniStream* IniStreamPtrTarget(IniStreamPtr* b)
     {
         return (IniStream*)(*(int*)(b));
     }
@@ -555,7 +555,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void NiAppendDirectory(br* path, br* append)
+    internal static void NiAppendDirectory(WString* path, WString* append)
     {
         if (WStringLength(path) != 0U && *(ushort*)(WStringAt(path, WStringLength(path) - 1U)) != '\\')
         {
@@ -581,7 +581,7 @@ internal unsafe partial class Module1
         ItemUITearoffDestructor((CmxItemUITearoff*)(b));
     }
 
-    internal static void SharedVariableViewControlDestroy(abr* b)
+    internal static void SharedVariableViewControlDestroy(SharedVariableViewControl* b)
     {
         WndDestructor((CWnd*)(b));
     }
@@ -605,7 +605,7 @@ internal unsafe partial class Module1
             control = ControlSiteGetControl(controlSite);
         }
         ((mxwSharedVariableView)(control)).ApplyEvent
-         -= new EventHandler(GetDelegateProxy((aaj*)((int)b + 104), b).OnApplyEvent);
+         -= new EventHandler(GetDelegateProxy((SharedVariableViewDelegateMap*)((int)b + 104), b).OnApplyEvent);
         CWinFormsControlSite* nextControlSite = (CWinFormsControlSite*)(*(int*)((int)b + 216));
         Control nextControl = null;
         if (nextControlSite != null)
@@ -613,7 +613,7 @@ internal unsafe partial class Module1
             nextControl = ControlSiteGetControl(nextControlSite);
         }
         ((mxwSharedVariableView)(nextControl)).MouseEnterEvent
-         -= new mxwSharedVariableView.MouseEnterEventHandler(GetDelegateProxy((aaj*)((int)b + 104), b).OnMouseEnter);
+         -= new mxwSharedVariableView.MouseEnterEventHandler(GetDelegateProxy((SharedVariableViewDelegateMap*)((int)b + 104), b).OnMouseEnter);
         WndOnDestroy((CWnd*)(b));
     }
 
@@ -673,7 +673,7 @@ internal unsafe partial class Module1
         ((mxwSharedVariableView)(control)).validateView();
     }
 
-    internal static CSharedVariableBlockView.delegate_proxy_type GetDelegateProxy(aaj* b, CSharedVariableBlockView* pNativeTarget)
+    internal static CSharedVariableBlockView.delegate_proxy_type GetDelegateProxy(SharedVariableViewDelegateMap* b, CSharedVariableBlockView* pNativeTarget)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)((int)b + 4));
         if (h.Target == null)
@@ -687,7 +687,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static aaw* InitProxyRoot(aaw* b)
+    internal static SharedVariableViewProxyRoot* InitProxyRoot(SharedVariableViewProxyRoot* b)
     {
 
         *(int*)(b) = (int)(IntPtr)GCHandle.Alloc(null);
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static void ReleaseProxyRoot(aaw* b)
+    internal static void ReleaseProxyRoot(SharedVariableViewProxyRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Free();
@@ -703,26 +703,26 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough()]
-    internal static aaw* SetProxyRoot(aaw* b, CSharedVariableBlockView.delegate_proxy_type t)
+    internal static SharedVariableViewProxyRoot* SetProxyRoot(SharedVariableViewProxyRoot* b, CSharedVariableBlockView.delegate_proxy_type t)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         h.Target = t;
         return b;
     }
 
-    internal static CSharedVariableBlockView.delegate_proxy_type ProxyRootTarget(aaw* b)
+    internal static CSharedVariableBlockView.delegate_proxy_type ProxyRootTarget(SharedVariableViewProxyRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CSharedVariableBlockView.delegate_proxy_type)h.Target;
     }
 
-    internal static CSharedVariableBlockView.delegate_proxy_type ProxyRootValue(aaw* b)
+    internal static CSharedVariableBlockView.delegate_proxy_type ProxyRootValue(SharedVariableViewProxyRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CSharedVariableBlockView.delegate_proxy_type)h.Target;
     }
 
-    internal static mxwSharedVariableView SharedVariableViewGetControl(abr* b)
+    internal static mxwSharedVariableView SharedVariableViewGetControl(SharedVariableViewControl* b)
     {
         CWinFormsControlSite* controlSite = (CWinFormsControlSite*)(*(int*)((int)b + 80));
         Control control = null;
@@ -733,12 +733,12 @@ internal unsafe partial class Module1
         return ((mxwSharedVariableView)(control));
     }
 
-    internal static ImxwBlockViewsContainer* ImxwBlockViewsContainerPtrTarget(abv* b)
+    internal static ImxwBlockViewsContainer* ImxwBlockViewsContainerPtrTarget(ImxwBlockViewsContainerPtr* b)
     {
         return (ImxwBlockViewsContainer*)(*(int*)(b));
     }
 
-    internal static mxwSharedVariableView SharedVariableViewControlDeref(abr* b)
+    internal static mxwSharedVariableView SharedVariableViewControlDeref(SharedVariableViewControl* b)
     {
         CWinFormsControlSite* controlSite = (CWinFormsControlSite*)(*(int*)((int)b + 80));
         Control control = null;
@@ -749,7 +749,7 @@ internal unsafe partial class Module1
         return ((mxwSharedVariableView)(control));
     }
 
-    internal static char* WStringIteratorCheckedBase(abq* _It)
+    internal static char* WStringIteratorCheckedBase(WStringIterator* _It)
     {
         return (char*)(*(int*)((int)_It + 4));
     }
@@ -770,12 +770,12 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static char* WStringIteratorCheckedBase(abq* _It, _Different_checked_iterator_base_type_tag tag)
+    internal static char* WStringIteratorCheckedBase(WStringIterator* _It, _Different_checked_iterator_base_type_tag tag)
     {
         return (char*)(*(int*)((int)_It + 4));
     }
 
-    internal static char* WStringIteratorPointer(abq* b)
+    internal static char* WStringIteratorPointer(WStringIterator* b)
     {
         return (char*)(*(int*)((int)b + 4));
     }
@@ -829,13 +829,13 @@ internal unsafe partial class Module1
         return control;
     }
 
-    internal static CWinFormsEventsHelper EventsHelperRootTarget(aby* b)
+    internal static CWinFormsEventsHelper EventsHelperRootTarget(EventsHelperRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CWinFormsEventsHelper)h.Target;
     }
 
-    internal static CWinFormsEventsHelper EventsHelperRootValue(aby* b)
+    internal static CWinFormsEventsHelper EventsHelperRootValue(EventsHelperRoot* b)
     {
         GCHandle h = (GCHandle)new IntPtr(*(int*)(b));
         return (CWinFormsEventsHelper)h.Target;

@@ -4,11 +4,11 @@ using std;
 
 internal unsafe partial class Module1
 {
-    internal static void SharedVariableComPtrVectorTidy(aag* b)
+    internal static void SharedVariableComPtrVectorTidy(SharedVariableComPtrVector* b)
     {
         if (*(int*)((int)b + 4) != 0)
         {
-            SharedVariableComPtrAllocatorDeallocate((aak*)b, (ch*)(*(int*)((int)b + 4)), (uint)(*(int*)((int)b + 12) - *(int*)((int)b + 4)) / 4U);
+            SharedVariableComPtrAllocatorDeallocate((SharedVariableComPtrAllocator*)b, (SharedVariableComPtr*)(*(int*)((int)b + 4)), (uint)(*(int*)((int)b + 12) - *(int*)((int)b + 4)) / 4U);
         }
         *(int*)((int)b + 4) = 0;
         *(int*)((int)b + 8) = 0;
@@ -20,22 +20,22 @@ internal unsafe partial class Module1
         AwoPointerVectorThrowTooLong();
     }
 
-    internal static ch* SharedVariableComPtrAllocatorAllocate(aak* b, uint count)
+    internal static SharedVariableComPtr* SharedVariableComPtrAllocatorAllocate(SharedVariableComPtrAllocator* b, uint count)
     {
-        return (ch*)AwoPointerAllocatorAllocate((std.aws*)b, count);
+        return (SharedVariableComPtr*)AwoPointerAllocatorAllocate((std.AwoPointerAllocator*)b, count);
     }
 
     // CComPtr<T>::operator==(T*)
-    internal static bool SharedVariableComPtrEquals(ch* b, int p)
+    internal static bool SharedVariableComPtrEquals(SharedVariableComPtr* b, int p)
     {
         return *(int*)b == p;
     }
 
     // _Tree::_Lbound: the first node whose key is not less than the key, or the head
-    internal static aan._Node* SharedVariableWStringMapLbound(aac* b, br* _Keyval)
+    internal static SharedVariableWStringMapTreeNod._Node* SharedVariableWStringMapLbound(SharedVariableWStringMap* b, WString* _Keyval)
     {
-        aan._Node* _Wherenode = (aan._Node*)(*(int*)((int)b + 4));
-        aan._Node* _Pnode = *SharedVariableWStringMapNodeParent(_Wherenode);
+        SharedVariableWStringMapTreeNod._Node* _Wherenode = (SharedVariableWStringMapTreeNod._Node*)(*(int*)((int)b + 4));
+        SharedVariableWStringMapTreeNod._Node* _Pnode = *SharedVariableWStringMapNodeParent(_Wherenode);
         while (*SharedVariableWStringMapNodeIsNil(_Pnode) == 0)
         {
             if (WStringLess(SharedVariableWStringMapNodeKey(_Pnode), _Keyval))
@@ -52,19 +52,19 @@ internal unsafe partial class Module1
     }
 
     // const_iterator::_Inc
-    internal static void SharedVariableWStringMapIteratorStepNext(aac.const_iterator* b)
+    internal static void SharedVariableWStringMapIteratorStepNext(SharedVariableWStringMap.const_iterator* b)
     {
         TreeIteratorInc((byte*)b, 49);
     }
 
     // const_iterator::_Dec: end() steps to the rightmost node; begin() can't step back
-    internal static void SharedVariableWStringMapIteratorStepPrevious(aac.const_iterator* b)
+    internal static void SharedVariableWStringMapIteratorStepPrevious(SharedVariableWStringMap.const_iterator* b)
     {
         if (*(int*)b == 0)
         {
             _invalid_parameter_noinfo();
         }
-        aan._Node* _Ptr = (aan._Node*)(*(int*)((int)b + 4));
+        SharedVariableWStringMapTreeNod._Node* _Ptr = (SharedVariableWStringMapTreeNod._Node*)(*(int*)((int)b + 4));
         if (*SharedVariableWStringMapNodeIsNil(_Ptr) != 0)
         {
             _Ptr = *SharedVariableWStringMapNodeRight(_Ptr);
@@ -83,7 +83,7 @@ internal unsafe partial class Module1
         }
         else
         {
-            aan._Node* _Pnode;
+            SharedVariableWStringMapTreeNod._Node* _Pnode;
             while (*SharedVariableWStringMapNodeIsNil(_Pnode = *SharedVariableWStringMapNodeParent(_Ptr)) == 0 && _Ptr == *SharedVariableWStringMapNodeLeft(_Pnode))
             {
                 _Ptr = _Pnode;

@@ -97,12 +97,12 @@ internal partial class Module1
         *(byte**)(iterator + 4) = node;
     }
 
-    internal static unsafe void PropertiesCheckMapIteratorInc(bbd.const_iterator* iterator)
+    internal static unsafe void PropertiesCheckMapIteratorInc(PropertiesCheckMap.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 81);
     }
 
-    internal static unsafe void PropertiesCheckMapIteratorInc(std.bbd.const_iterator* iterator)
+    internal static unsafe void PropertiesCheckMapIteratorInc(std.PropertiesCheckMap.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 81);
     }

@@ -1,4 +1,4 @@
-// std::wstring members instantiated in the plugin (std.br, 28 bytes: buffer/pointer at +4, size at +20, capacity at +24).
+// std::wstring members instantiated in the plugin (std.WString, 28 bytes: buffer/pointer at +4, size at +20, capacity at +24).
 using System;
 
 internal partial class Module1
@@ -8,21 +8,21 @@ internal partial class Module1
     private const int WStringCapacityOffset = 24;
     private const uint WStringInlineCapacity = 7U;
 
-    private static unsafe char* WStringChars(std.br* s)
+    private static unsafe char* WStringChars(std.WString* s)
     {
         return *(uint*)((byte*)s + WStringCapacityOffset) <= WStringInlineCapacity
             ? (char*)((byte*)s + WStringBufferOffset)
             : *(char**)((byte*)s + WStringBufferOffset);
     }
 
-    private static unsafe void WStringSetSize(std.br* s, uint size)
+    private static unsafe void WStringSetSize(std.WString* s, uint size)
     {
         *(uint*)((byte*)s + WStringSizeOffset) = size;
         WStringChars(s)[size] = '\0';
     }
 
     // _Grow: keep the text, make room for `size` characters
-    private static unsafe void WStringReserve(std.br* s, uint size)
+    private static unsafe void WStringReserve(std.WString* s, uint size)
     {
         uint capacity = *(uint*)((byte*)s + WStringCapacityOffset);
         if (size <= capacity)
@@ -38,7 +38,7 @@ internal partial class Module1
         *(uint*)((byte*)s + WStringCapacityOffset) = newCapacity;
     }
 
-    private static unsafe void WStringAppend(std.br* s, char* text, uint count)
+    private static unsafe void WStringAppend(std.WString* s, char* text, uint count)
     {
         uint length = WStringLength(s);
         long inside = text - WStringChars(s);
@@ -49,36 +49,36 @@ internal partial class Module1
         WStringSetSize(s, length + count);
     }
 
-    internal static unsafe void WStringInit(std.br* s)
+    internal static unsafe void WStringInit(std.WString* s)
     {
         *(uint*)((byte*)s + WStringCapacityOffset) = WStringInlineCapacity;
         WStringSetSize(s, 0U);
     }
 
-    internal static unsafe void WStringInit(std.br* s, std.br* src)
+    internal static unsafe void WStringInit(std.WString* s, std.WString* src)
     {
         WStringInit(s);
         WStringAppend(s, WStringChars(src), WStringLength(src));
     }
 
-    internal static unsafe void WStringDestroy(std.br* s)
+    internal static unsafe void WStringDestroy(std.WString* s)
     {
         if (*(uint*)((byte*)s + WStringCapacityOffset) > WStringInlineCapacity)
             delete(*(void**)((byte*)s + WStringBufferOffset));
         WStringInit(s);
     }
 
-    internal static unsafe char* WStringCStr(std.br* s)
+    internal static unsafe char* WStringCStr(std.WString* s)
     {
         return WStringChars(s);
     }
 
-    internal static unsafe uint WStringLength(std.br* s)
+    internal static unsafe uint WStringLength(std.WString* s)
     {
         return *(uint*)((byte*)s + WStringSizeOffset);
     }
 
-    internal static unsafe std.br* WStringAssign(std.br* s, std.br* src)
+    internal static unsafe std.WString* WStringAssign(std.WString* s, std.WString* src)
     {
         if (s != src)
         {
@@ -88,7 +88,7 @@ internal partial class Module1
         return s;
     }
 
-    internal static unsafe void WStringSwap(std.br* left, std.br* right)
+    internal static unsafe void WStringSwap(std.WString* left, std.WString* right)
     {
         byte* a = (byte*)left + WStringBufferOffset;
         byte* b = (byte*)right + WStringBufferOffset;
@@ -100,7 +100,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe bool WStringLess(std.br* left, std.br* right)
+    internal static unsafe bool WStringLess(std.WString* left, std.WString* right)
     {
         uint leftSize = WStringLength(left), rightSize = WStringLength(right);
         char* l = WStringChars(left);
@@ -113,28 +113,28 @@ internal partial class Module1
         return leftSize < rightSize;
     }
 
-    internal static unsafe char* WStringAt(std.br* s, uint index)
+    internal static unsafe char* WStringAt(std.WString* s, uint index)
     {
         return WStringChars(s) + index;
     }
 
-    internal static unsafe char* WStringConstAt(std.br* s, uint index)
+    internal static unsafe char* WStringConstAt(std.WString* s, uint index)
     {
         return WStringChars(s) + index;
     }
 
-    internal static unsafe std.br* WStringAppend(std.br* s, char c)
+    internal static unsafe std.WString* WStringAppend(std.WString* s, char c)
     {
         WStringAppend(s, &c, 1U);
         return s;
     }
 
-    internal static unsafe std.br* WStringAppend(std.br* s, std.br* text)
+    internal static unsafe std.WString* WStringAppend(std.WString* s, std.WString* text)
     {
         return WStringAppend(s, text, 0U, WStringLength(text));
     }
 
-    internal static unsafe std.br* WStringAppend(std.br* s, std.br* text, uint offset, uint count)
+    internal static unsafe std.WString* WStringAppend(std.WString* s, std.WString* text, uint offset, uint count)
     {
         WStringAppend(s, WStringChars(text) + offset, Math.Min(count, WStringLength(text) - offset));
         return s;

@@ -12,7 +12,7 @@ internal static unsafe partial class Host
     private static int Job_analyzer(string[] args)
     {
         CmxwAnalyzer* analyzer = Module1.CreateAnalyzer((int)Interface(new HostItemUI()));
-        ErrorViewDlg dialog = Module1.ErrorViewDlgRootTarget((ea*)((byte*)analyzer + Module1.AnalyzerDialogOffset));
+        ErrorViewDlg dialog = Module1.ErrorViewDlgRootTarget((ErrorViewDlgRoot*)((byte*)analyzer + Module1.AnalyzerDialogOffset));
         List<BlockData> blocks = new List<BlockData>();
         foreach (string arg in args)
         {

@@ -64,7 +64,7 @@ internal static unsafe partial class Host
 
     internal static DataView DataViewOf(CmxwDataViewToolView* view)
     {
-        return Module1.DataViewGetControl((Microsoft.VisualC.MFC.awj*)((byte*)view + 144));
+        return Module1.DataViewGetControl((Microsoft.VisualC.MFC.DataViewControl*)((byte*)view + 144));
     }
 
     internal static CmxwDataViewToolView* Tearoff(CmxwDataViewToolView* view)

@@ -32,18 +32,18 @@ internal static unsafe partial class Host
     {
         switch (item)
         {
-            case "hwtable": { ul* o = Module1.CreateHWTableToolInfo(); return new[] { Ask(t => Module1.HWTableToolInfoGetName(o, t)), Ask(t => Module1.HWTableToolInfoGetMenu(o, t)), Ask(t => Module1.HWTableToolInfoGetHelpText(o, t)) }; }
-            case "eventviewer": { uo* o = Module1.CreateEventViewerInfo(); return new[] { Ask(t => Module1.EventViewerInfoGetName(o, t)), Ask(t => Module1.EventViewerInfoGetMenu(o, t)), Ask(t => Module1.EventViewerInfoGetHelpText(o, t)) }; }
-            case "designer": { uq* o = Module1.CreateDesignerToolInfo(); return new[] { Ask(t => Module1.DesignerToolInfoGetName(o, t)), Ask(t => Module1.DesignerToolInfoGetMenu(o, t)), Ask(t => Module1.DesignerToolInfoGetHelpText(o, t)) }; }
-            case "properties": { us* o = Module1.CreatePropertiesToolInfo(); return new[] { Ask(t => Module1.PropertiesToolInfoGetName(o, t)), Ask(t => Module1.PropertiesToolInfoGetMenu(o, t)), Ask(t => Module1.PropertiesToolInfoGetHelpText(o, t)) }; }
-            case "toolbox": { uu* o = Module1.CreateToolboxToolInfo(); return new[] { Ask(t => Module1.ToolboxToolInfoGetName(o, t)), Ask(t => Module1.ToolboxToolInfoGetMenu(o, t)), Ask(t => Module1.ToolboxToolInfoGetHelpText(o, t)) }; }
-            case "logtable": { uw* o = Module1.CreateLogTableToolInfo(); return new[] { Ask(t => Module1.LogTableToolInfoGetName(o, t)), Ask(t => Module1.LogTableToolInfoGetMenu(o, t)), Ask(t => Module1.LogTableToolInfoGetHelpText(o, t)) }; }
-            case "logeventviewer": { uy* o = Module1.CreateLogEventViewerInfo(); return new[] { Ask(t => Module1.LogEventViewerInfoGetName(o, t)), Ask(t => Module1.LogEventViewerInfoGetMenu(o, t)), Ask(t => Module1.LogEventViewerInfoGetHelpText(o, t)) }; }
-            default: { uh* o = Module1.CreateSharedVariableBlockInfo(); return new[] { Ask(t => Module1.SharedVariableBlockInfoGetName(o, t)), Ask(t => Module1.SharedVariableBlockInfoGetMenu(o, t)), Ask(t => Module1.SharedVariableBlockInfoGetHelpText(o, t)) }; }
+            case "hwtable": { HWTableToolInfo* o = Module1.CreateHWTableToolInfo(); return new[] { Ask(t => Module1.HWTableToolInfoGetName(o, t)), Ask(t => Module1.HWTableToolInfoGetMenu(o, t)), Ask(t => Module1.HWTableToolInfoGetHelpText(o, t)) }; }
+            case "eventviewer": { EventViewerInfo* o = Module1.CreateEventViewerInfo(); return new[] { Ask(t => Module1.EventViewerInfoGetName(o, t)), Ask(t => Module1.EventViewerInfoGetMenu(o, t)), Ask(t => Module1.EventViewerInfoGetHelpText(o, t)) }; }
+            case "designer": { DesignerToolInfo* o = Module1.CreateDesignerToolInfo(); return new[] { Ask(t => Module1.DesignerToolInfoGetName(o, t)), Ask(t => Module1.DesignerToolInfoGetMenu(o, t)), Ask(t => Module1.DesignerToolInfoGetHelpText(o, t)) }; }
+            case "properties": { PropertiesToolInfo* o = Module1.CreatePropertiesToolInfo(); return new[] { Ask(t => Module1.PropertiesToolInfoGetName(o, t)), Ask(t => Module1.PropertiesToolInfoGetMenu(o, t)), Ask(t => Module1.PropertiesToolInfoGetHelpText(o, t)) }; }
+            case "toolbox": { ToolboxToolInfo* o = Module1.CreateToolboxToolInfo(); return new[] { Ask(t => Module1.ToolboxToolInfoGetName(o, t)), Ask(t => Module1.ToolboxToolInfoGetMenu(o, t)), Ask(t => Module1.ToolboxToolInfoGetHelpText(o, t)) }; }
+            case "logtable": { LogTableToolInfo* o = Module1.CreateLogTableToolInfo(); return new[] { Ask(t => Module1.LogTableToolInfoGetName(o, t)), Ask(t => Module1.LogTableToolInfoGetMenu(o, t)), Ask(t => Module1.LogTableToolInfoGetHelpText(o, t)) }; }
+            case "logeventviewer": { LogEventViewerInfo* o = Module1.CreateLogEventViewerInfo(); return new[] { Ask(t => Module1.LogEventViewerInfoGetName(o, t)), Ask(t => Module1.LogEventViewerInfoGetMenu(o, t)), Ask(t => Module1.LogEventViewerInfoGetHelpText(o, t)) }; }
+            default: { SharedVariableBlockInfo* o = Module1.CreateSharedVariableBlockInfo(); return new[] { Ask(t => Module1.SharedVariableBlockInfoGetName(o, t)), Ask(t => Module1.SharedVariableBlockInfoGetMenu(o, t)), Ask(t => Module1.SharedVariableBlockInfoGetHelpText(o, t)) }; }
         }
     }
 
-    internal static Guid[] Categories(uj* info)
+    internal static Guid[] Categories(FileTypeInfo* info)
     {
         _GUID* ids;
         uint count;
@@ -61,7 +61,7 @@ internal static unsafe partial class Host
         {
             if (item == "filetype")
             {
-                uj* o = Module1.CreateFileTypeInfo();
+                FileTypeInfo* o = Module1.CreateFileTypeInfo();
                 Console.WriteLine("file type: name \"" + Ask(t => Module1.FileTypeInfoGetName(o, t)) + "\", description \"" + Ask(t => Module1.FileTypeInfoGetDescription(o, t))
                     + "\", filter \"" + Ask(t => Module1.FileTypeInfoGetFilter(o, t)) + "\", extension \"" + Ask(t => Module1.FileTypeInfoGetExtension(o, t))
                     + "\", categories " + string.Join(", ", Categories(o)));

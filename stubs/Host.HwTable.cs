@@ -14,7 +14,7 @@ internal static unsafe partial class Host
     {
         IUnknown* views;
         Module1.CreateTableToolViews((CmxwTableTool*)((byte*)tool + 4), (ImxwToolViewsContainer*)Interface(new object()), null, &views);
-        return Module1.CreateTableToolView((aon*)views, (int)DockPane(300, 200).Handle);
+        return Module1.CreateTableToolView((TableToolViews*)views, (int)DockPane(300, 200).Handle);
     }
 
     internal static ChannelView ChannelViewOf(CmxwTableToolView* view)

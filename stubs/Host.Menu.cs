@@ -31,11 +31,11 @@ internal static unsafe partial class Host
 
         CmxwDotNetMenu* menu = Module1.CreateDotNetMenu();
         Module1.MenuRegister(menu, strip, new _mxCmdID { Id = parentId });
-        std.sb* infos = (std.sb*)((byte*)menu + Module1.MenuInfoVectorOffset);
+        std.MenuInfoVector* infos = (std.MenuInfoVector*)((byte*)menu + Module1.MenuInfoVectorOffset);
         for (uint i = 0; i < Module1.MenuInfoCount(infos); i++)
         {
             byte* info = (byte*)*(int*)Module1.MenuInfoAt(infos, i);
-            Console.WriteLine("registered " + Module1.ItemRootTarget((rz*)(info + Module1.MenuInfoItemOffset)).Name + " as command " + *(int*)info + "." + *(int*)(info + 4));
+            Console.WriteLine("registered " + Module1.ItemRootTarget((DotNetMenuItemRoot*)(info + Module1.MenuInfoItemOffset)).Name + " as command " + *(int*)info + "." + *(int*)(info + 4));
         }
 
         foreach (string arg in args.Where(a => a.Contains("=") || a == "task"))
@@ -65,13 +65,13 @@ internal static unsafe partial class Host
     internal static byte* FindMenuItem(CmxwDotNetMenu* menu, string name)
     {
         byte* key = stackalloc byte[28];
-        Module1.InitWString((std.br*)key, name);
+        Module1.InitWString((std.WString*)key, name);
         int* found = stackalloc int[2];
         int* end = stackalloc int[2];
-        std.ru* map = (std.ru*)((byte*)menu + Module1.MenuMapOffset);
-        Module1.FindMenuInfo(map, (std.ru.iterator*)found, (std.br*)key);
-        Module1.MenuMapEnd(map, (std.ru.iterator*)end);
-        Module1.WStringDestroy((std.br*)key);
+        std.MenuMap* map = (std.MenuMap*)((byte*)menu + Module1.MenuMapOffset);
+        Module1.FindMenuInfo(map, (std.MenuMap.iterator*)found, (std.WString*)key);
+        Module1.MenuMapEnd(map, (std.MenuMap.iterator*)end);
+        Module1.WStringDestroy((std.WString*)key);
         return found[1] == end[1] ? null : (byte*)*(int*)(found[1] + Module1.MenuNodeValueOffset);
     }
 }

@@ -22,7 +22,7 @@ internal static unsafe partial class Host
 
     private static int Job_register(string[] args)
     {
-        ATL.xo* module = Module1.InitComModule((ATL.xo*)Module1.@new(AtlModuleObjectSize));
+        ATL.AtlModuleObject* module = Module1.InitComModule((ATL.AtlModuleObject*)Module1.@new(AtlModuleObjectSize));
         foreach (string step in args)
         {
             string[] part = step.Split(new[] { ':' }, 2);

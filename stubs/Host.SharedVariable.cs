@@ -105,7 +105,7 @@ internal static unsafe partial class Host
     }
 
     // the block's pane as the host opens it: the block's views object, a docked pane of the pane's default size, WM_CREATE
-    internal static CSharedVariableBlockView* OpenSharedVariablePane(abb* views, CSharedVariableBlock* block)
+    internal static CSharedVariableBlockView* OpenSharedVariablePane(SharedVariableBlockViews* views, CSharedVariableBlock* block)
     {
         int* rect = stackalloc int[4];
         Module1.SharedVariableViewGetDefaultRect(null, (tagRECT*)rect);
@@ -124,7 +124,7 @@ internal static unsafe partial class Host
 
     internal static mxwSharedVariableView SharedVariableViewOf(CSharedVariableBlockView* view)
     {
-        return Module1.SharedVariableViewGetControl((abr*)((byte*)view + 136));
+        return Module1.SharedVariableViewGetControl((SharedVariableViewControl*)((byte*)view + 136));
     }
 
     private static int Job_sharedvariablepane(string[] args)
@@ -137,7 +137,7 @@ internal static unsafe partial class Host
         foreach (string rate in all("rate"))
             Module1.SetUpdateRate(block, double.Parse(rate, CultureInfo.InvariantCulture));
 
-        abb* views = Module1.CreateSharedVariableBlockViews();
+        SharedVariableBlockViews* views = Module1.CreateSharedVariableBlockViews();
         CSharedVariableBlockView* view = OpenSharedVariablePane(views, block);
         mxwSharedVariableView control = SharedVariableViewOf(view);
         int* mmi = stackalloc int[10];

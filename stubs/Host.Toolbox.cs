@@ -26,14 +26,14 @@ internal static unsafe partial class Host
     {
         IUnknown* views;
         Module1.ToolboxToolCreateToolViews((CmxwToolboxTool*)((byte*)tool + 4), (ImxwToolViewsContainer*)Interface(container), null, &views);
-        CmxwToolboxToolView* view = Module1.CreateToolboxToolView((bdb*)views, (int)pane.Handle);
+        CmxwToolboxToolView* view = Module1.CreateToolboxToolView((CmxwToolboxToolViews*)views, (int)pane.Handle);
         SendViewMessage(Module1.ToolboxViewGetMessageMap(view), view, Module1.ToolViewMsg.WM_CREATE, 0, 0);
         return view;
     }
 
     internal static Toolbox ToolboxOf(CmxwToolboxToolView* view)
     {
-        return Module1.ToolboxViewGetControl((Microsoft.VisualC.MFC.bdl*)((byte*)view + 148));
+        return Module1.ToolboxViewGetControl((Microsoft.VisualC.MFC.ToolboxControl*)((byte*)view + 148));
     }
 
     // the window system hands a person's mouse click to the control under it

@@ -140,7 +140,7 @@ internal unsafe partial class Module1
     }
 
     // CString::Empty on CArchive::m_strFileName: point at the shared empty string data (header 16 bytes, then L"")
-    internal static void CStringEmpty(ATL.oo* str)
+    internal static void CStringEmpty(ATL.CString* str)
     {
         if (nilStringData == null)
         {

@@ -133,20 +133,20 @@ namespace ATL
     internal unsafe partial struct _ATL_REGMAP_ENTRY { }
     internal unsafe partial struct _ATL_SAFE_ALLOCA_IMPL
     {
-        internal unsafe partial struct xs { }
+        internal unsafe partial struct CAtlSafeAllocBufferManager { }
     }
-    internal unsafe partial struct nr { }
-    internal unsafe partial struct oo { }
-    internal unsafe partial struct xo { }
+    internal unsafe partial struct UShortSimpleArray { }
+    internal unsafe partial struct CString { }
+    internal unsafe partial struct AtlModuleObject { }
     internal unsafe partial struct xp { }
-    internal unsafe partial struct xq { }
-    internal unsafe partial struct xr { }
+    internal unsafe partial struct RegistrarPtr { }
+    internal unsafe partial struct RegistrarNoAddRefRelease { }
 }
 namespace Microsoft.VisualC.MFC
 {
     internal unsafe partial struct CWinFormsControlSite { }
-    internal unsafe partial struct apu { }
-    internal unsafe partial struct awj { }
-    internal unsafe partial struct bbg { }
-    internal unsafe partial struct bdl { }
+    internal unsafe partial struct ChannelViewControl { }
+    internal unsafe partial struct DataViewControl { }
+    internal unsafe partial struct PropertyViewControl { }
+    internal unsafe partial struct ToolboxControl { }
 }

@@ -49,9 +49,9 @@ internal unsafe partial struct CniStreamException
     {
         const string text = "Unexpected end of stream: the stream holds fewer bytes than the value needs.";
         byte* e = (byte*)Module1.@new(32);
-        Module1.WStringInit((std.br*)(e + 4));
+        Module1.WStringInit((std.WString*)(e + 4));
         foreach (char c in text)
-            Module1.WStringAppend((std.br*)(e + 4), c);
+            Module1.WStringAppend((std.WString*)(e + 4), c);
         return new Thrown((CniStreamException*)e, text);
     }
 }

@@ -20,7 +20,7 @@ public unsafe class AnalyzerTests
         filter.Parameters.Add(new mxwProgrammaticParameter { Name = "Cutoff", BlockId = 9107 });
         Module1.AddAnalyzerBlock(analyzer, (IUnknown*)Host.Interface("Scope"), scope);
         Module1.AddAnalyzerBlock(analyzer, (IUnknown*)Host.Interface("Filter"), filter);
-        ErrorViewDlg dialog = Module1.ErrorViewDlgRootTarget((ea*)((byte*)analyzer + Module1.AnalyzerDialogOffset));
+        ErrorViewDlg dialog = Module1.ErrorViewDlgRootTarget((ErrorViewDlgRoot*)((byte*)analyzer + Module1.AnalyzerDialogOffset));
 
         dialog.ClickRerun();
         EventItem[] shown = dialog.Events.ShownItems.ToArray();

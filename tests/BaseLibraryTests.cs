@@ -6,15 +6,15 @@ using Xunit;
 
 public unsafe class BaseLibraryTests
 {
-    private static std.br* NewString(string text)
+    private static std.WString* NewString(string text)
     {
-        std.br* s = (std.br*)Module1.InitStrVal((CmxwOptionsDlg.StrVal*)Marshal.AllocHGlobal(28));
+        std.WString* s = (std.WString*)Module1.InitStrVal((CmxwOptionsDlg.StrVal*)Marshal.AllocHGlobal(28));
         foreach (char c in text)
             Module1.WStringAppend(s, c);
         return s;
     }
 
-    private static string Text(std.br* s)
+    private static string Text(std.WString* s)
     {
         return new string(Module1.WStringCStr(s));
     }
@@ -22,11 +22,11 @@ public unsafe class BaseLibraryTests
     [Fact]
     public void LongPathAppendedCopiedAndComparedKeepsItsText()
     {
-        std.br* path = NewString(@"C:\Users\lab");
+        std.WString* path = NewString(@"C:\Users\lab");
         Module1.NiAppendDirectory(path, NewString(@"\run 1\data.tdms"));
         Assert.Equal(@"C:\Users\lab\run 1\data.tdms", Text(path));
 
-        std.br* copy = NewString("");
+        std.WString* copy = NewString("");
         Module1.WStringConstructInPlace(copy, path);
         Module1.NiAppendDirectory(path, NewString("x"));
         Assert.Equal(@"C:\Users\lab\run 1\data.tdms\x", Text(path));
@@ -39,7 +39,7 @@ public unsafe class BaseLibraryTests
         Assert.False(Module1.CompareKeys(null, copy, NewString(@"C:\Users\lab\run 1\data.tdms")));
         Assert.True(Module1.CompareKeys(null, NewString(@"C:\Users\lab\run 0\zzzzzzzzz"), copy));
 
-        std.br* self = NewString(@"C:\lab");
+        std.WString* self = NewString(@"C:\lab");
         Module1.NiAppendDirectory(self, self);
         Assert.Equal(@"C:\lab\C:\lab\", Text(self));
     }
@@ -51,12 +51,12 @@ public unsafe class BaseLibraryTests
         Buffer.MemoryCopy(NewString("Voltage"), slots, 28, 28);
         Buffer.MemoryCopy(NewString("Temperature sensor 12"), slots + 28, 28, 28);
         Buffer.MemoryCopy(NewString(""), slots + 56, 28, 28);
-        std.br* first = (std.br*)slots;
-        std.br* dest = Module1.MoveBackward(first, (std.br*)(slots + 56), (std.br*)(slots + 84),
+        std.WString* first = (std.WString*)slots;
+        std.WString* dest = Module1.MoveBackward(first, (std.WString*)(slots + 56), (std.WString*)(slots + 84),
             default(std.forward_iterator_tag), default(std._Swap_move_tag), default(std._Range_checked_iterator_tag));
         Assert.Equal((IntPtr)(slots + 28), (IntPtr)dest);
         Assert.Equal("", Text(first));
-        Assert.Equal("Voltage", Text((std.br*)(slots + 28)));
-        Assert.Equal("Temperature sensor 12", Text((std.br*)(slots + 56)));
+        Assert.Equal("Voltage", Text((std.WString*)(slots + 28)));
+        Assert.Equal("Temperature sensor 12", Text((std.WString*)(slots + 56)));
     }
 }

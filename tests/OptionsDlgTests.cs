@@ -33,7 +33,7 @@ public unsafe class OptionsDlgTests
     [Fact]
     public void AStrValVectorBeyondItsMaximumSizeIsRefused()
     {
-        std.tx* vector = Module1.InitStrValVector((std.tx*)Module1.@new(16));
+        std.WStringVector* vector = Module1.InitStrValVector((std.WStringVector*)Module1.@new(16));
         Assert.Throws<InvalidOperationException>(() => Module1.AllocateStrValVector(vector, 153391690u));
         Assert.Equal(0, *(int*)((byte*)vector + 4));
         Assert.True(Module1.AllocateStrValVector(vector, 153391689u / 1000));

@@ -8,7 +8,7 @@ public unsafe class RegistrationTests
     [Fact]
     public void RegisterWritesTheScriptsKeysAndUnregisterRemovesThem()
     {
-        ATL.xo* module = Module1.InitComModule((ATL.xo*)Module1.@new(Host.AtlModuleObjectSize));
+        ATL.AtlModuleObject* module = Module1.InitComModule((ATL.AtlModuleObject*)Module1.@new(Host.AtlModuleObjectSize));
         Assert.Equal(0, Module1.UpdateRegistryFromResource((ATL.CComModule*)module, Module1.IDR_DOTNET, 1, null));
         Assert.Equal(typeof(Module1).Assembly.Location, WindowsRegistry.Keys[Server][""]);
         Assert.Equal("Apartment", WindowsRegistry.Keys[Server]["ThreadingModel"]);

@@ -58,7 +58,7 @@ public unsafe class SharedVariableTests
         CSharedVariableBlock* block = Module1.CreateSharedVariableBlock();
         Add(block, @"\\pc\lib\temp");
         Module1.SetUpdateRate(block, 0.5);
-        abb* views = Module1.CreateSharedVariableBlockViews();
+        SharedVariableBlockViews* views = Module1.CreateSharedVariableBlockViews();
         CSharedVariableBlockView* view = Host.OpenSharedVariablePane(views, block);
         mxwSharedVariableView control = Host.SharedVariableViewOf(view);
         Assert.Equal(540, control.Width);

@@ -3,14 +3,14 @@ internal partial class Module1
 {
     internal static bool DesignerStaticFlag;
 
-    internal static unsafe std.azn._Node* DesignerCommandMapLbound(std.ayv* self, MaxCmdKey* _Keyval)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node* DesignerCommandMapLbound(std.DesignerCommandMap* self, MaxCmdKey* _Keyval)
     {
-        return (std.azn._Node*)CmdMapLbound(self, _Keyval, CmdMap56IsnilOffset);
+        return (std.DesignerCommandMapTreeNod._Node*)CmdMapLbound(self, _Keyval, CmdMap56IsnilOffset);
     }
 
-    internal static unsafe std.azv._Node* DesignerCheckMapLbound(std.ayw* self, MaxCmdKey* _Keyval)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node* DesignerCheckMapLbound(std.DesignerCheckMap* self, MaxCmdKey* _Keyval)
     {
-        return (std.azv._Node*)CmdMapLbound(self, _Keyval, CmdMap64IsnilOffset);
+        return (std.DesignerCheckMapTreeNod._Node*)CmdMapLbound(self, _Keyval, CmdMap64IsnilOffset);
     }
 
     internal static void DesignerFirstExitHandler()

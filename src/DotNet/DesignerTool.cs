@@ -15,9 +15,9 @@ internal partial class Module1
 
     private static unsafe AFX_MSGMAP* designerViewMessageMap;
 
-    internal static unsafe ayi* DesignerToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
+    internal static unsafe DesignerToolViews* DesignerToolViewsCreateInstance(IUnknown* outer, IUnknown** toolViews)
     {
-        ayi* views = (ayi*)@new(DesignerToolViewsSize);
+        DesignerToolViews* views = (DesignerToolViews*)@new(DesignerToolViewsSize);
         *toolViews = (IUnknown*)views;
         return views;
     }
@@ -42,7 +42,7 @@ internal partial class Module1
     internal static unsafe CmxwDesignerTool* CreateDesignerTool()
     {
         CmxwDesignerTool* tool = (CmxwDesignerTool*)@new(DesignerToolSize);
-        DesignerDataRootInit((ayf*)((nint)tool + 56));
+        DesignerDataRootInit((DesignerDataRoot*)((nint)tool + 56));
         return tool;
     }
 
@@ -52,14 +52,14 @@ internal partial class Module1
         CmxwDesignerToolView* self = (CmxwDesignerToolView*)@new(DesignerToolViewSize);
         *(int*)((nint)self + 32) = hwnd;
         *(int*)((nint)self + DesignerViewToolOffset) = (int)tool;
-        DesignerViewProxyRootInit((ayh*)((nint)self + DesignerViewDelegateMapOffset + 4));
+        DesignerViewProxyRootInit((DesignerViewProxyRoot*)((nint)self + DesignerViewDelegateMapOffset + 4));
         DesignerView designer = new DesignerView();
         if (DesignerToolData(tool) != null)
         {
             designer.Layout = DesignerToolData(tool);
         }
         CreateHostedControl((CWnd*)self, (CWnd*)((nint)self + DesignerViewControlOffset), designer);
-        designer.ComponentsChanged += new EventHandler(DesignerViewGetDelegateProxy((msclr.delegate_map.@internal.ayg*)((nint)self + DesignerViewDelegateMapOffset), self).OnComponentsChanged);
+        designer.ComponentsChanged += new EventHandler(DesignerViewGetDelegateProxy((msclr.delegate_map.@internal.DesignerViewDelegateProxyFactory*)((nint)self + DesignerViewDelegateMapOffset), self).OnComponentsChanged);
         return self;
     }
 
@@ -68,7 +68,7 @@ internal partial class Module1
     {
         CmxwDesignerTool* tool = *(CmxwDesignerTool**)((nint)self + DesignerViewToolOffset);
         byte[] layout = DesignerViewGetControl(self).Layout;
-        DesignerDataRootSetTarget((ayf*)((nint)tool + 56), layout);
+        DesignerDataRootSetTarget((DesignerDataRoot*)((nint)tool + 56), layout);
         *(int*)((nint)tool + 60) = layout.Length;
     }
 }

@@ -12,7 +12,7 @@ internal unsafe partial class Module1 {
     return;
   }
 
-  internal static CmxwDotNetMenu.ManagedItem** UninitCopy(CmxwDotNetMenu.ManagedItem** _First, CmxwDotNetMenu.ManagedItem** _Last, CmxwDotNetMenu.ManagedItem** _Dest, std.sh* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+  internal static CmxwDotNetMenu.ManagedItem** UninitCopy(CmxwDotNetMenu.ManagedItem** _First, CmxwDotNetMenu.ManagedItem** _Last, CmxwDotNetMenu.ManagedItem** _Dest, std.ManagedItemVectorAllocator* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
     int __drv_theNumBytesAliased2;
     uint _Count = (uint) (((sbyte*) _Last - (sbyte*) _First) >> 2);
     __drv_theNumBytesAliased2 = (int) (uint) _Count * 4;
@@ -45,7 +45,7 @@ internal unsafe partial class Module1 {
     PluginModuleTerm();
   }
 
-  internal static uint GuidVectorCapacity(std.tw* _This) {
+  internal static uint GuidVectorCapacity(std.GuidVector* _This) {
     uint _Ans;
     uint _Count = *(uint*) ((sbyte*) _This + 4);
     if (_Count == 0) {
@@ -58,7 +58,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tk* GuidVectorEnd(std.tw* _This, std.tk* _Ans) {
+  internal static std.GuidVectorIterator* GuidVectorEnd(std.GuidVector* _This, std.GuidVectorIterator* _Ans) {
     _GUID* _Ptr = (_GUID*) *(int*) ((sbyte*) _This + 8);
     *(int*) _Ans = 0;
     if ((uint) (*(int*) ((sbyte*) _This + 4)) > (uint) _Ptr) {
@@ -69,7 +69,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static uint WStringVectorCapacity(std.tx* _This) {
+  internal static uint WStringVectorCapacity(std.WStringVector* _This) {
     uint _Ans;
     uint _Count = *(uint*) ((sbyte*) _This + 4);
     if (_Count == 0u) {
@@ -82,8 +82,8 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tl* WStringVectorEnd(std.tx* _This, std.tl* _Ans) {
-    std.br* _Ptr = (std.br*) *(int*) ((sbyte*) _This + 8);
+  internal static std.WStringVectorIterator* WStringVectorEnd(std.WStringVector* _This, std.WStringVectorIterator* _Ans) {
+    std.WString* _Ptr = (std.WString*) *(int*) ((sbyte*) _This + 8);
     *(int*) _Ans = 0;
     if ((uint) (*(int*) ((sbyte*) _This + 4)) > (uint) _Ptr) {
       _invalid_parameter_noinfo();
@@ -93,7 +93,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static uint WStringVectorSize(std.tx* _This) {
+  internal static uint WStringVectorSize(std.WStringVector* _This) {
     uint _Ans;
     uint _Count = *(uint*) ((sbyte*) _This + 4);
     if (_Count == 0u) {
@@ -106,7 +106,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tk* GuidVectorBegin(std.tw* _This, std.tk* _Ans) {
+  internal static std.GuidVectorIterator* GuidVectorBegin(std.GuidVector* _This, std.GuidVectorIterator* _Ans) {
     _GUID* _Ptr = (_GUID*) *(int*) ((sbyte*) _This + 4);
     *(int*) _Ans = 0;
     if ((uint) _Ptr > (uint) (*(int*) ((sbyte*) _This + 8))) {
@@ -117,8 +117,8 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tl* WStringVectorBegin(std.tx* _This, std.tl* _Ans) {
-    std.br* _Ptr = (std.br*) *(int*) ((sbyte*) _This + 4);
+  internal static std.WStringVectorIterator* WStringVectorBegin(std.WStringVector* _This, std.WStringVectorIterator* _Ans) {
+    std.WString* _Ptr = (std.WString*) *(int*) ((sbyte*) _This + 4);
     *(int*) _Ans = 0;
     if ((uint) _Ptr > (uint) (*(int*) ((sbyte*) _This + 8))) {
       _invalid_parameter_noinfo();
@@ -128,7 +128,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.tk* GuidVectorIteratorInit(std.tk* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
+  internal static std.GuidVectorIterator* GuidVectorIteratorInit(std.GuidVectorIterator* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -138,7 +138,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int GuidVectorIteratorDifference(std.tk* _This, std.ty* _Right) {
+  internal static int GuidVectorIteratorDifference(std.GuidVectorIterator* _This, std.GuidVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -146,7 +146,7 @@ internal unsafe partial class Module1 {
     return *(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4) >> 4;
   }
 
-  internal static std.tl* WStringVectorIteratorInit(std.tl* _Ans, std.br* _Ptr, std._Container_base* _Pvector) {
+  internal static std.WStringVectorIterator* WStringVectorIteratorInit(std.WStringVectorIterator* _Ans, std.WString* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -156,7 +156,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int WStringVectorIteratorDifference(std.tl* _This, std.tz* _Right) {
+  internal static int WStringVectorIteratorDifference(std.WStringVectorIterator* _This, std.WStringVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -164,43 +164,43 @@ internal unsafe partial class Module1 {
     return (int) ((*(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4))) / 28;
   }
 
-  internal static uint GuidVectorMaxSize(std.tw* _This) {
+  internal static uint GuidVectorMaxSize(std.GuidVector* _This) {
     uint _Ans;
     _Ans = 268435455;
     return _Ans;
   }
 
-  internal static void GuidVectorDestroyRange(std.tw* __unnamed000, _GUID* _First, _GUID* _Last) {
+  internal static void GuidVectorDestroyRange(std.GuidVector* __unnamed000, _GUID* _First, _GUID* _Last) {
   }
 
-  internal static void GuidAllocatorDeallocate(std.ua* __unnamed000, _GUID* _Ptr, uint __unnamed001) {
+  internal static void GuidAllocatorDeallocate(std.GuidAllocator* __unnamed000, _GUID* _Ptr, uint __unnamed001) {
     delete((void*) _Ptr);
     return;
   }
 
-  internal static uint WStringVectorMaxSize(std.tx* _This) {
+  internal static uint WStringVectorMaxSize(std.WStringVector* _This) {
     uint _Ans;
     _Ans = 153391689;
     return _Ans;
   }
 
-  internal static void WStringVectorDestroyRange(std.tx* _This, std.br* _First, std.br* _Last) {
-    std.br* _Ptr = _First;
+  internal static void WStringVectorDestroyRange(std.WStringVector* _This, std.WString* _First, std.WString* _Last) {
+    std.WString* _Ptr = _First;
     if (_First != _Last) {
       do {
         WStringDestroy(_Ptr);
-        _Ptr = (std.br*) ((sbyte*) _Ptr + 28);
+        _Ptr = (std.WString*) ((sbyte*) _Ptr + 28);
       } while (_Ptr != _Last);
     }
     return;
   }
 
-  internal static void WStringAllocatorDeallocate(std.uc* __unnamed000, std.br* _Ptr, uint __unnamed001) {
+  internal static void WStringAllocatorDeallocate(std.WStringAllocator* __unnamed000, std.WString* _Ptr, uint __unnamed001) {
     delete((void*) _Ptr);
     return;
   }
 
-  internal static std.ty* GuidVectorConstIteratorInit(std.ty* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
+  internal static std.GuidVectorConstIterator* GuidVectorConstIteratorInit(std.GuidVectorConstIterator* _Ans, _GUID* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -210,7 +210,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int GuidVectorConstIteratorDifference(std.ty* _This, std.ty* _Right) {
+  internal static int GuidVectorConstIteratorDifference(std.GuidVectorConstIterator* _This, std.GuidVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -218,7 +218,7 @@ internal unsafe partial class Module1 {
     return *(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4) >> 4;
   }
 
-  internal static std.tz* WStringVectorConstIteratorInit(std.tz* _Ans, std.br* _Ptr, std._Container_base* _Pvector) {
+  internal static std.WStringVectorConstIterator* WStringVectorConstIteratorInit(std.WStringVectorConstIterator* _Ans, std.WString* _Ptr, std._Container_base* _Pvector) {
     *(int*) _Ans = 0;
     if ((_Pvector == null) || (((uint) (*(int*) ((sbyte*) _Pvector + 4)) > (uint) _Ptr) || (uint) _Ptr > (uint) (*(int*) ((sbyte*) _Pvector + 8)))) {
       _invalid_parameter_noinfo();
@@ -228,7 +228,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int WStringVectorConstIteratorDifference(std.tz* _This, std.tz* _Right) {
+  internal static int WStringVectorConstIteratorDifference(std.WStringVectorConstIterator* _This, std.WStringVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector == 0 || ((int) _This_Pvector != *(int*) _Right)) {
       _invalid_parameter_noinfo();
@@ -236,119 +236,119 @@ internal unsafe partial class Module1 {
     return (int) ((*(int*) ((sbyte*) _This + 4) - *(int*) ((sbyte*) _Right + 4))) / 28;
   }
 
-  internal static std.ue* GuidVectorIteratorBaseInit(std.ue* _This) {
+  internal static std.GuidVectorIteratorBase* GuidVectorIteratorBaseInit(std.GuidVectorIteratorBase* _This) {
     *(int*) _This = 0;
     return _This;
   }
 
-  internal static std.uf* WStringVectorIteratorBaseInit(std.uf* _This) {
+  internal static std.WStringVectorIteratorBase* WStringVectorIteratorBaseInit(std.WStringVectorIteratorBase* _This) {
     *(int*) _This = 0;
     return _This;
   }
 
-  internal static uint GuidAllocatorMaxSize(std.ua* __unnamed000) {
+  internal static uint GuidAllocatorMaxSize(std.GuidAllocator* __unnamed000) {
     return 268435455;
   }
 
-  internal static uint WStringAllocatorMaxSize(std.uc* __unnamed000) {
+  internal static uint WStringAllocatorMaxSize(std.WStringAllocator* __unnamed000) {
     return 153391689;
   }
 
-  internal static void FillWStringRange(std.br* _First, std.br* _Last, std.br* _Val) {
-    std.br* _Ptr = _First;
+  internal static void FillWStringRange(std.WString* _First, std.WString* _Last, std.WString* _Val) {
+    std.WString* _Ptr = _First;
     if (_First != _Last) {
       do {
         WStringAssign(_Ptr, _Val);
-        _Ptr = (std.br*) ((sbyte*) _Ptr + 28);
+        _Ptr = (std.WString*) ((sbyte*) _Ptr + 28);
       } while (_Ptr != _Last);
     }
     return;
   }
 
-  internal static std.br* MoveBackward(std.br* _First, std.br* _Last, std.br* _Dest) {
-    std.br* _Ptr = _Last;
-    std.br* _Ans = (std.br*) ((sbyte*) _Dest - (28 * (uint) (((sbyte*) _Last - (sbyte*) _First) / 28)));
+  internal static std.WString* MoveBackward(std.WString* _First, std.WString* _Last, std.WString* _Dest) {
+    std.WString* _Ptr = _Last;
+    std.WString* _Ans = (std.WString*) ((sbyte*) _Dest - (28 * (uint) (((sbyte*) _Last - (sbyte*) _First) / 28)));
     if (_First != _Last) {
       int _Dest_Last;
       _Dest_Last = (int) ((sbyte*) _Dest - (sbyte*) _Last);
       do {
-        _Ptr = (std.br*) ((sbyte*) _Ptr - 28);
-        WStringSwap((std.br*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
+        _Ptr = (std.WString*) ((sbyte*) _Ptr - 28);
+        WStringSwap((std.WString*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
       } while (_Ptr != _First);
     }
     return _Ans;
   }
 
-  internal static void DestroyRange(_GUID* _First, _GUID* _Last, std.ua* _Al) {
+  internal static void DestroyRange(_GUID* _First, _GUID* _Last, std.GuidAllocator* _Al) {
   }
 
-  internal static void DestroyRange(std.br* _First, std.br* _Last, std.uc* _Al) {
-    std.br* _Ptr = _First;
+  internal static void DestroyRange(std.WString* _First, std.WString* _Last, std.WStringAllocator* _Al) {
+    std.WString* _Ptr = _First;
     if (_First != _Last) {
       do {
         WStringDestroy(_Ptr);
-        _Ptr = (std.br*) ((sbyte*) _Ptr + 28);
+        _Ptr = (std.WString*) ((sbyte*) _Ptr + 28);
       } while (_Ptr != _Last);
     }
     return;
   }
 
-  internal static int SharedVariableBlockInfoComObjectQueryInterface(ug* _This, _GUID* iid, void** ppvObject) {
-    return SharedVariableBlockInfoQueryInterface((uh*) _This, iid, ppvObject);
+  internal static int SharedVariableBlockInfoComObjectQueryInterface(SharedVariableBlockInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return SharedVariableBlockInfoQueryInterface((SharedVariableBlockInfo*) _This, iid, ppvObject);
   }
 
-  internal static int SharedVariableBlockInfoGetIDsOfNames(ug* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int SharedVariableBlockInfoGetIDsOfNames(SharedVariableBlockInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static uj* FileTypeInfoPtrTarget(ui* _Ans) {
-    return (uj*) *(int*) _Ans;
+  internal static FileTypeInfo* FileTypeInfoPtrTarget(FileTypeInfoPtr* _Ans) {
+    return (FileTypeInfo*) *(int*) _Ans;
   }
 
-  internal static uj* FileTypeInfoPtrValue(ui* _Ans) {
-    return (uj*) *(int*) _Ans;
+  internal static FileTypeInfo* FileTypeInfoPtrValue(FileTypeInfoPtr* _Ans) {
+    return (FileTypeInfo*) *(int*) _Ans;
   }
 
-  internal static int FileTypeInfoGetName(uj* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 84);
+  internal static int FileTypeInfoGetName(FileTypeInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 84);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int FileTypeInfoGetDescription(uj* _This, char** description) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 112);
+  internal static int FileTypeInfoGetDescription(FileTypeInfo* _This, char** description) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 112);
     *(int*) description = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int FileTypeInfoGetFilter(uj* _This, char** filter) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 140);
+  internal static int FileTypeInfoGetFilter(FileTypeInfo* _This, char** filter) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 140);
     *(int*) filter = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int FileTypeInfoGetExtension(uj* _This, char** extension) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 168);
+  internal static int FileTypeInfoGetExtension(FileTypeInfo* _This, char** extension) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 168);
     *(int*) extension = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int FileTypeInfoSetHostName(uj* _This, char* hostname) {
+  internal static int FileTypeInfoSetHostName(FileTypeInfo* _This, char* hostname) {
     return 0;
   }
 
-  internal static int FileTypeInfoGetCategoryIDs(uj* _This, _GUID** categoryIDs, uint* numCategoryIDs) {
+  internal static int FileTypeInfoGetCategoryIDs(FileTypeInfo* _This, _GUID** categoryIDs, uint* numCategoryIDs) {
     FileTypeInfoCopyCategoryIDs(*(int*) ((sbyte*) _This + 16) + 196, categoryIDs, numCategoryIDs);
     return 0;
   }
 
-  internal static int SharedVariableBlockInfoIsFlagSet(uh* _This) {
+  internal static int SharedVariableBlockInfoIsFlagSet(SharedVariableBlockInfo* _This) {
     int _Ans;
     if (0 == *(sbyte*) ((sbyte*) _This + 16)) {
       _Ans = 1;
@@ -360,14 +360,14 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static int SharedVariableBlockInfoGetName(uh* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 20) + 20);
+  internal static int SharedVariableBlockInfoGetName(SharedVariableBlockInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 20) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int SharedVariableBlockInfoGetMenu(uh* _This, char** menu) {
+  internal static int SharedVariableBlockInfoGetMenu(SharedVariableBlockInfo* _This, char** menu) {
     int _Thisa;
     int _Ansa;
     _Ansa = *(int*) ((sbyte*) _This + 20);
@@ -378,7 +378,7 @@ internal unsafe partial class Module1 {
       int _Siza;
       _Siza = *(int*) ((sbyte*) _Thisa + 8) - (int) _Countb;
       if ((uint) (_Siza / 28) != 0u) {
-        *(int*) menu = (int) SysAllocString(WStringCStr(WStringVectorFront((std.tx*) _Thisa)));
+        *(int*) menu = (int) SysAllocString(WStringCStr(WStringVectorFront((std.WStringVector*) _Thisa)));
         return 0;
       }
     }
@@ -390,7 +390,7 @@ internal unsafe partial class Module1 {
       int _Siza2;
       _Siza2 = *(int*) ((sbyte*) _Thisa1 + 8) - (int) _Countb2;
       if ((uint) (_Siza2 / 28) != 0u) {
-        *(int*) menu = (int) SysAllocString(WStringCStr(WStringVectorFront((std.tx*) _Thisa1)));
+        *(int*) menu = (int) SysAllocString(WStringCStr(WStringVectorFront((std.WStringVector*) _Thisa1)));
         return 0;
       }
     }
@@ -398,255 +398,255 @@ internal unsafe partial class Module1 {
     return 1;
   }
 
-  internal static int SharedVariableBlockInfoGetHelpText(uh* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 20) + 80);
+  internal static int SharedVariableBlockInfoGetHelpText(SharedVariableBlockInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 20) + 80);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int SharedVariableBlockInfoGetDescription(uh* _This, __MIDL___MIDL_itf_PluginInterface_0000_0000_0048* description) {
+  internal static int SharedVariableBlockInfoGetDescription(SharedVariableBlockInfo* _This, __MIDL___MIDL_itf_PluginInterface_0000_0000_0048* description) {
     return -2147467263;
   }
 
-  internal static ul* HWTableToolInfoPtrTarget(uk* _Ans) {
-    return (ul*) *(int*) _Ans;
+  internal static HWTableToolInfo* HWTableToolInfoPtrTarget(HWTableToolInfoPtr* _Ans) {
+    return (HWTableToolInfo*) *(int*) _Ans;
   }
 
-  internal static ul* HWTableToolInfoPtrValue(uk* _Ans) {
-    return (ul*) *(int*) _Ans;
+  internal static HWTableToolInfo* HWTableToolInfoPtrValue(HWTableToolInfoPtr* _Ans) {
+    return (HWTableToolInfo*) *(int*) _Ans;
   }
 
-  internal static void HWTableToolInfoSetInitInfo(ul* _This, CmxwToolInitInfo* initInfo) {
+  internal static void HWTableToolInfoSetInitInfo(HWTableToolInfo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int HWTableToolInfoGetName(ul* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
+  internal static int HWTableToolInfoGetName(HWTableToolInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int HWTableToolInfoGetMenu(ul* _This, char** menu) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
+  internal static int HWTableToolInfoGetMenu(HWTableToolInfo* _This, char** menu) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
     *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int HWTableToolInfoGetHelpText(ul* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
+  internal static int HWTableToolInfoGetHelpText(HWTableToolInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static ImxwToolInfo* ToolInfoPtrTarget(um* _Ans) {
+  internal static ImxwToolInfo* ToolInfoPtrTarget(ToolInfoPtr* _Ans) {
     return (ImxwToolInfo*) *(int*) _Ans;
   }
 
-  internal static uo* EventViewerInfoPtrTarget(un* _Ans) {
-    return (uo*) *(int*) _Ans;
+  internal static EventViewerInfo* EventViewerInfoPtrTarget(EventViewerInfoPtr* _Ans) {
+    return (EventViewerInfo*) *(int*) _Ans;
   }
 
-  internal static uo* EventViewerInfoPtrValue(un* _Ans) {
-    return (uo*) *(int*) _Ans;
+  internal static EventViewerInfo* EventViewerInfoPtrValue(EventViewerInfoPtr* _Ans) {
+    return (EventViewerInfo*) *(int*) _Ans;
   }
 
-  internal static void EventViewerInfoSetInitInfo(uo* _This, CmxwToolInitInfo* initInfo) {
+  internal static void EventViewerInfoSetInitInfo(EventViewerInfo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int EventViewerInfoGetName(uo* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
+  internal static int EventViewerInfoGetName(EventViewerInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int EventViewerInfoGetMenu(uo* _This, char** menu) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
+  internal static int EventViewerInfoGetMenu(EventViewerInfo* _This, char** menu) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
     *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int EventViewerInfoGetHelpText(uo* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
+  internal static int EventViewerInfoGetHelpText(EventViewerInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uq* DesignerToolInfoPtrTarget(up* _Ans) {
-    return (uq*) *(int*) _Ans;
+  internal static DesignerToolInfo* DesignerToolInfoPtrTarget(DesignerToolInfoPtr* _Ans) {
+    return (DesignerToolInfo*) *(int*) _Ans;
   }
 
-  internal static uq* DesignerToolInfoPtrValue(up* _Ans) {
-    return (uq*) *(int*) _Ans;
+  internal static DesignerToolInfo* DesignerToolInfoPtrValue(DesignerToolInfoPtr* _Ans) {
+    return (DesignerToolInfo*) *(int*) _Ans;
   }
 
-  internal static void DesignerToolInfoSetInitInfo(uq* _This, CmxwToolInitInfo* initInfo) {
+  internal static void DesignerToolInfoSetInitInfo(DesignerToolInfo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int DesignerToolInfoGetName(uq* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
+  internal static int DesignerToolInfoGetName(DesignerToolInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int DesignerToolInfoGetMenu(uq* _This, char** menu) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
+  internal static int DesignerToolInfoGetMenu(DesignerToolInfo* _This, char** menu) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
     *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int DesignerToolInfoGetHelpText(uq* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
+  internal static int DesignerToolInfoGetHelpText(DesignerToolInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static us* PropertiesToolInfoPtrTarget(ur* _Ans) {
-    return (us*) *(int*) _Ans;
+  internal static PropertiesToolInfo* PropertiesToolInfoPtrTarget(PropertiesToolInfoPtr* _Ans) {
+    return (PropertiesToolInfo*) *(int*) _Ans;
   }
 
-  internal static us* PropertiesToolInfoPtrValue(ur* _Ans) {
-    return (us*) *(int*) _Ans;
+  internal static PropertiesToolInfo* PropertiesToolInfoPtrValue(PropertiesToolInfoPtr* _Ans) {
+    return (PropertiesToolInfo*) *(int*) _Ans;
   }
 
-  internal static void PropertiesToolInfoSetInitInfo(us* _This, CmxwToolInitInfo* initInfo) {
+  internal static void PropertiesToolInfoSetInitInfo(PropertiesToolInfo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int PropertiesToolInfoGetName(us* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
+  internal static int PropertiesToolInfoGetName(PropertiesToolInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int PropertiesToolInfoGetMenu(us* _This, char** menu) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
+  internal static int PropertiesToolInfoGetMenu(PropertiesToolInfo* _This, char** menu) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
     *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int PropertiesToolInfoGetHelpText(us* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
+  internal static int PropertiesToolInfoGetHelpText(PropertiesToolInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uu* ToolboxToolInfoPtrTarget(ut* _Ans) {
-    return (uu*) *(int*) _Ans;
+  internal static ToolboxToolInfo* ToolboxToolInfoPtrTarget(ToolboxToolInfoPtr* _Ans) {
+    return (ToolboxToolInfo*) *(int*) _Ans;
   }
 
-  internal static uu* ToolboxToolInfoPtrValue(ut* _Ans) {
-    return (uu*) *(int*) _Ans;
+  internal static ToolboxToolInfo* ToolboxToolInfoPtrValue(ToolboxToolInfoPtr* _Ans) {
+    return (ToolboxToolInfo*) *(int*) _Ans;
   }
 
-  internal static void ToolboxToolInfoSetInitInfo(uu* _This, CmxwToolInitInfo* initInfo) {
+  internal static void ToolboxToolInfoSetInitInfo(ToolboxToolInfo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int ToolboxToolInfoGetName(uu* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
+  internal static int ToolboxToolInfoGetName(ToolboxToolInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int ToolboxToolInfoGetMenu(uu* _This, char** menu) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
+  internal static int ToolboxToolInfoGetMenu(ToolboxToolInfo* _This, char** menu) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
     *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int ToolboxToolInfoGetHelpText(uu* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
+  internal static int ToolboxToolInfoGetHelpText(ToolboxToolInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uw* LogTableToolInfoPtrTarget(uv* _Ans) {
-    return (uw*) *(int*) _Ans;
+  internal static LogTableToolInfo* LogTableToolInfoPtrTarget(LogTableToolInfoPtr* _Ans) {
+    return (LogTableToolInfo*) *(int*) _Ans;
   }
 
-  internal static uw* LogTableToolInfoPtrValue(uv* _Ans) {
-    return (uw*) *(int*) _Ans;
+  internal static LogTableToolInfo* LogTableToolInfoPtrValue(LogTableToolInfoPtr* _Ans) {
+    return (LogTableToolInfo*) *(int*) _Ans;
   }
 
-  internal static void LogTableToolInfoSetInitInfo(uw* _This, CmxwToolInitInfo* initInfo) {
+  internal static void LogTableToolInfoSetInitInfo(LogTableToolInfo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int LogTableToolInfoGetName(uw* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
+  internal static int LogTableToolInfoGetName(LogTableToolInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int LogTableToolInfoGetMenu(uw* _This, char** menu) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
+  internal static int LogTableToolInfoGetMenu(LogTableToolInfo* _This, char** menu) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
     *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int LogTableToolInfoGetHelpText(uw* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
+  internal static int LogTableToolInfoGetHelpText(LogTableToolInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static uy* LogEventViewerInfoPtrTarget(ux* _Ans) {
-    return (uy*) *(int*) _Ans;
+  internal static LogEventViewerInfo* LogEventViewerInfoPtrTarget(LogEventViewerInfoPtr* _Ans) {
+    return (LogEventViewerInfo*) *(int*) _Ans;
   }
 
-  internal static uy* LogEventViewerInfoPtrValue(ux* _Ans) {
-    return (uy*) *(int*) _Ans;
+  internal static LogEventViewerInfo* LogEventViewerInfoPtrValue(LogEventViewerInfoPtr* _Ans) {
+    return (LogEventViewerInfo*) *(int*) _Ans;
   }
 
-  internal static void LogEventViewerInfoSetInitInfo(uy* _This, CmxwToolInitInfo* initInfo) {
+  internal static void LogEventViewerInfoSetInitInfo(LogEventViewerInfo* _This, CmxwToolInitInfo* initInfo) {
     *(int*) ((sbyte*) _This + 16) = (int) initInfo;
     return;
   }
 
-  internal static int LogEventViewerInfoGetName(uy* _This, char** name) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
+  internal static int LogEventViewerInfoGetName(LogEventViewerInfo* _This, char** name) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 20);
     *(int*) name = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int LogEventViewerInfoGetMenu(uy* _This, char** menu) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
+  internal static int LogEventViewerInfoGetMenu(LogEventViewerInfo* _This, char** menu) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 48);
     *(int*) menu = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
 
-  internal static int LogEventViewerInfoGetHelpText(uy* _This, char** text) {
-    std.br* _Ptr;
-    _Ptr = (std.br*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
+  internal static int LogEventViewerInfoGetHelpText(LogEventViewerInfo* _This, char** text) {
+    std.WString* _Ptr;
+    _Ptr = (std.WString*) ((sbyte*) *(int*) ((sbyte*) _This + 16) + 76);
     *(int*) text = (int) SysAllocString(WStringCStr(_Ptr));
     return 0;
   }
@@ -656,7 +656,7 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std._Nonscalar_ptr_iterator_tag PointerCategory(std.br** __unnamed000, std.br** __unnamed001) {
+  internal static std._Nonscalar_ptr_iterator_tag PointerCategory(std.WString** __unnamed000, std.WString** __unnamed001) {
     std._Nonscalar_ptr_iterator_tag _Ans = default(std._Nonscalar_ptr_iterator_tag);
     return _Ans;
   }
@@ -674,61 +674,61 @@ internal unsafe partial class Module1 {
     return _Ans;
   }
 
-  internal static std.br* Unwrap(std.br** _It) {
-    return (std.br*) *(int*) _It;
+  internal static std.WString* Unwrap(std.WString** _It) {
+    return (std.WString*) *(int*) _It;
   }
 
-  internal static void Fill(std.br* _First, std.br* _Last, std.br* _Val) {
+  internal static void Fill(std.WString* _First, std.WString* _Last, std.WString* _Val) {
     if (_First != _Last) {
       do {
         WStringAssign(_First, _Val);
-        _First = (std.br*) ((sbyte*) _First + 28);
+        _First = (std.WString*) ((sbyte*) _First + 28);
       } while (_First != _Last);
     }
     return;
   }
 
-  internal static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag*  _Ptr, std.br** _First, std.br** __unnamed002) {
+  internal static std.random_access_iterator_tag* IteratorCategory(std.random_access_iterator_tag*  _Ptr, std.WString** _First, std.WString** __unnamed002) {
     return _Ptr;
   }
 
-  internal static std._Swap_move_tag MoveCategory(std.br** __unnamed000) {
+  internal static std._Swap_move_tag MoveCategory(std.WString** __unnamed000) {
     std._Swap_move_tag _Ans = default(std._Swap_move_tag);
     return _Ans;
   }
 
-  internal static std.br* MoveBackward(std.br* _First, std.br* _Last, std.br* _Dest, std.random_access_iterator_tag __unnamed003, std._Swap_move_tag _Move_cat, std._Range_checked_iterator_tag __unnamed005) {
-    std.br* _Ptr = _Last;
-    std.br* _Ans = (std.br*) ((sbyte*) _Dest - (28 * (uint) (((sbyte*) _Last - (sbyte*) _First) / 28)));
+  internal static std.WString* MoveBackward(std.WString* _First, std.WString* _Last, std.WString* _Dest, std.random_access_iterator_tag __unnamed003, std._Swap_move_tag _Move_cat, std._Range_checked_iterator_tag __unnamed005) {
+    std.WString* _Ptr = _Last;
+    std.WString* _Ans = (std.WString*) ((sbyte*) _Dest - (28 * (uint) (((sbyte*) _Last - (sbyte*) _First) / 28)));
     if (_First != _Last) {
       int _Dest_Last;
       _Dest_Last = (int) ((sbyte*) _Dest - (sbyte*) _Last);
       do {
-        _Ptr = (std.br*) ((sbyte*) _Ptr - 28);
-        WStringSwap((std.br*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
+        _Ptr = (std.WString*) ((sbyte*) _Ptr - 28);
+        WStringSwap((std.WString*) (_Dest_Last + (sbyte*) _Ptr), _Ptr);
       } while (_Ptr != _First);
     }
     return _Ans;
   }
 
-  internal static void DestroyRange(_GUID* _First, _GUID* _Last, std.ua* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+  internal static void DestroyRange(_GUID* _First, _GUID* _Last, std.GuidAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
   }
 
-  internal static void DestroyRange(std.br* _First, std.br* _Last, std.uc* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
+  internal static void DestroyRange(std.WString* _First, std.WString* _Last, std.WStringAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed003) {
     if (_First != _Last) {
       do {
         WStringDestroy(_First);
-        _First = (std.br*) ((sbyte*) _First + 28);
+        _First = (std.WString*) ((sbyte*) _First + 28);
       } while (_First != _Last);
     }
     return;
   }
 
-  internal static void GuidAllocatorDestroy(std.ua* __unnamed000, _GUID* __unnamed001) {
+  internal static void GuidAllocatorDestroy(std.GuidAllocator* __unnamed000, _GUID* __unnamed001) {
   }
 
-  internal static std.br* WStringVectorFront(std.tx* _This) {
-    std.br* _Ptr = (std.br*) *(int*) ((sbyte*) _This + 4);
+  internal static std.WString* WStringVectorFront(std.WStringVector* _This) {
+    std.WString* _Ptr = (std.WString*) *(int*) ((sbyte*) _This + 4);
     if ((uint) _Ptr > (uint) (*(int*) ((sbyte*) _This + 8))) {
       _invalid_parameter_noinfo();
     }
@@ -738,8 +738,8 @@ internal unsafe partial class Module1 {
     return _Ptr;
   }
 
-  internal static void WStringAllocatorConstruct(std.uc* _Al, std.br* _Ptr, std.br* _Val) {
-    std.br* _Ptrb = _Ptr;
+  internal static void WStringAllocatorConstruct(std.WStringAllocator* _Al, std.WString* _Ptr, std.WString* _Val) {
+    std.WString* _Ptrb = _Ptr;
     sbyte* _Ptra = (sbyte*) _Ptr;
     bool _Successful = false;
     try
@@ -758,13 +758,13 @@ internal unsafe partial class Module1 {
     return;
   }
 
-  internal static void WStringAllocatorDestroy(std.uc* __unnamed000, std.br* _Ptr) {
+  internal static void WStringAllocatorDestroy(std.WStringAllocator* __unnamed000, std.WString* _Ptr) {
     WStringDestroy(_Ptr);
     return;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool GuidVectorConstIteratorNotEquals(std.ty* _This, std.ty* _Right) {
+  internal static bool GuidVectorConstIteratorNotEquals(std.GuidVectorConstIterator* _This, std.GuidVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && (int) _This_Pvector == *(int*) _Right) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -783,7 +783,7 @@ internal unsafe partial class Module1 {
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool WStringVectorConstIteratorNotEquals(std.tz* _This, std.tz* _Right) {
+  internal static bool WStringVectorConstIteratorNotEquals(std.WStringVectorConstIterator* _This, std.WStringVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && (int) _This_Pvector == *(int*) _Right) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -801,128 +801,128 @@ internal unsafe partial class Module1 {
     return true;
   }
 
-  internal static int FileTypeInfoComObjectQueryInterface(uz* _This, _GUID* iid, void** ppvObject) {
-    return FileTypeInfoQueryInterface((uj*) _This, iid, ppvObject);
+  internal static int FileTypeInfoComObjectQueryInterface(FileTypeInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return FileTypeInfoQueryInterface((FileTypeInfo*) _This, iid, ppvObject);
   }
 
-  internal static int FileTypeInfoGetIDsOfNames(uz* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int FileTypeInfoGetIDsOfNames(FileTypeInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int HWTableToolInfoComObjectQueryInterface(vc* _This, _GUID* iid, void** ppvObject) {
-    return HWTableToolInfoQueryInterface((ul*) _This, iid, ppvObject);
+  internal static int HWTableToolInfoComObjectQueryInterface(HWTableToolInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return HWTableToolInfoQueryInterface((HWTableToolInfo*) _This, iid, ppvObject);
   }
 
-  internal static int HWTableToolInfoGetIDsOfNames(vc* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int HWTableToolInfoGetIDsOfNames(HWTableToolInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int EventViewerInfoComObjectQueryInterface(vf* _This, _GUID* iid, void** ppvObject) {
-    return EventViewerInfoQueryInterface((uo*) _This, iid, ppvObject);
+  internal static int EventViewerInfoComObjectQueryInterface(EventViewerInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return EventViewerInfoQueryInterface((EventViewerInfo*) _This, iid, ppvObject);
   }
 
-  internal static int EventViewerInfoGetIDsOfNames(vf* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int EventViewerInfoGetIDsOfNames(EventViewerInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int DesignerToolInfoComObjectQueryInterface(vi* _This, _GUID* iid, void** ppvObject) {
-    return DesignerToolInfoQueryInterface((uq*) _This, iid, ppvObject);
+  internal static int DesignerToolInfoComObjectQueryInterface(DesignerToolInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return DesignerToolInfoQueryInterface((DesignerToolInfo*) _This, iid, ppvObject);
   }
 
-  internal static int DesignerToolInfoGetIDsOfNames(vi* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int DesignerToolInfoGetIDsOfNames(DesignerToolInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int PropertiesToolInfoComObjectQueryInterface(vl* _This, _GUID* iid, void** ppvObject) {
-    return PropertiesToolInfoQueryInterface((us*) _This, iid, ppvObject);
+  internal static int PropertiesToolInfoComObjectQueryInterface(PropertiesToolInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return PropertiesToolInfoQueryInterface((PropertiesToolInfo*) _This, iid, ppvObject);
   }
 
-  internal static int PropertiesToolInfoGetIDsOfNames(vl* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int PropertiesToolInfoGetIDsOfNames(PropertiesToolInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int ToolboxToolInfoComObjectQueryInterface(vo* _This, _GUID* iid, void** ppvObject) {
-    return ToolboxToolInfoQueryInterface((uu*) _This, iid, ppvObject);
+  internal static int ToolboxToolInfoComObjectQueryInterface(ToolboxToolInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return ToolboxToolInfoQueryInterface((ToolboxToolInfo*) _This, iid, ppvObject);
   }
 
-  internal static int ToolboxToolInfoGetIDsOfNames(vo* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int ToolboxToolInfoGetIDsOfNames(ToolboxToolInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int LogTableToolInfoComObjectQueryInterface(vr* _This, _GUID* iid, void** ppvObject) {
-    return LogTableToolInfoQueryInterface((uw*) _This, iid, ppvObject);
+  internal static int LogTableToolInfoComObjectQueryInterface(LogTableToolInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return LogTableToolInfoQueryInterface((LogTableToolInfo*) _This, iid, ppvObject);
   }
 
-  internal static int LogTableToolInfoGetIDsOfNames(vr* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int LogTableToolInfoGetIDsOfNames(LogTableToolInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static int LogEventViewerInfoComObjectQueryInterface(vu* _This, _GUID* iid, void** ppvObject) {
-    return LogEventViewerInfoQueryInterface((uy*) _This, iid, ppvObject);
+  internal static int LogEventViewerInfoComObjectQueryInterface(LogEventViewerInfoComObject* _This, _GUID* iid, void** ppvObject) {
+    return LogEventViewerInfoQueryInterface((LogEventViewerInfo*) _This, iid, ppvObject);
   }
 
-  internal static int LogEventViewerInfoGetIDsOfNames(vu* _This, uint cNames, char** rgszNames, uint* rgdispid) {
+  internal static int LogEventViewerInfoGetIDsOfNames(LogEventViewerInfoComObject* _This, uint cNames, char** rgszNames, uint* rgdispid) {
     int _Ans;
     _Ans = 0;
     return _Ans;
   }
 
-  internal static void SharedVariableBlockComObjectDestroy(vb* _This) {
+  internal static void SharedVariableBlockComObjectDestroy(SharedVariableBlockComObject* _This) {
     SharedVariableBlockDestructor((CSharedVariableBlock*) _This);
     return;
   }
 
-  internal static void HWTableToolComObjectDestroy(ve* _This) {
+  internal static void HWTableToolComObjectDestroy(HWTableToolComObject* _This) {
     HWTableToolDestructor((CmxwHWTableTool*) _This);
     return;
   }
 
-  internal static void EventViewerComObjectDestroy(vh* _This) {
+  internal static void EventViewerComObjectDestroy(EventViewerComObject* _This) {
     EventViewerDestructor((CmxwEventViewer*) _This);
     return;
   }
 
-  internal static void DesignerToolComObjectDestroy(vk* _This) {
+  internal static void DesignerToolComObjectDestroy(DesignerToolComObject* _This) {
     DesignerToolDestructor((CmxwDesignerTool*) _This);
     return;
   }
 
-  internal static void PropertiesToolComObjectDestroy(vn* _This) {
+  internal static void PropertiesToolComObjectDestroy(PropertiesToolComObject* _This) {
     PropertiesToolDestructor((CmxwPropertiesTool*) _This);
     return;
   }
 
-  internal static void ToolboxToolComObjectDestroy(vq* _This) {
+  internal static void ToolboxToolComObjectDestroy(ToolboxToolComObject* _This) {
     ToolboxToolDestructor((CmxwToolboxTool*) _This);
     return;
   }
 
-  internal static void LogTableToolComObjectDestroy(vt* _This) {
+  internal static void LogTableToolComObjectDestroy(LogTableToolComObject* _This) {
     LogTableToolDestructor((CmxwLogTableTool*) _This);
     return;
   }
 
-  internal static void LogEventViewerComObjectDestroy(vw* _This) {
+  internal static void LogEventViewerComObjectDestroy(LogEventViewerComObject* _This) {
     LogEventViewerDestructor((CmxwLogEventViewer*) _This);
     return;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool GuidVectorConstIteratorEquals(std.ty* _This, std.ty* _Right) {
+  internal static bool GuidVectorConstIteratorEquals(std.GuidVectorConstIterator* _This, std.GuidVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && ((int) _This_Pvector == *(int*) _Right)) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -938,7 +938,7 @@ internal unsafe partial class Module1 {
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool WStringVectorConstIteratorEquals(std.tz* _This, std.tz* _Right) {
+  internal static bool WStringVectorConstIteratorEquals(std.WStringVectorConstIterator* _This, std.WStringVectorConstIterator* _Right) {
     uint _This_Pvector = *(uint*) _This;
     if (_This_Pvector != 0u && ((int) _This_Pvector == *(int*) _Right)) {
       if (*(int*) ((sbyte*) _This + 4) == *(int*) ((sbyte*) _Right + 4)) {
@@ -981,15 +981,15 @@ internal unsafe partial class Module1 {
     return (_GUID*) *(int*) _It;
   }
 
-  internal static std.br* Unwrap(std.br** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
-    return (std.br*) *(int*) _It;
+  internal static std.WString* Unwrap(std.WString** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
+    return (std.WString*) *(int*) _It;
   }
 
-  internal static std.br* MoveBackward(std.br* _First, std.br* _Last, std.br* _Dest, std.forward_iterator_tag __unnamed003, std._Swap_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
+  internal static std.WString* MoveBackward(std.WString* _First, std.WString* _Last, std.WString* _Dest, std.forward_iterator_tag __unnamed003, std._Swap_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
     if (_First != _Last) {
       do {
-        _Last = (std.br*) ((sbyte*) _Last - 28);
-        _Dest = (std.br*) ((sbyte*) _Dest - 28);
+        _Last = (std.WString*) ((sbyte*) _Last - 28);
+        _Dest = (std.WString*) ((sbyte*) _Dest - 28);
         WStringSwap(_Dest, _Last);
       } while (_Last != _First);
     }
@@ -999,9 +999,9 @@ internal unsafe partial class Module1 {
   internal static void GuidDestroyInPlace(_GUID* _Ptr) {
   }
 
-  internal static void WStringConstructInPlace(std.br* _Ptr, std.br* _Val) {
+  internal static void WStringConstructInPlace(std.WString* _Ptr, std.WString* _Val) {
     void* _Ptra = (void*) _Ptr;
-    std.br* _Ptrb = _Ptr;
+    std.WString* _Ptrb = _Ptr;
     bool _Successful = false;
     try
     {
@@ -1019,7 +1019,7 @@ internal unsafe partial class Module1 {
     return;
   }
 
-  internal static void WStringDestroyInPlace(std.br* _Ptr) {
+  internal static void WStringDestroyInPlace(std.WString* _Ptr) {
     WStringDestroy(_Ptr);
     return;
   }
@@ -1032,7 +1032,7 @@ internal unsafe partial class Module1 {
     return _This;
   }
 
-  internal static void* DeleteWString(std.br* _This, uint _Flags) {
+  internal static void* DeleteWString(std.WString* _This, uint _Flags) {
     WStringDestroy(_This);
     if (_Flags % 2 != 0u) {
       delete((void*) _This);
@@ -1080,7 +1080,7 @@ internal unsafe partial class Module1 {
     return _This;
   }
 
-  internal static void AnalyzerComObjectDestroy(vy* _This) {
+  internal static void AnalyzerComObjectDestroy(AnalyzerComObject* _This) {
     AnalyzerDestructor((CmxwAnalyzer*) _This);
     return;
   }
@@ -1088,7 +1088,7 @@ internal unsafe partial class Module1 {
   internal static void AnalyzerDestroyEmpty(vx* __unnamed000) {
   }
 
-  internal static void SwapWStrings(std.br* _Left, std.br* _Right) {
+  internal static void SwapWStrings(std.WString* _Left, std.WString* _Right) {
     WStringSwap(_Left, _Right);
     return;
   }

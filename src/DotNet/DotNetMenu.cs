@@ -38,8 +38,8 @@ internal partial class Module1
 	internal static unsafe CmxwDotNetMenu* CreateDotNetMenu()
 	{
 		byte* menu = (byte*)@new(MenuSize);
-		InitMenuInfoVector((std.sb*)(menu + MenuInfoVectorOffset));
-		InitManagedItemVector((std.sc*)(menu + ManagedItemVectorOffset));
+		InitMenuInfoVector((std.MenuInfoVector*)(menu + MenuInfoVectorOffset));
+		InitManagedItemVector((std.ManagedItemVector*)(menu + ManagedItemVectorOffset));
 		*(int*)(menu + MenuMapOffset + 4) = NewTreeHead(MenuNodeSize, MenuNodeIsNilOffset);
 		*(int*)(menu + MenuProxyMapOffset + 4) = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
 		return (CmxwDotNetMenu*)menu;
@@ -47,24 +47,24 @@ internal partial class Module1
 
 	internal static unsafe void MenuRegisterItemAndChildren(CmxwDotNetMenu* menu, ToolStripItem item, _mxCmdID parentID)
 	{
-		std.sb* infos = (std.sb*)((byte*)menu + MenuInfoVectorOffset);
+		std.MenuInfoVector* infos = (std.MenuInfoVector*)((byte*)menu + MenuInfoVectorOffset);
 		byte* info = (byte*)InitMenuInfo((CmxwDotNetMenu.MenuInfo*)@new(MenuInfoSize));
-		SetItemRoot((rz*)(info + MenuInfoItemOffset), item);
+		SetItemRoot((DotNetMenuItemRoot*)(info + MenuInfoItemOffset), item);
 		PushSlot((byte*)infos, (int)info, true);
 		_mxCmdID command = parentID;
 		command.SubId = (int)MenuInfoCount(infos);
 		*(_mxCmdID*)info = command;
 
 		CmxwDotNetMenu.ManagedItem* managed = InitManagedItem((CmxwDotNetMenu.ManagedItem*)@new(4));
-		SetItemRoot((rz*)managed, item);
+		SetItemRoot((DotNetMenuItemRoot*)managed, item);
 		PushSlot((byte*)menu + ManagedItemVectorOffset, (int)managed, false);
 
 		byte* node = (byte*)@new(MenuNodeSize);
-		InitWString((std.br*)(node + 12), item.Name);
+		InitWString((std.WString*)(node + 12), item.Name);
 		*(int*)(node + MenuNodeValueOffset) = (int)info;
-		InsertTreeNode((byte*)menu + MenuMapOffset, node, MenuNodeIsNilOffset, n => WStringLess((std.br*)(node + 12), (std.br*)((byte*)n + 12)));
+		InsertTreeNode((byte*)menu + MenuMapOffset, node, MenuNodeIsNilOffset, n => WStringLess((std.WString*)(node + 12), (std.WString*)((byte*)n + 12)));
 
-		item.Click += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.ry*)((byte*)menu + MenuProxyMapOffset), menu).OnItemClick);
+		item.Click += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.DotNetMenuDelegateMap*)((byte*)menu + MenuProxyMapOffset), menu).OnItemClick);
 
 		ToolStripMenuItem menuItem = item as ToolStripMenuItem;
 		if (menuItem != null)
@@ -78,12 +78,12 @@ internal partial class Module1
 
 	internal static unsafe void OnMenuItemClick(CmxwDotNetMenu* menu, object sender, EventArgs e)
 	{
-		std.sb* infos = (std.sb*)((byte*)menu + MenuInfoVectorOffset);
+		std.MenuInfoVector* infos = (std.MenuInfoVector*)((byte*)menu + MenuInfoVectorOffset);
 		for (uint index = 0u; index < MenuInfoCount(infos); index++)
 		{
 			byte* info = (byte*)*(int*)MenuInfoAt(infos, index);
 			int task = *(int*)((byte*)menu + MenuTaskOffset);
-			if (ItemRootTarget((rz*)(info + MenuInfoItemOffset)) == sender && task != 0)
+			if (ItemRootTarget((DotNetMenuItemRoot*)(info + MenuInfoItemOffset)) == sender && task != 0)
 			{
 				Host.Implementation<HostTask>((void*)task).DoCommand(*(_mxCmdID*)info);
 			}
@@ -100,11 +100,11 @@ internal partial class Module1
 			uint count = (uint)(last - first) >> 2;
 			if (menuInfo)
 			{
-				BuyMenuInfo((std.sb*)vector, count == 0u ? 1u : count * 2u);
+				BuyMenuInfo((std.MenuInfoVector*)vector, count == 0u ? 1u : count * 2u);
 			}
 			else
 			{
-				BuyManagedItems((std.sc*)vector, count == 0u ? 1u : count * 2u);
+				BuyManagedItems((std.ManagedItemVector*)vector, count == 0u ? 1u : count * 2u);
 			}
 			if (count > 0u)
 			{
@@ -180,22 +180,22 @@ internal partial class Module1
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static unsafe CmxwDotNetMenu.MenuInfo** AllocateMenuInfo(std.sf* allocator, uint count)
+	internal static unsafe CmxwDotNetMenu.MenuInfo** AllocateMenuInfo(std.MenuInfoVectorAllocator* allocator, uint count)
 	{
 		return (CmxwDotNetMenu.MenuInfo**)@new(count * 4u);
 	}
 
-	internal static unsafe CmxwDotNetMenu.ManagedItem** AllocateManagedItems(std.sh* allocator, uint count)
+	internal static unsafe CmxwDotNetMenu.ManagedItem** AllocateManagedItems(std.ManagedItemVectorAllocator* allocator, uint count)
 	{
 		return (CmxwDotNetMenu.ManagedItem**)@new(count * 4u);
 	}
 
 	// find: the node whose key equals the key, else the head (end)
-	internal static unsafe std.sm._Node* MenuMapFindNode(std.ru* map, std.br* key)
+	internal static unsafe std.MenuMapTreeNod._Node* MenuMapFindNode(std.MenuMap* map, std.WString* key)
 	{
 		byte* head = (byte*)*(int*)((byte*)map + 4);
-		byte* where = TreeLowerBound((byte*)map, MenuNodeIsNilOffset, n => WStringLess((std.br*)((byte*)n + 12), key));
-		return (std.sm._Node*)(where != head && WStringLess(key, (std.br*)(where + 12)) ? head : where);
+		byte* where = TreeLowerBound((byte*)map, MenuNodeIsNilOffset, n => WStringLess((std.WString*)((byte*)n + 12), key));
+		return (std.MenuMapTreeNod._Node*)(where != head && WStringLess(key, (std.WString*)(where + 12)) ? head : where);
 	}
 
 	// _Lbound: the first node whose key is not less than the one sought (nodeLess(n): n's key orders before it), else the head

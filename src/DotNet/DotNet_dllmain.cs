@@ -34,7 +34,7 @@ internal static int InterlockedDecrementCount(int *p) { return NIInterlockedDec(
 internal static int InterlockedIncrementCount(int *p) { return NIInterlockedInc(p); }
 internal static void ComRootFinalConstructRelease(CNIComObjectRootBase *b) { }
 internal static void mxwDisplayDebugMsg(int traceLevel, char* fileName, int lineNumber, char* functionName, char* msg) { mxwDisplayDebugMsgW(traceLevel, fileName, lineNumber, functionName, msg); }
-internal static uint GetVectorSize(std.tw *b) {
+internal static uint GetVectorSize(std.GuidVector *b) {
 	int first = *(int *)((byte *)b + 4);
 	if (first == 0)
 		return 0;
@@ -78,15 +78,15 @@ internal static ATL.xp *InitXpHResult(ATL.xp *b) {
 	*(int *)b = 0;
 	return b;
 }
-internal static ATL.xq *InitXqHResult(ATL.xq *b) {
+internal static ATL.RegistrarPtr *InitXqHResult(ATL.RegistrarPtr *b) {
 	*(int *)b = 0;
 	return b;
 }
-internal static IRegistrar **GetRegistrarAddress(ATL.xq *b) { return (IRegistrar **)b; }
-internal static ATL.xr *GetRegistrarXr(ATL.xq *b) { return *(ATL.xr **)b; }
-internal static IRegistrar *GetRegistrar(ATL.xq *b) { return *(IRegistrar **)b; }
+internal static IRegistrar **GetRegistrarAddress(ATL.RegistrarPtr *b) { return (IRegistrar **)b; }
+internal static ATL.RegistrarNoAddRefRelease *GetRegistrarXr(ATL.RegistrarPtr *b) { return *(ATL.RegistrarNoAddRefRelease **)b; }
+internal static IRegistrar *GetRegistrar(ATL.RegistrarPtr *b) { return *(IRegistrar **)b; }
 internal static int UpdateRegistryFromResource(ATL.CComModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return AtlModuleUpdateRegistryFromResource((ATL.CAtlModule *)b, lpszRes, bRegister, pMapEntries); }
-internal static ATL._ATL_SAFE_ALLOCA_IMPL.xs *InitSafeAlloca(ATL._ATL_SAFE_ALLOCA_IMPL.xs *b) {
+internal static ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager *InitSafeAlloca(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager *b) {
 	*(int *)b = 0;
 	return b;
 }
@@ -95,7 +95,7 @@ internal static char *T2COLE_EX(char *lp, uint __unnamed001) { return lp; }
 internal static int UpdateRegistryFromResourceStatic(ATL.CComModule *b, uint nResID, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return unchecked((int)0x80004005); }
 internal static int UpdateRegistryFromResourceStatic(ATL.CComModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return unchecked((int)0x80004005); }
 internal static void Module70Term(ATL._ATL_MODULE70 *b) { }
-internal static ATL.xo *InitComModule(ATL.xo *b) {
+internal static ATL.AtlModuleObject *InitComModule(ATL.AtlModuleObject *b) {
 	AtlModuleInit((ATL.CAtlModule *)b);
 	return b;
 }
@@ -154,17 +154,17 @@ internal static string GetTypeConverterName(CmxwOptionsDlg *b, __MIDL___MIDL_itf
 	return typeConverterName;
 }
 internal static CmxwOptionsDlg.StrVal *InitStrVal(CmxwOptionsDlg.StrVal *b) {
-	WStringInit((std.br *)b);
+	WStringInit((std.WString *)b);
 	return b;
 }
-internal static std.tx *InitStrValVector(std.tx *b) {
+internal static std.WStringVector *InitStrValVector(std.WStringVector *b) {
 	*(int *)((byte *)b + 4) = 0;
 	*(int *)((byte *)b + 8) = 0;
 	*(int *)((byte *)b + 12) = 0;
 	return b;
 }
-internal static void DestroyStrValVector(std.tx *b) { TidyStrValVector(b); }
-internal static CmxwOptionsDlg.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.ph *b, CmxwOptionsDlg *pNativeTarget) {
+internal static void DestroyStrValVector(std.WStringVector *b) { TidyStrValVector(b); }
+internal static CmxwOptionsDlg.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.OptionsDlgDelegateMap *b, CmxwOptionsDlg *pNativeTarget) {
 	GCHandle handle = (GCHandle)new IntPtr(*(int *)((byte *)b + 4));
 	if (handle.Target == null) {
 		CmxwOptionsDlg.delegate_proxy_type managedProxy = new CmxwOptionsDlg.delegate_proxy_type(pNativeTarget);
@@ -175,54 +175,54 @@ internal static CmxwOptionsDlg.delegate_proxy_type GetDelegateProxy(msclr.delega
 	return (CmxwOptionsDlg.delegate_proxy_type)result.Target;
 }
 [DebuggerStepThrough]
-internal static pi *InitOptionsDlgRoot(pi *b) {
+internal static OptionsDlgRoot *InitOptionsDlgRoot(OptionsDlgRoot *b) {
 	IntPtr temp = (IntPtr)GCHandle.Alloc(null);
 	*(void **)b = temp.ToPointer();
 	return b;
 }
 [DebuggerStepThrough]
-internal static pi *SetOptionsDlgRoot(pi *b, NationalInstruments.SignalExpress.Plugins.OptionsDlg t) {
+internal static OptionsDlgRoot *SetOptionsDlgRoot(OptionsDlgRoot *b, NationalInstruments.SignalExpress.Plugins.OptionsDlg t) {
 	GCHandle handle = (GCHandle)new IntPtr(*(int *)b);
 	handle.Target = t;
 	return b;
 }
-internal static NationalInstruments.SignalExpress.Plugins.OptionsDlg GetOptionsDlgRoot(pi *b) {
+internal static NationalInstruments.SignalExpress.Plugins.OptionsDlg GetOptionsDlgRoot(OptionsDlgRoot *b) {
 	GCHandle handle = (GCHandle)new IntPtr(*(int *)b);
 	return (NationalInstruments.SignalExpress.Plugins.OptionsDlg)handle.Target;
 }
 [DebuggerStepThrough]
-internal static pj *InitPropertySpecRoot(pj *b) {
+internal static PropertySpecRoot *InitPropertySpecRoot(PropertySpecRoot *b) {
 	IntPtr temp = (IntPtr)GCHandle.Alloc(null);
 	*(void **)b = temp.ToPointer();
 	return b;
 }
 [DebuggerStepThrough]
-internal static pj *SetPropertySpecRoot(pj *b, NationalInstruments.SignalExpress.Shared.PropertySpec t) {
+internal static PropertySpecRoot *SetPropertySpecRoot(PropertySpecRoot *b, NationalInstruments.SignalExpress.Shared.PropertySpec t) {
 	GCHandle handle = (GCHandle)new IntPtr(*(int *)b);
 	handle.Target = t;
 	return b;
 }
-internal static NationalInstruments.SignalExpress.Shared.PropertySpec GetPropertySpecRoot(pj *b) {
+internal static NationalInstruments.SignalExpress.Shared.PropertySpec GetPropertySpecRoot(PropertySpecRoot *b) {
 	GCHandle handle = (GCHandle)new IntPtr(*(int *)b);
 	return (NationalInstruments.SignalExpress.Shared.PropertySpec)handle.Target;
 }
 [DebuggerStepThrough]
-internal static pk *InitObserverRoot(pk *b) {
+internal static OptionsDlgObserverRoot *InitObserverRoot(OptionsDlgObserverRoot *b) {
 	IntPtr temp = (IntPtr)GCHandle.Alloc(null);
 	*(void **)b = temp.ToPointer();
 	return b;
 }
 [DebuggerStepThrough]
-internal static pk *SetObserverRoot(pk *b, NationalInstruments.SignalExpress.Shared.DotNetObserver t) {
+internal static OptionsDlgObserverRoot *SetObserverRoot(OptionsDlgObserverRoot *b, NationalInstruments.SignalExpress.Shared.DotNetObserver t) {
 	GCHandle handle = (GCHandle)new IntPtr(*(int *)b);
 	handle.Target = t;
 	return b;
 }
-internal static NationalInstruments.SignalExpress.Shared.DotNetObserver GetObserverRoot(pk *b) {
+internal static NationalInstruments.SignalExpress.Shared.DotNetObserver GetObserverRoot(OptionsDlgObserverRoot *b) {
 	GCHandle handle = (GCHandle)new IntPtr(*(int *)b);
 	return (NationalInstruments.SignalExpress.Shared.DotNetObserver)handle.Target;
 }
-internal static bool AllocateStrValVector(std.tx *b, uint _Capacity) {
+internal static bool AllocateStrValVector(std.WStringVector *b, uint _Capacity) {
 	*(int *)((byte *)b + 4) = 0;
 	*(int *)((byte *)b + 8) = 0;
 	*(int *)((byte *)b + 12) = 0;
@@ -230,21 +230,21 @@ internal static bool AllocateStrValVector(std.tx *b, uint _Capacity) {
 		return false;
 	if (153391689u < _Capacity)
 		StrValVectorThrowTooLong();
-	std.br *storage = AllocateStrVals((std.uc *)b, _Capacity);
-	*(std.br **)((byte *)b + 4) = storage;
-	*(std.br **)((byte *)b + 8) = storage;
-	*(std.br **)((byte *)b + 12) = (std.br *)((byte *)storage + (int)_Capacity * 28);
+	std.WString *storage = AllocateStrVals((std.WStringAllocator *)b, _Capacity);
+	*(std.WString **)((byte *)b + 4) = storage;
+	*(std.WString **)((byte *)b + 8) = storage;
+	*(std.WString **)((byte *)b + 12) = (std.WString *)((byte *)storage + (int)_Capacity * 28);
 	return true;
 }
-internal static void TidyStrValVector(std.tx *b) {
-	std.br *first = *(std.br **)((byte *)b + 4);
+internal static void TidyStrValVector(std.WStringVector *b) {
+	std.WString *first = *(std.WString **)((byte *)b + 4);
 	if (first != null) {
-		std.br *last = *(std.br **)((byte *)b + 8);
-		std.br *p = first;
+		std.WString *last = *(std.WString **)((byte *)b + 8);
+		std.WString *p = first;
 		if (p != last) {
 			do {
 				WStringDestroy(p);
-				p = (std.br *)((byte *)p + 28);
+				p = (std.WString *)((byte *)p + 28);
 			} while (p != last);
 		}
 		delete(*(void **)((byte *)b + 4));
@@ -253,40 +253,40 @@ internal static void TidyStrValVector(std.tx *b) {
 	*(int *)((byte *)b + 8) = 0;
 	*(int *)((byte *)b + 12) = 0;
 }
-internal static std.yl *InitAllocatorCopy(std.yl *b, std.uc *_Al) { return b; }
-internal static std.uc *AllocatorUc(std.uc *b) { return b; }
-internal static std.uc *AllocatorUc(std.uc *b, std.uc *other) { return b; }
+internal static std.WStringVectorBase *InitAllocatorCopy(std.WStringVectorBase *b, std.WStringAllocator *_Al) { return b; }
+internal static std.WStringAllocator *AllocatorUc(std.WStringAllocator *b) { return b; }
+internal static std.WStringAllocator *AllocatorUc(std.WStringAllocator *b, std.WStringAllocator *other) { return b; }
 [DebuggerStepThrough]
-internal static pl *InitHandlerWrapper(pl *b) {
+internal static OptionsDlgProxyRoot *InitHandlerWrapper(OptionsDlgProxyRoot *b) {
 	IntPtr temp = (IntPtr)GCHandle.Alloc(null);
 	*(void **)b = temp.ToPointer();
 	return b;
 }
 [DebuggerStepThrough]
-internal static pl *SetHandlerWrapper(pl *b, CmxwOptionsDlg.delegate_proxy_type t) {
+internal static OptionsDlgProxyRoot *SetHandlerWrapper(OptionsDlgProxyRoot *b, CmxwOptionsDlg.delegate_proxy_type t) {
 	GCHandle wrapper = (GCHandle)new IntPtr(*(int *)b);
 	wrapper.Target = t;
 	return b;
 }
-internal static std.br *GetPmNodeValue(std.pm._Node *_Pnode) {
-	return (std.br *)((byte *)_Pnode + 16);
+internal static std.WString *GetPmNodeValue(std.pm._Node *_Pnode) {
+	return (std.WString *)((byte *)_Pnode + 16);
 }
-internal static std.br *AsStrValFromQg(std.qg *_Val) {
-	return (std.br *)_Val;
+internal static std.WString *AsStrValFromQg(std.qg *_Val) {
+	return (std.WString *)_Val;
 }
 internal static std.ym *AllocatorYm(std.ym *b) { return b; }
-internal static std.br *GetPqNodeValue(std.pq._Node *_Pnode) {
-	return (std.br *)((byte *)_Pnode + 12);
+internal static std.WString *GetPqNodeValue(std.pq._Node *_Pnode) {
+	return (std.WString *)((byte *)_Pnode + 12);
 }
-internal static std.br *AsStrValFromQh(std.qh *_Val) {
-	return (std.br *)_Val;
+internal static std.WString *AsStrValFromQh(std.qh *_Val) {
+	return (std.WString *)_Val;
 }
 internal static std.yt *AllocatorYt(std.yt *b) { return b; }
-internal static std.br *GetPtNodeValue(std.pt._Node *_Pnode) {
-	return (std.br *)((byte *)_Pnode + 12);
+internal static std.WString *GetPtNodeValue(std.pt._Node *_Pnode) {
+	return (std.WString *)((byte *)_Pnode + 12);
 }
-internal static std.br *AsStrValFromQi(std.qi *_Val) {
-	return (std.br *)_Val;
+internal static std.WString *AsStrValFromQi(std.qi *_Val) {
+	return (std.WString *)_Val;
 }
 internal static std.za *AllocatorZa(std.za *b) { return b; }
 internal static qj *GetPxNodeKey(std.px._Node *_Pnode) {
@@ -317,19 +317,19 @@ internal static std.qg *GetPmNodeRef(std.pm._Node *_Pnode) {
 	return (std.qg *)((byte *)_Pnode + 16);
 }
 internal static uint GetOyMaxSize(std.oy *b) { return 76695844u; }
-internal static std.zn *ConstructZn(std.zn *b, std.rv *_Parg, std.ym *_Al) { return b; }
+internal static std.zn *ConstructZn(std.zn *b, std.WStringLessComparer *_Parg, std.ym *_Al) { return b; }
 internal static std.ym *AllocatorYm(std.ym *b, std.ym *other) { return b; }
 internal static std.qh *GetPqNodeRef(std.pq._Node *_Pnode) {
 	return (std.qh *)((byte *)_Pnode + 12);
 }
 internal static uint GetOzMaxSize(std.oz *b) { return 89478485u; }
-internal static std.zo *ConstructZo(std.zo *b, std.rv *_Parg, std.yt *_Al) { return b; }
+internal static std.zo *ConstructZo(std.zo *b, std.WStringLessComparer *_Parg, std.yt *_Al) { return b; }
 internal static std.yt *AllocatorYt(std.yt *b, std.yt *other) { return b; }
 internal static std.qi *GetPtNodeRef(std.pt._Node *_Pnode) {
 	return (std.qi *)((byte *)_Pnode + 12);
 }
 internal static uint GetPaMaxSize(std.pa *b) { return 59652323u; }
-internal static std.zp *ConstructZp(std.zp *b, std.rv *_Parg, std.za *_Al) { return b; }
+internal static std.zp *ConstructZp(std.zp *b, std.WStringLessComparer *_Parg, std.za *_Al) { return b; }
 internal static std.za *AllocatorZa(std.za *b, std.za *other) { return b; }
 internal static qj *GetPxNodeRef(std.px._Node *_Pnode) {
 	return (qj *)((byte *)_Pnode + 12);
@@ -354,26 +354,26 @@ internal static std.pa.const_iterator *InitPaConstIterator(std.pa.const_iterator
 	PaConstIteratorBaseInit(b);
 	return b;
 }
-internal static std.zr *ConstructZr(std.zr *b, std.rv *_Parg, std.ym *_Al) { return b; }
+internal static std.zr *ConstructZr(std.zr *b, std.WStringLessComparer *_Parg, std.ym *_Al) { return b; }
 internal static uint GetYmMaxSize(std.ym *b) { return 76695844u; }
-internal static std.zs *ConstructZs(std.zs *b, std.rv *_Parg, std.yt *_Al) { return b; }
+internal static std.zs *ConstructZs(std.zs *b, std.WStringLessComparer *_Parg, std.yt *_Al) { return b; }
 internal static uint GetYtMaxSize(std.yt *b) { return 89478485u; }
-internal static std.zt *ConstructZt(std.zt *b, std.rv *_Parg, std.za *_Al) { return b; }
+internal static std.zt *ConstructZt(std.zt *b, std.WStringLessComparer *_Parg, std.za *_Al) { return b; }
 internal static uint GetZaMaxSize(std.za *b) { return 59652323u; }
 internal static std.zu *ConstructZu(std.zu *b, std.yf *_Parg, std.zh *_Al) { return b; }
 internal static uint GetZhMaxSize(std.zh *b) { return 1073741823u; }
-internal static bool UserOptionLess(qk *b, qk *other) { return *(uint *)b < *(uint *)other; }
-internal static std.pm *ConstructPm(std.pm *b, std.rv *_Parg, std.ym *_Al) { return b; }
+internal static bool UserOptionLess(UserOptionPtr *b, UserOptionPtr *other) { return *(uint *)b < *(uint *)other; }
+internal static std.pm *ConstructPm(std.pm *b, std.WStringLessComparer *_Parg, std.ym *_Al) { return b; }
 internal static void AssignPmNode(std.po *b, std.pm._Node **_Ptr, std.pm._Node **_Val) {
 	if (_Ptr != null)
 		*_Ptr = *_Val;
 }
-internal static std.pq *ConstructPq(std.pq *b, std.rv *_Parg, std.yt *_Al) { return b; }
+internal static std.pq *ConstructPq(std.pq *b, std.WStringLessComparer *_Parg, std.yt *_Al) { return b; }
 internal static void AssignPqNode(std.ps *b, std.pq._Node **_Ptr, std.pq._Node **_Val) {
 	if (_Ptr != null)
 		*_Ptr = *_Val;
 }
-internal static std.pt *ConstructPt(std.pt *b, std.rv *_Parg, std.za *_Al) { return b; }
+internal static std.pt *ConstructPt(std.pt *b, std.WStringLessComparer *_Parg, std.za *_Al) { return b; }
 internal static void AssignPtNode(std.pw *b, std.pt._Node **_Ptr, std.pt._Node **_Val) {
 	if (_Ptr != null)
 		*_Ptr = *_Val;
@@ -383,30 +383,30 @@ internal static void AssignPxNode(std.pz *b, std.px._Node **_Ptr, std.px._Node *
 	if (_Ptr != null)
 		*_Ptr = *_Val;
 }
-internal static std.ys *ConstructYs(std.ys *b, std.rv _Parg) { return b; }
-internal static std.yz *ConstructYz(std.yz *b, std.rv _Parg) { return b; }
-internal static std.zg *ConstructZg(std.zg *b, std.rv _Parg) { return b; }
+internal static std.ys *ConstructYs(std.ys *b, std.WStringLessComparer _Parg) { return b; }
+internal static std.yz *ConstructYz(std.yz *b, std.WStringLessComparer _Parg) { return b; }
+internal static std.zg *ConstructZg(std.zg *b, std.WStringLessComparer _Parg) { return b; }
 internal static std.zm *ConstructZm(std.zm *b, std.yf _Parg) { return b; }
-internal static jb *ClearPointer(jb *b) {
+internal static TaskPtr *ClearPointer(TaskPtr *b) {
 	*(int *)b = 0;
 	return b;
 }
-internal static yg *ClearPointer(yg *b) {
+internal static PluginManagerPtr *ClearPointer(PluginManagerPtr *b) {
 	*(int *)b = 0;
 	return b;
 }
-internal static ImxwPluginManager *GetPluginManager(yg *b) { return *(ImxwPluginManager **)b; }
-internal static ImxwPluginManager **GetPluginManagerAddress(yg *b) { return (ImxwPluginManager **)b; }
-internal static ImxwPluginManager6 *GetPluginManager6(zv *b) { return *(ImxwPluginManager6 **)b; }
-internal static qk *ClearPointer(qk *b) {
+internal static ImxwPluginManager *GetPluginManager(PluginManagerPtr *b) { return *(ImxwPluginManager **)b; }
+internal static ImxwPluginManager **GetPluginManagerAddress(PluginManagerPtr *b) { return (ImxwPluginManager **)b; }
+internal static ImxwPluginManager6 *GetPluginManager6(PluginManager6Ptr *b) { return *(ImxwPluginManager6 **)b; }
+internal static UserOptionPtr *ClearPointer(UserOptionPtr *b) {
 	*(int *)b = 0;
 	return b;
 }
-internal static ImxwUserOption *GetUserOption(qk *b) { return *(ImxwUserOption **)b; }
-internal static ImxwPluginManager2 *GetPluginManager2(zw *b) { return *(ImxwPluginManager2 **)b; }
-internal static ImxwEStyle *GetEStyle(pg *b) { return *(ImxwEStyle **)b; }
-internal static ImxwEStyle6 *GetEStyle6(zx *b) { return *(ImxwEStyle6 **)b; }
-internal static ImxwPluginManager7 *GetPluginManager7(zy *b) { return *(ImxwPluginManager7 **)b; }
+internal static ImxwUserOption *GetUserOption(UserOptionPtr *b) { return *(ImxwUserOption **)b; }
+internal static ImxwPluginManager2 *GetPluginManager2(PluginManager2Ptr *b) { return *(ImxwPluginManager2 **)b; }
+internal static ImxwEStyle *GetEStyle(EStylePtr *b) { return *(ImxwEStyle **)b; }
+internal static ImxwEStyle6 *GetEStyle6(EStyle6Ptr *b) { return *(ImxwEStyle6 **)b; }
+internal static ImxwPluginManager7 *GetPluginManager7(PluginManager7Ptr *b) { return *(ImxwPluginManager7 **)b; }
 internal static std.po *InitPo(std.po *b, std.ym *d) { return b; }
 internal static std.ps *InitPs(std.ps *b, std.yt *d) { return b; }
 internal static std.pw *InitPw(std.pw *b, std.za *d) { return b; }
@@ -431,7 +431,7 @@ internal static void StoreNode(std.px._Node **_Ptr, std.px._Node **_Val) {
 	if (_Ptr != null)
 		*_Ptr = *_Val;
 }
-internal static bool UserOptionNotLess(qk *b, qk *other) { return !UserOptionPtrLess(b, *(int *)other); }
+internal static bool UserOptionNotLess(UserOptionPtr *b, UserOptionPtr *other) { return !UserOptionPtrLess(b, *(int *)other); }
 internal static char *wcsstr(char *_Str, char *_SubStr) { return FindWideSubstring(_Str, _SubStr); }
 internal static ImxwSharedVariableBlock *AsSharedVariableBlock(ImxwSharedVariableBlock *b) { return b; }
 internal static int ReadDoubleValue(CSharedVariableBlock *b, byte *dataHandle, NetworkVariableData<object> dataRead) {
@@ -480,19 +480,19 @@ internal static int GetNumPaths(CSharedVariableBlock *b, uint *numPaths) {
 	return 0;
 }
 [DebuggerStepThrough]
-internal static aaf *InitBlockRoot(aaf *b) {
+internal static SharedVariableBlockSubscriberRoot *InitBlockRoot(SharedVariableBlockSubscriberRoot *b) {
 	IntPtr temp = (IntPtr)GCHandle.Alloc(null);
 	*(void **)b = temp.ToPointer();
 	return b;
 }
-internal static aaf *InitBlockRoot(aaf *b, aaf *r) {
+internal static SharedVariableBlockSubscriberRoot *InitBlockRoot(SharedVariableBlockSubscriberRoot *b, SharedVariableBlockSubscriberRoot *r) {
 	GCHandle gch = (GCHandle)new IntPtr(*(int *)r);
 	IntPtr temp2 = (IntPtr)GCHandle.Alloc(gch.Target);
 	*(void **)b = temp2.ToPointer();
 	return b;
 }
 [DebuggerStepThrough]
-internal static void FreeBlockRoot(aaf *b) {
+internal static void FreeBlockRoot(SharedVariableBlockSubscriberRoot *b) {
 	GCHandle gch = (GCHandle)new IntPtr(*(int *)b);
 	gch.Free();
 	*(int *)b = 0;

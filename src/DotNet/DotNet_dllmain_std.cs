@@ -4,10 +4,10 @@ using System;
 internal unsafe partial class Module1
 {
 internal static void StrValVectorThrowTooLong() { throw new InvalidOperationException("vector<T> too long"); }
-internal static std.br *AllocateStrVals(std.uc *b, uint _Count) {
+internal static std.WString *AllocateStrVals(std.WStringAllocator *b, uint _Count) {
 	if (153391689u < _Count)
 		StrValVectorThrowTooLong();
-	return (std.br *)@new(_Count * 28);
+	return (std.WString *)@new(_Count * 28);
 }
 internal static std.pb.const_iterator *PbConstIteratorBaseInit(std.pb.const_iterator *b) {
 	*(int *)b = 0;
@@ -29,5 +29,5 @@ internal static std.pa.const_iterator *PaConstIteratorBaseInit(std.pa.const_iter
 	*(int *)((byte *)b + 4) = 0;
 	return b;
 }
-internal static bool UserOptionPtrLess(qk *b, int _Right) { return *(uint *)b < (uint)_Right; }
+internal static bool UserOptionPtrLess(UserOptionPtr *b, int _Right) { return *(uint *)b < (uint)_Right; }
 }

@@ -19,34 +19,34 @@ internal static CmxwOptionsDlg *CreateOptionsDlg(ImxwUserOption **options, int c
 	CmxwOptionsDlg *b = (CmxwOptionsDlg *)@new(OptionsDlgSize);
 	*(int *)((byte *)b + OptionsDlgOptionsOffset) = (int)options;
 	*(int *)((byte *)b + OptionsDlgOptionCountOffset) = count;
-	SetObserverRoot(InitObserverRoot((pk *)((byte *)b + OptionsDlgObserverOffset)), new DotNetObserver());
-	pi *dlg = SetOptionsDlgRoot(InitOptionsDlgRoot((pi *)((byte *)b + OptionsDlgRootOffset)), new OptionsDlg(GetOptionsObserver(b)));
-	InitHandlerWrapper((pl *)((byte *)b + OptionsDlgDelegateMapOffset + 4));
-	std.tx *choices = InitStrValVector((std.tx *)((byte *)b + OptionsDlgChoicesOffset));
+	SetObserverRoot(InitObserverRoot((OptionsDlgObserverRoot *)((byte *)b + OptionsDlgObserverOffset)), new DotNetObserver());
+	OptionsDlgRoot *dlg = SetOptionsDlgRoot(InitOptionsDlgRoot((OptionsDlgRoot *)((byte *)b + OptionsDlgRootOffset)), new OptionsDlg(GetOptionsObserver(b)));
+	InitHandlerWrapper((OptionsDlgProxyRoot *)((byte *)b + OptionsDlgDelegateMapOffset + 4));
+	std.WStringVector *choices = InitStrValVector((std.WStringVector *)((byte *)b + OptionsDlgChoicesOffset));
 	for (int i = 0; i < count; i++) {
 		HostUserOption option = Host.Implementation<HostUserOption>(options[i]);
 		GetOptionsDlgRoot(dlg).Properties.Add(new PropertySpec(option.Name, option.Value, GetTypeConverterName(b, option.Type),
 			option.Choices == null ? null : StrValStrings(choices, option.Choices)));
 	}
-	GetOptionsObserver(b).Changed += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.ph *)((byte *)b + OptionsDlgDelegateMapOffset), b).OnOptionChanged);
+	GetOptionsObserver(b).Changed += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.OptionsDlgDelegateMap *)((byte *)b + OptionsDlgDelegateMapOffset), b).OnOptionChanged);
 	return b;
 }
 
-internal static OptionsDlg GetOptionsDlg(CmxwOptionsDlg *b) { return GetOptionsDlgRoot((pi *)((byte *)b + OptionsDlgRootOffset)); }
+internal static OptionsDlg GetOptionsDlg(CmxwOptionsDlg *b) { return GetOptionsDlgRoot((OptionsDlgRoot *)((byte *)b + OptionsDlgRootOffset)); }
 
 // the choices kept as StrVals, then handed to the PropertySpec
-private static string[] StrValStrings(std.tx *b, string[] strings) {
+private static string[] StrValStrings(std.WStringVector *b, string[] strings) {
 	AllocateStrValVector(b, (uint)strings.Length);
 	foreach (string s in strings) {
-		std.br *last = *(std.br **)((byte *)b + 8);
+		std.WString *last = *(std.WString **)((byte *)b + 8);
 		InitStrVal((CmxwOptionsDlg.StrVal *)last);
 		foreach (char c in s)
 			WStringAppend(last, c);
-		*(std.br **)((byte *)b + 8) = (std.br *)((byte *)last + 28);
+		*(std.WString **)((byte *)b + 8) = (std.WString *)((byte *)last + 28);
 	}
 	string[] result = new string[strings.Length];
 	for (int i = 0; i < result.Length; i++) {
-		std.br *p = (std.br *)(*(byte **)((byte *)b + 4) + i * 28);
+		std.WString *p = (std.WString *)(*(byte **)((byte *)b + 4) + i * 28);
 		result[i] = new string(WStringCStr(p), 0, (int)WStringLength(p));
 	}
 	TidyStrValVector(b);

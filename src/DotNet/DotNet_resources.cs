@@ -7,7 +7,7 @@ using NationalInstruments.SignalExpress.DotNetCS;
 
 internal partial class Module1
 {
-	internal static unsafe CmxwDotNetChange** UninitMove(CmxwDotNetChange** _First, CmxwDotNetChange** _Last, CmxwDotNetChange** _Dest, std.qz* _Al)
+	internal static unsafe CmxwDotNetChange** UninitMove(CmxwDotNetChange** _First, CmxwDotNetChange** _Last, CmxwDotNetChange** _Dest, std.DotNetChangeAllocator* _Al)
 	{
 		uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
 		int bytes = (int)count * 4;
@@ -19,7 +19,7 @@ internal partial class Module1
 		return (CmxwDotNetChange**)end;
 	}
 
-	internal static unsafe void DestroyRange(CmxwDotNetChange** _First, CmxwDotNetChange** _Last, std.qz* _Al, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyRange(CmxwDotNetChange** _First, CmxwDotNetChange** _Last, std.DotNetChangeAllocator* _Al, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
 
@@ -28,7 +28,7 @@ internal partial class Module1
 		return default(std._Scalar_ptr_iterator_tag);
 	}
 
-	internal static unsafe void FillN(ImxwProgrammaticParameter** _First, uint _Count, ImxwProgrammaticParameter** _Val, std.rb* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag rangeCheck)
+	internal static unsafe void FillN(ImxwProgrammaticParameter** _First, uint _Count, ImxwProgrammaticParameter** _Val, std.ProgrammaticParameterAllocator* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag rangeCheck)
 	{
 		ImxwProgrammaticParameter** slot = _First;
 		for (uint remaining = _Count; remaining > 0u; remaining--)
@@ -38,11 +38,11 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyRange(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, std.rb* _Al, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyRange(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, std.ProgrammaticParameterAllocator* _Al, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
 
-	internal static unsafe ImxwProgrammaticParameter** UninitMove(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.rb* _Al)
+	internal static unsafe ImxwProgrammaticParameter** UninitMove(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.ProgrammaticParameterAllocator* _Al)
 	{
 		uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
 		int bytes = (int)count * 4;
@@ -95,7 +95,7 @@ internal partial class Module1
 		return (CmxwDotNetChange**)*(int*)_It;
 	}
 
-	internal static unsafe CmxwDotNetChange** UninitMove(CmxwDotNetChange** _First, CmxwDotNetChange** _Last, CmxwDotNetChange** _Dest, std.qz* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag rangeCheck)
+	internal static unsafe CmxwDotNetChange** UninitMove(CmxwDotNetChange** _First, CmxwDotNetChange** _Last, CmxwDotNetChange** _Dest, std.DotNetChangeAllocator* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag rangeCheck)
 	{
 		uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
 		int bytes = (int)count * 4;
@@ -117,7 +117,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ImxwProgrammaticParameter** UninitMove(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.rb* _Al, std._Undefined_move_tag moveCategory, std._Range_checked_iterator_tag rangeCheck)
+	internal static unsafe ImxwProgrammaticParameter** UninitMove(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.ProgrammaticParameterAllocator* _Al, std._Undefined_move_tag moveCategory, std._Range_checked_iterator_tag rangeCheck)
 	{
 		uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
 		int bytes = (int)count * 4;
@@ -161,7 +161,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ImxwProgrammaticParameter** UninitCopy(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.rb* _Al)
+	internal static unsafe ImxwProgrammaticParameter** UninitCopy(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.ProgrammaticParameterAllocator* _Al)
 	{
 		uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
 		int bytes = (int)count * 4;
@@ -183,7 +183,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ImxwProgrammaticParameter** UninitCopy(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.rb* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag rangeCheck)
+	internal static unsafe ImxwProgrammaticParameter** UninitCopy(ImxwProgrammaticParameter** _First, ImxwProgrammaticParameter** _Last, ImxwProgrammaticParameter** _Dest, std.ProgrammaticParameterAllocator* allocator, std._Scalar_ptr_iterator_tag category, std._Range_checked_iterator_tag rangeCheck)
 	{
 		uint count = (uint)(int)(((byte*)_Last - (byte*)_First) >> 2);
 		int bytes = (int)count * 4;
@@ -210,7 +210,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe ImxwEBlock* BlockPointer(ij* holder)
+	internal static unsafe ImxwEBlock* BlockPointer(ImxwEBlockPtr* holder)
 	{
 		return (ImxwEBlock*)*(int*)holder;
 	}
@@ -236,7 +236,7 @@ internal partial class Module1
 
 	internal static unsafe char* ExceptionMessage(CniStreamException* exception)
 	{
-		return WStringCStr((std.br*)((byte*)exception + 4));
+		return WStringCStr((std.WString*)((byte*)exception + 4));
 	}
 
 	internal static unsafe void SetTask(CmxwDotNetMenu* menu, ImxwTask* task)
@@ -256,9 +256,9 @@ internal partial class Module1
 		return (void*)item;
 	}
 
-	internal static unsafe void DestroyPair(std.rx* pair)
+	internal static unsafe void DestroyPair(std.MenuMapPair* pair)
 	{
-		WStringDestroy((std.br*)pair);
+		WStringDestroy((std.WString*)pair);
 	}
 
 	internal static unsafe void MenuRegister(CmxwDotNetMenu* menu, ContextMenuStrip strip, _mxCmdID parentID)
@@ -297,7 +297,7 @@ internal partial class Module1
 		*(int*)item = 0;
 	}
 
-	internal static unsafe CmxwDotNetMenu.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.ry* map, CmxwDotNetMenu* pNativeTarget)
+	internal static unsafe CmxwDotNetMenu.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.DotNetMenuDelegateMap* map, CmxwDotNetMenu* pNativeTarget)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)((byte*)map + 4));
 		if (handle.Target == null)
@@ -311,7 +311,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe rz* InitItemRoot(rz* root)
+	internal static unsafe DotNetMenuItemRoot* InitItemRoot(DotNetMenuItemRoot* root)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(null);
 		*(int*)root = (int)handle.ToPointer();
@@ -319,7 +319,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void ReleaseItemRoot(rz* root)
+	internal static unsafe void ReleaseItemRoot(DotNetMenuItemRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		handle.Free();
@@ -327,27 +327,27 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe rz* SetItemRoot(rz* root, ToolStripItem t)
+	internal static unsafe DotNetMenuItemRoot* SetItemRoot(DotNetMenuItemRoot* root, ToolStripItem t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		handle.Target = t;
 		return root;
 	}
 
-	internal static unsafe ToolStripItem ItemRootTarget(rz* root)
+	internal static unsafe ToolStripItem ItemRootTarget(DotNetMenuItemRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		return (ToolStripItem)handle.Target;
 	}
 
-	internal static unsafe ToolStripItem ItemRootValue(rz* root)
+	internal static unsafe ToolStripItem ItemRootValue(DotNetMenuItemRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		return (ToolStripItem)handle.Target;
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe sa* InitStripRoot(sa* root)
+	internal static unsafe DotNetMenuStripRoot* InitStripRoot(DotNetMenuStripRoot* root)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(null);
 		*(int*)root = (int)handle.ToPointer();
@@ -355,7 +355,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void ReleaseStripRoot(sa* root)
+	internal static unsafe void ReleaseStripRoot(DotNetMenuStripRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		handle.Free();
@@ -363,20 +363,20 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe sa* SetStripRoot(sa* root, ContextMenuStrip t)
+	internal static unsafe DotNetMenuStripRoot* SetStripRoot(DotNetMenuStripRoot* root, ContextMenuStrip t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		handle.Target = t;
 		return root;
 	}
 
-	internal static unsafe ContextMenuStrip StripRootTarget(sa* root)
+	internal static unsafe ContextMenuStrip StripRootTarget(DotNetMenuStripRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		return (ContextMenuStrip)handle.Target;
 	}
 
-	internal static unsafe std.sb* InitMenuInfoVector(std.sb* vector)
+	internal static unsafe std.MenuInfoVector* InitMenuInfoVector(std.MenuInfoVector* vector)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
@@ -384,7 +384,7 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal static unsafe void TidyMenuInfoVector(std.sb* vector)
+	internal static unsafe void TidyMenuInfoVector(std.MenuInfoVector* vector)
 	{
 		uint storage = (uint)(*(int*)((byte*)vector + 4));
 		if (storage != 0u)
@@ -396,7 +396,7 @@ internal partial class Module1
 		*(int*)((byte*)vector + 12) = 0;
 	}
 
-	internal static unsafe std.rs* MenuInfoBegin(std.sb* vector, std.rs* result)
+	internal static unsafe std.MenuInfoVectorIterator* MenuInfoBegin(std.MenuInfoVector* vector, std.MenuInfoVectorIterator* result)
 	{
 		CmxwDotNetMenu.MenuInfo** first = (CmxwDotNetMenu.MenuInfo**)*(int*)((byte*)vector + 4);
 		*(int*)result = 0;
@@ -409,7 +409,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.rs* MenuInfoEnd(std.sb* vector, std.rs* result)
+	internal static unsafe std.MenuInfoVectorIterator* MenuInfoEnd(std.MenuInfoVector* vector, std.MenuInfoVectorIterator* result)
 	{
 		CmxwDotNetMenu.MenuInfo** last = (CmxwDotNetMenu.MenuInfo**)*(int*)((byte*)vector + 8);
 		*(int*)result = 0;
@@ -422,7 +422,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe uint MenuInfoCount(std.sb* vector)
+	internal static unsafe uint MenuInfoCount(std.MenuInfoVector* vector)
 	{
 		uint first = (uint)(*(int*)((byte*)vector + 4));
 		if (first == 0u)
@@ -432,7 +432,7 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)vector + 8) - (int)first >> 2);
 	}
 
-	internal static unsafe CmxwDotNetMenu.MenuInfo** MenuInfoAt(std.sb* vector, uint _Pos)
+	internal static unsafe CmxwDotNetMenu.MenuInfo** MenuInfoAt(std.MenuInfoVector* vector, uint _Pos)
 	{
 		uint first = (uint)(*(int*)((byte*)vector + 4));
 		if (first == 0u || _Pos >= (uint)(*(int*)((byte*)vector + 8) - (int)first >> 2))
@@ -442,7 +442,7 @@ internal partial class Module1
 		return (CmxwDotNetMenu.MenuInfo**)((int)(_Pos * 4u) + *(int*)((byte*)vector + 4));
 	}
 
-	internal static unsafe std.sc* InitManagedItemVector(std.sc* vector)
+	internal static unsafe std.ManagedItemVector* InitManagedItemVector(std.ManagedItemVector* vector)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
@@ -450,7 +450,7 @@ internal partial class Module1
 		return vector;
 	}
 
-	internal static unsafe void TidyManagedItemVector(std.sc* vector)
+	internal static unsafe void TidyManagedItemVector(std.ManagedItemVector* vector)
 	{
 		uint storage = (uint)(*(int*)((byte*)vector + 4));
 		if (storage != 0u)
@@ -462,7 +462,7 @@ internal partial class Module1
 		*(int*)((byte*)vector + 12) = 0;
 	}
 
-	internal static unsafe std.rt* ManagedItemBegin(std.sc* vector, std.rt* result)
+	internal static unsafe std.ManagedItemVectorIterator* ManagedItemBegin(std.ManagedItemVector* vector, std.ManagedItemVectorIterator* result)
 	{
 		CmxwDotNetMenu.ManagedItem** first = (CmxwDotNetMenu.ManagedItem**)*(int*)((byte*)vector + 4);
 		*(int*)result = 0;
@@ -475,7 +475,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.rt* ManagedItemEnd(std.sc* vector, std.rt* result)
+	internal static unsafe std.ManagedItemVectorIterator* ManagedItemEnd(std.ManagedItemVector* vector, std.ManagedItemVectorIterator* result)
 	{
 		CmxwDotNetMenu.ManagedItem** last = (CmxwDotNetMenu.ManagedItem**)*(int*)((byte*)vector + 8);
 		*(int*)result = 0;
@@ -488,7 +488,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.ru.iterator* MenuMapEnd(std.ru* map, std.ru.iterator* result)
+	internal static unsafe std.MenuMap.iterator* MenuMapEnd(std.MenuMap* map, std.MenuMap.iterator* result)
 	{
 		*(int*)((byte*)result + 4) = *(int*)((byte*)map + 4);
 		*(int*)result = (int)map;
@@ -496,7 +496,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IteratorsDiffer(std.sd* left, std.sd* _Right)
+	internal static unsafe bool IteratorsDiffer(std.MenuInfoVectorConstIterator* left, std.MenuInfoVectorConstIterator* _Right)
 	{
 		uint owner = (uint)(*(int*)left);
 		if (owner == 0u || (int)owner != *(int*)_Right)
@@ -507,7 +507,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IteratorsDiffer(std.se* left, std.se* _Right)
+	internal static unsafe bool IteratorsDiffer(std.ManagedItemVectorConstIterator* left, std.ManagedItemVectorConstIterator* _Right)
 	{
 		uint owner = (uint)(*(int*)left);
 		if (owner == 0u || (int)owner != *(int*)_Right)
@@ -518,7 +518,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IteratorsEqual(std.ru.const_iterator* left, std.ru.const_iterator* _Right)
+	internal static unsafe bool IteratorsEqual(std.MenuMap.const_iterator* left, std.MenuMap.const_iterator* _Right)
 	{
 		uint owner = (uint)(*(int*)left);
 		if (owner == 0u || (int)owner != *(int*)_Right)
@@ -529,7 +529,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe sj* InitProxyRoot(sj* root)
+	internal static unsafe DotNetMenuProxyRoot* InitProxyRoot(DotNetMenuProxyRoot* root)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(null);
 		*(int*)root = (int)handle.ToPointer();
@@ -537,7 +537,7 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe void ReleaseProxyRoot(sj* root)
+	internal static unsafe void ReleaseProxyRoot(DotNetMenuProxyRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		handle.Free();
@@ -545,26 +545,26 @@ internal partial class Module1
 	}
 
 	[DebuggerStepThrough]
-	internal static unsafe sj* SetProxyRoot(sj* root, CmxwDotNetMenu.delegate_proxy_type t)
+	internal static unsafe DotNetMenuProxyRoot* SetProxyRoot(DotNetMenuProxyRoot* root, CmxwDotNetMenu.delegate_proxy_type t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		handle.Target = t;
 		return root;
 	}
 
-	internal static unsafe CmxwDotNetMenu.delegate_proxy_type ProxyRootTarget(sj* root)
+	internal static unsafe CmxwDotNetMenu.delegate_proxy_type ProxyRootTarget(DotNetMenuProxyRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		return (CmxwDotNetMenu.delegate_proxy_type)handle.Target;
 	}
 
-	internal static unsafe CmxwDotNetMenu.delegate_proxy_type ProxyRootValue(sj* root)
+	internal static unsafe CmxwDotNetMenu.delegate_proxy_type ProxyRootValue(DotNetMenuProxyRoot* root)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)root);
 		return (CmxwDotNetMenu.delegate_proxy_type)handle.Target;
 	}
 
-	internal static unsafe uint MenuInfoCapacity(std.sb* vector)
+	internal static unsafe uint MenuInfoCapacity(std.MenuInfoVector* vector)
 	{
 		uint first = (uint)(*(int*)((byte*)vector + 4));
 		if (first == 0u)
@@ -574,13 +574,13 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)vector + 12) - (int)first >> 2);
 	}
 
-	internal static unsafe uint MenuInfoMaxSize(std.sb* vector)
+	internal static unsafe uint MenuInfoMaxSize(std.MenuInfoVector* vector)
 	{
 		return 1073741823u;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool BuyMenuInfo(std.sb* vector, uint _Capacity)
+	internal static unsafe bool BuyMenuInfo(std.MenuInfoVector* vector, uint _Capacity)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
@@ -593,18 +593,18 @@ internal partial class Module1
 		{
 			MenuInfoVectorThrowTooLong();
 		}
-		CmxwDotNetMenu.MenuInfo** storage = AllocateMenuInfo((std.sf*)vector, _Capacity);
+		CmxwDotNetMenu.MenuInfo** storage = AllocateMenuInfo((std.MenuInfoVectorAllocator*)vector, _Capacity);
 		*(int*)((byte*)vector + 4) = (int)storage;
 		*(int*)((byte*)vector + 8) = (int)storage;
 		*(int*)((byte*)vector + 12) = (int)((byte*)storage + (int)_Capacity * 4);
 		return true;
 	}
 
-	internal static unsafe void DestroyMenuInfoRange(std.sb* vector, CmxwDotNetMenu.MenuInfo** _First, CmxwDotNetMenu.MenuInfo** _Last)
+	internal static unsafe void DestroyMenuInfoRange(std.MenuInfoVector* vector, CmxwDotNetMenu.MenuInfo** _First, CmxwDotNetMenu.MenuInfo** _Last)
 	{
 	}
 
-	internal static unsafe void ClearMenuInfoVector(std.sb* vector)
+	internal static unsafe void ClearMenuInfoVector(std.MenuInfoVector* vector)
 	{
 		uint storage = (uint)(*(int*)((byte*)vector + 4));
 		if (storage != 0u)
@@ -616,7 +616,7 @@ internal partial class Module1
 		*(int*)((byte*)vector + 12) = 0;
 	}
 
-	internal static unsafe CmxwDotNetMenu.MenuInfo** FillMenuInfo(std.sb* vector, CmxwDotNetMenu.MenuInfo** _Ptr, uint _Count, CmxwDotNetMenu.MenuInfo** _Val)
+	internal static unsafe CmxwDotNetMenu.MenuInfo** FillMenuInfo(std.MenuInfoVector* vector, CmxwDotNetMenu.MenuInfo** _Ptr, uint _Count, CmxwDotNetMenu.MenuInfo** _Val)
 	{
 		CmxwDotNetMenu.MenuInfo** slot = _Ptr;
 		for (uint remaining = _Count; remaining > 0u; remaining--)
@@ -627,28 +627,28 @@ internal partial class Module1
 		return (CmxwDotNetMenu.MenuInfo**)((byte*)_Ptr + (int)(_Count * 4u));
 	}
 
-	internal static unsafe std.sk* RebindAllocator(std.sk* allocator, std.sf* _Al)
+	internal static unsafe std.MenuInfoVectorRebindAllocator* RebindAllocator(std.MenuInfoVectorRebindAllocator* allocator, std.MenuInfoVectorAllocator* _Al)
 	{
 		return allocator;
 	}
 
-	internal static unsafe std.sf* MenuInfoAllocator(std.sf* allocator)
+	internal static unsafe std.MenuInfoVectorAllocator* MenuInfoAllocator(std.MenuInfoVectorAllocator* allocator)
 	{
 		return allocator;
 	}
 
 	[SpecialName]
-	internal static unsafe std.sf* MenuInfoAllocator(std.sf* allocator, std.sf* source)
+	internal static unsafe std.MenuInfoVectorAllocator* MenuInfoAllocator(std.MenuInfoVectorAllocator* allocator, std.MenuInfoVectorAllocator* source)
 	{
 		return allocator;
 	}
 
-	internal static unsafe void DeallocateMenuInfo(std.sf* allocator, CmxwDotNetMenu.MenuInfo** _Ptr, uint count)
+	internal static unsafe void DeallocateMenuInfo(std.MenuInfoVectorAllocator* allocator, CmxwDotNetMenu.MenuInfo** _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe uint ManagedItemCapacity(std.sc* vector)
+	internal static unsafe uint ManagedItemCapacity(std.ManagedItemVector* vector)
 	{
 		uint first = (uint)(*(int*)((byte*)vector + 4));
 		if (first == 0u)
@@ -658,7 +658,7 @@ internal partial class Module1
 		return (uint)(*(int*)((byte*)vector + 12) - (int)first >> 2);
 	}
 
-	internal static unsafe uint ManagedItemCount(std.sc* vector)
+	internal static unsafe uint ManagedItemCount(std.ManagedItemVector* vector)
 	{
 		uint first = (uint)(*(int*)((byte*)vector + 4));
 		if (first == 0u)
@@ -669,7 +669,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool BuyManagedItems(std.sc* vector, uint _Capacity)
+	internal static unsafe bool BuyManagedItems(std.ManagedItemVector* vector, uint _Capacity)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
@@ -682,14 +682,14 @@ internal partial class Module1
 		{
 			ManagedItemVectorThrowTooLong();
 		}
-		CmxwDotNetMenu.ManagedItem** storage = AllocateManagedItems((std.sh*)vector, _Capacity);
+		CmxwDotNetMenu.ManagedItem** storage = AllocateManagedItems((std.ManagedItemVectorAllocator*)vector, _Capacity);
 		*(int*)((byte*)vector + 4) = (int)storage;
 		*(int*)((byte*)vector + 8) = (int)storage;
 		*(int*)((byte*)vector + 12) = (int)((byte*)storage + (int)_Capacity * 4);
 		return true;
 	}
 
-	internal static unsafe void ClearManagedItemVector(std.sc* vector)
+	internal static unsafe void ClearManagedItemVector(std.ManagedItemVector* vector)
 	{
 		uint storage = (uint)(*(int*)((byte*)vector + 4));
 		if (storage != 0u)
@@ -701,7 +701,7 @@ internal partial class Module1
 		*(int*)((byte*)vector + 12) = 0;
 	}
 
-	internal static unsafe CmxwDotNetMenu.ManagedItem** FillManagedItems(std.sc* vector, CmxwDotNetMenu.ManagedItem** _Ptr, uint _Count, CmxwDotNetMenu.ManagedItem** _Val)
+	internal static unsafe CmxwDotNetMenu.ManagedItem** FillManagedItems(std.ManagedItemVector* vector, CmxwDotNetMenu.ManagedItem** _Ptr, uint _Count, CmxwDotNetMenu.ManagedItem** _Val)
 	{
 		CmxwDotNetMenu.ManagedItem** slot = _Ptr;
 		for (uint remaining = _Count; remaining > 0u; remaining--)
@@ -712,30 +712,30 @@ internal partial class Module1
 		return (CmxwDotNetMenu.ManagedItem**)((byte*)_Ptr + (int)(_Count * 4u));
 	}
 
-	internal static unsafe std.sl* RebindAllocator(std.sl* allocator, std.sh* _Al)
+	internal static unsafe std.ManagedItemVectorRebindAllocator* RebindAllocator(std.ManagedItemVectorRebindAllocator* allocator, std.ManagedItemVectorAllocator* _Al)
 	{
 		return allocator;
 	}
 
-	internal static unsafe std.sh* ManagedItemAllocator(std.sh* allocator)
+	internal static unsafe std.ManagedItemVectorAllocator* ManagedItemAllocator(std.ManagedItemVectorAllocator* allocator)
 	{
 		return allocator;
 	}
 
 	[SpecialName]
-	internal static unsafe std.sh* ManagedItemAllocator(std.sh* allocator, std.sh* source)
+	internal static unsafe std.ManagedItemVectorAllocator* ManagedItemAllocator(std.ManagedItemVectorAllocator* allocator, std.ManagedItemVectorAllocator* source)
 	{
 		return allocator;
 	}
 
-	internal static unsafe std.br* NodeValue(std.sm._Node* _Pnode)
+	internal static unsafe std.WString* NodeValue(std.MenuMapTreeNod._Node* _Pnode)
 	{
-		return (std.br*)((byte*)_Pnode + 12);
+		return (std.WString*)((byte*)_Pnode + 12);
 	}
 
-	internal static unsafe std.ru.iterator* FindMenuInfo(std.ru* map, std.ru.iterator* result, std.br* _Keyval)
+	internal static unsafe std.MenuMap.iterator* FindMenuInfo(std.MenuMap* map, std.MenuMap.iterator* result, std.WString* _Keyval)
 	{
-		std.sm._Node* node = MenuMapFindNode(map, _Keyval);
+		std.MenuMapTreeNod._Node* node = MenuMapFindNode(map, _Keyval);
 		*(int*)result = 0;
 		*(int*)((byte*)result + 4) = (int)node;
 		if (map == null)
@@ -746,46 +746,46 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void EraseNodes(std.ru* map, std.sm._Node* _Rootnode)
+	internal static unsafe void EraseNodes(std.MenuMap* map, std.MenuMapTreeNod._Node* _Rootnode)
 	{
-		std.sm._Node* node = _Rootnode;
+		std.MenuMapTreeNod._Node* node = _Rootnode;
 		while (*(sbyte*)((byte*)node + 45) == 0)
 		{
-			EraseNodes(map, (std.sm._Node*)*(int*)((byte*)node + 8));
-			node = (std.sm._Node*)*(int*)node;
-			WStringDestroy((std.br*)((byte*)_Rootnode + 12));
+			EraseNodes(map, (std.MenuMapTreeNod._Node*)*(int*)((byte*)node + 8));
+			node = (std.MenuMapTreeNod._Node*)*(int*)node;
+			WStringDestroy((std.WString*)((byte*)_Rootnode + 12));
 			delete((void*)_Rootnode);
 			_Rootnode = node;
 		}
 	}
 
-	internal static unsafe std.sm._Node** MenuMapLeftmost(std.ru* map)
+	internal static unsafe std.MenuMapTreeNod._Node** MenuMapLeftmost(std.MenuMap* map)
 	{
-		return (std.sm._Node**)*(int*)((byte*)map + 4);
+		return (std.MenuMapTreeNod._Node**)*(int*)((byte*)map + 4);
 	}
 
-	internal static unsafe std.sm._Node** MenuMapRightmost(std.ru* map)
+	internal static unsafe std.MenuMapTreeNod._Node** MenuMapRightmost(std.MenuMap* map)
 	{
-		return (std.sm._Node**)(*(int*)((byte*)map + 4) + 8);
+		return (std.MenuMapTreeNod._Node**)(*(int*)((byte*)map + 4) + 8);
 	}
 
-	internal static unsafe std.sm._Node** MenuMapRoot(std.ru* map)
+	internal static unsafe std.MenuMapTreeNod._Node** MenuMapRoot(std.MenuMap* map)
 	{
-		return (std.sm._Node**)(*(int*)((byte*)map + 4) + 4);
+		return (std.MenuMapTreeNod._Node**)(*(int*)((byte*)map + 4) + 4);
 	}
 
-	internal static unsafe std.sn* KeyCompare(std.sn* compare)
+	internal static unsafe std.MenuMapAllocator* KeyCompare(std.MenuMapAllocator* compare)
 	{
 		return compare;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool CompareKeys(std.rv* compare, std.br* _Left, std.br* _Right)
+	internal static unsafe bool CompareKeys(std.WStringLessComparer* compare, std.WString* _Left, std.WString* _Right)
 	{
 		return WStringLess(_Left, _Right);
 	}
 
-	internal static unsafe std.rs* MakeMenuInfoIterator(std.rs* result, CmxwDotNetMenu.MenuInfo** _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.MenuInfoVectorIterator* MakeMenuInfoIterator(std.MenuInfoVectorIterator* result, CmxwDotNetMenu.MenuInfo** _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)result = 0;
 		if (_Pvector == null || (uint)(*(int*)((byte*)_Pvector + 4)) > (uint)_Ptr || (uint)_Ptr > (uint)(*(int*)((byte*)_Pvector + 8)))
@@ -798,7 +798,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool IteratorsEqual(std.sd* left, std.sd* _Right)
+	internal static unsafe bool IteratorsEqual(std.MenuInfoVectorConstIterator* left, std.MenuInfoVectorConstIterator* _Right)
 	{
 		uint owner = (uint)(*(int*)left);
 		if (owner == 0u || (int)owner != *(int*)_Right)

@@ -9,7 +9,7 @@ using NationalInstruments.SignalExpress.Plugins.Designer;
 
 internal partial class Module1
 {
-    internal static unsafe std.agp* CdVectorInit(std.agp* self)
+    internal static unsafe std.CdVector* CdVectorInit(std.CdVector* self)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -17,17 +17,17 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.aif* CdVectorValInit(std.aif* self, std.il* _Al)
+    internal static unsafe std.CdVectorVal* CdVectorValInit(std.CdVectorVal* self, std.CdVectorAllocator* _Al)
     {
         return self;
     }
 
-    internal static unsafe std.il* CdVectorAllocatorInit(std.il* self)
+    internal static unsafe std.CdVectorAllocator* CdVectorAllocatorInit(std.CdVectorAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe bool CdVectorBuy(std.agp* self, uint _Capacity)
+    internal static unsafe bool CdVectorBuy(std.CdVector* self, uint _Capacity)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -42,7 +42,7 @@ internal partial class Module1
             CdVectorXlen();
         }
 
-        var storage = CdVectorAllocate((std.il*)self, _Capacity);
+        var storage = CdVectorAllocate((std.CdVectorAllocator*)self, _Capacity);
         *(int*)((nint)self + 4) = (int)storage;
         *(int*)((nint)self + 8) = (int)storage;
         *(int*)((nint)self + 12) = (int)((int)_Capacity * 4 + (nint)storage);
@@ -89,14 +89,14 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ayf* DesignerDataRootInit(ayf* self)
+    internal static unsafe DesignerDataRoot* DesignerDataRootInit(DesignerDataRoot* self)
     {
         *(int*)self = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
         return self;
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void DesignerDataRootFree(ayf* self)
+    internal static unsafe void DesignerDataRootFree(DesignerDataRoot* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -105,7 +105,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ayf* DesignerDataRootSetTarget(ayf* self, byte[] t)
+    internal static unsafe DesignerDataRoot* DesignerDataRootSetTarget(DesignerDataRoot* self, byte[] t)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -113,32 +113,32 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe byte[] DesignerDataRootTarget(ayf* self)
+    internal static unsafe byte[] DesignerDataRootTarget(DesignerDataRoot* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
         return (byte[])gCHandle.Target;
     }
 
-    internal static unsafe void DesignerToolViewsInitialize(ayi* self, CmxwDesignerTool* tool, ImxwToolViewsContainer* container)
+    internal static unsafe void DesignerToolViewsInitialize(DesignerToolViews* self, CmxwDesignerTool* tool, ImxwToolViewsContainer* container)
     {
         ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
         *(int*)((nint)self + 124) = (int)tool;
     }
 
-    internal static unsafe void DesignerToolViewsReset(ayi* self)
+    internal static unsafe void DesignerToolViewsReset(DesignerToolViews* self)
     {
         *(int*)((nint)self + 128) = 0;
         *(int*)((nint)self + 104) = 0;
     }
 
-    internal static unsafe rj* ClearPointer(rj* self)
+    internal static unsafe EToolPtr* ClearPointer(EToolPtr* self)
     {
         *(int*)self = 0;
         return self;
     }
 
-    internal static unsafe ImxwETool** GetEToolAddress(rj* self)
+    internal static unsafe ImxwETool** GetEToolAddress(EToolPtr* self)
     {
         return (ImxwETool**)self;
     }
@@ -173,7 +173,7 @@ internal partial class Module1
         return DesignerViewGetThisMessageMap();
     }
 
-    internal static unsafe void DesignerViewControlDestroy(aza* self)
+    internal static unsafe void DesignerViewControlDestroy(DesignerViewControl* self)
     {
         WndDestructor((CWnd*)self);
     }
@@ -317,7 +317,7 @@ internal partial class Module1
         return (DesignerView)control;
     }
 
-    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewGetDelegateProxy(msclr.delegate_map.@internal.ayg* self,
+    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewGetDelegateProxy(msclr.delegate_map.@internal.DesignerViewDelegateProxyFactory* self,
         CmxwDesignerToolView* pNativeTarget)
     {
         var target = *(int*)((nint)self + 4);
@@ -335,7 +335,7 @@ internal partial class Module1
         return (CmxwDesignerToolView.delegate_proxy_type)gCHandle3.Target;
     }
 
-    internal static unsafe azb* DesignerVectorInit(azb* self)
+    internal static unsafe DesignerVector* DesignerVectorInit(DesignerVector* self)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -343,9 +343,9 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayu* DesignerPointerVectorBegin(std.azc* self, std.ayu* iter)
+    internal static unsafe std.DesignerPointerVectorIterator* DesignerPointerVectorBegin(std.DesignerPointerVector* self, std.DesignerPointerVectorIterator* iter)
     {
-        var first = (azh**)*(int*)((nint)self + 4);
+        var first = (DesignerPointerVectorItem**)*(int*)((nint)self + 4);
         *(int*)iter = 0;
         if ((nuint)first > (uint)(*(int*)((nint)self + 8)))
         {
@@ -357,9 +357,9 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.ayu* DesignerPointerVectorEnd(std.azc* self, std.ayu* iter)
+    internal static unsafe std.DesignerPointerVectorIterator* DesignerPointerVectorEnd(std.DesignerPointerVector* self, std.DesignerPointerVectorIterator* iter)
     {
-        var last = (azh**)*(int*)((nint)self + 8);
+        var last = (DesignerPointerVectorItem**)*(int*)((nint)self + 8);
         *(int*)iter = 0;
         if ((uint)(*(int*)((nint)self + 4)) > (nuint)last)
         {
@@ -371,35 +371,35 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.ayv.iterator* DesignerCommandMapEnd(std.ayv* self, std.ayv.iterator* iter)
+    internal static unsafe std.DesignerCommandMap.iterator* DesignerCommandMapEnd(std.DesignerCommandMap* self, std.DesignerCommandMap.iterator* iter)
     {
         *(int*)((nint)iter + 4) = *(int*)((nint)self + 4);
         *(int*)iter = (int)self;
         return iter;
     }
 
-    internal static unsafe std.ayw.iterator* DesignerCheckMapEnd(std.ayw* self, std.ayw.iterator* iter)
+    internal static unsafe std.DesignerCheckMap.iterator* DesignerCheckMapEnd(std.DesignerCheckMap* self, std.DesignerCheckMap.iterator* iter)
     {
         *(int*)((nint)iter + 4) = *(int*)((nint)self + 4);
         *(int*)iter = (int)self;
         return iter;
     }
 
-    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit(std.ayv.iterator* self)
+    internal static unsafe std.DesignerCommandMap.iterator* DesignerCommandMapIteratorInit(std.DesignerCommandMap.iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit(std.ayv.const_iterator* self)
+    internal static unsafe std.DesignerCommandMap.const_iterator* DesignerCommandMapConstIteratorInit(std.DesignerCommandMap.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool DesignerCommandMapIteratorNotEquals(std.ayv.const_iterator* self, std.ayv.const_iterator* _Right)
+    internal static unsafe bool DesignerCommandMapIteratorNotEquals(std.DesignerCommandMap.const_iterator* self, std.DesignerCommandMap.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -415,14 +415,14 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.ayu* DesignerPointerVectorIteratorInit(std.ayu* self)
+    internal static unsafe std.DesignerPointerVectorIterator* DesignerPointerVectorIteratorInit(std.DesignerPointerVectorIterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool DesignerPointerVectorIteratorNotEquals(std.azi* self, std.azi* _Right)
+    internal static unsafe bool DesignerPointerVectorIteratorNotEquals(std.DesignerPointerVectorConstIterator* self, std.DesignerPointerVectorConstIterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -438,14 +438,14 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.ayw.iterator* DesignerCheckMapIteratorInit(std.ayw.iterator* self)
+    internal static unsafe std.DesignerCheckMap.iterator* DesignerCheckMapIteratorInit(std.DesignerCheckMap.iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool DesignerCheckMapIteratorNotEquals(std.ayw.const_iterator* self, std.ayw.const_iterator* _Right)
+    internal static unsafe bool DesignerCheckMapIteratorNotEquals(std.DesignerCheckMap.const_iterator* self, std.DesignerCheckMap.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -461,7 +461,7 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.azk* DesignerPointerVectorIteratorBaseInit(std.azk* self)
+    internal static unsafe std.DesignerPointerVectorIteratorBase* DesignerPointerVectorIteratorBaseInit(std.DesignerPointerVectorIteratorBase* self)
     {
         *(int*)self = 0;
         return self;
@@ -469,14 +469,14 @@ internal partial class Module1
 
 
     [DebuggerStepThrough]
-    internal static unsafe ayh* DesignerViewProxyRootInit(ayh* self)
+    internal static unsafe DesignerViewProxyRoot* DesignerViewProxyRootInit(DesignerViewProxyRoot* self)
     {
         *(int*)self = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
         return self;
     }
 
     [DebuggerStepThrough]
-    internal static unsafe void DesignerViewProxyRootFree(ayh* self)
+    internal static unsafe void DesignerViewProxyRootFree(DesignerViewProxyRoot* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -485,7 +485,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static unsafe ayh* DesignerViewProxyRootSetTarget(ayh* self, CmxwDesignerToolView.delegate_proxy_type t)
+    internal static unsafe DesignerViewProxyRoot* DesignerViewProxyRootSetTarget(DesignerViewProxyRoot* self, CmxwDesignerToolView.delegate_proxy_type t)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
@@ -493,21 +493,21 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewProxyRootTarget(ayh* self)
+    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewProxyRootTarget(DesignerViewProxyRoot* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
         return (CmxwDesignerToolView.delegate_proxy_type)gCHandle.Target;
     }
 
-    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewProxyRootValue(ayh* self)
+    internal static unsafe CmxwDesignerToolView.delegate_proxy_type DesignerViewProxyRootValue(DesignerViewProxyRoot* self)
     {
         var target = *(int*)self;
         var gCHandle = (GCHandle)new IntPtr(target);
         return (CmxwDesignerToolView.delegate_proxy_type)gCHandle.Target;
     }
 
-    internal static unsafe std.azc* DesignerPointerVectorInit(std.azc* self)
+    internal static unsafe std.DesignerPointerVector* DesignerPointerVectorInit(std.DesignerPointerVector* self)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -515,7 +515,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void DesignerPointerVectorTidy(std.azc* self)
+    internal static unsafe void DesignerPointerVectorTidy(std.DesignerPointerVector* self)
     {
         if (*(int*)((nint)self + 4) != 0)
         {
@@ -527,7 +527,7 @@ internal partial class Module1
         *(int*)((nint)self + 12) = 0;
     }
 
-    internal static unsafe uint DesignerPointerVectorCapacity(std.azc* self)
+    internal static unsafe uint DesignerPointerVectorCapacity(std.DesignerPointerVector* self)
     {
         var num = *(uint*)((nint)self + 4);
         int result;
@@ -543,7 +543,7 @@ internal partial class Module1
         return (uint)result;
     }
 
-    internal static unsafe uint DesignerPointerVectorSize(std.azc* self)
+    internal static unsafe uint DesignerPointerVectorSize(std.DesignerPointerVector* self)
     {
         var num = *(uint*)((nint)self + 4);
         int result;
@@ -559,46 +559,46 @@ internal partial class Module1
         return (uint)result;
     }
 
-    internal static unsafe uint DesignerPointerVectorMaxSize(std.azc* self)
+    internal static unsafe uint DesignerPointerVectorMaxSize(std.DesignerPointerVector* self)
     {
         return 1073741823u;
     }
 
-    internal static unsafe void DesignerPointerVectorDestroy(std.azc* self, azh** _First, azh** _Last)
+    internal static unsafe void DesignerPointerVectorDestroy(std.DesignerPointerVector* self, DesignerPointerVectorItem** _First, DesignerPointerVectorItem** _Last)
     {
     }
 
-    internal static unsafe void DesignerPointerVectorDeallocate(std.azl* self, azh** _Ptr, uint count)
+    internal static unsafe void DesignerPointerVectorDeallocate(std.DesignerPointerVectorAllocator* self, DesignerPointerVectorItem** _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe sbyte* DesignerCommandMapNodeIsNil(std.azn._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCommandMapNodeIsNil(std.DesignerCommandMapTreeNod._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 73);
     }
 
-    internal static unsafe MaxCmdKey* DesignerCommandMapNodeKey(std.azn._Node* _Pnode)
+    internal static unsafe MaxCmdKey* DesignerCommandMapNodeKey(std.DesignerCommandMapTreeNod._Node* _Pnode)
     {
         return (MaxCmdKey*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe std.azn._Node** DesignerCommandMapNodeLeft(std.azn._Node* _Pnode)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node** DesignerCommandMapNodeLeft(std.DesignerCommandMapTreeNod._Node* _Pnode)
     {
-        return (std.azn._Node**)_Pnode;
+        return (std.DesignerCommandMapTreeNod._Node**)_Pnode;
     }
 
-    internal static unsafe std.azn._Node** DesignerCommandMapNodeRight(std.azn._Node* _Pnode)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node** DesignerCommandMapNodeRight(std.DesignerCommandMapTreeNod._Node* _Pnode)
     {
-        return (std.azn._Node**)((nint)_Pnode + 8);
+        return (std.DesignerCommandMapTreeNod._Node**)((nint)_Pnode + 8);
     }
 
-    internal static unsafe std.ayz* DesignerCommandMapNodeValue(std.azn._Node* _Pnode)
+    internal static unsafe std.DesignerCommandMapValue* DesignerCommandMapNodeValue(std.DesignerCommandMapTreeNod._Node* _Pnode)
     {
-        return (std.ayz*)((nint)_Pnode + 16);
+        return (std.DesignerCommandMapValue*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe std.ayv.iterator* DesignerCommandMapLowerBound(std.ayv* self, std.ayv.iterator* iter, MaxCmdKey* _Keyval)
+    internal static unsafe std.DesignerCommandMap.iterator* DesignerCommandMapLowerBound(std.DesignerCommandMap* self, std.DesignerCommandMap.iterator* iter, MaxCmdKey* _Keyval)
     {
         var node = DesignerCommandMapLbound(self, _Keyval);
         *(int*)iter = 0;
@@ -612,47 +612,47 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.azn._Node** DesignerCommandMapLmost(std.ayv* self)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node** DesignerCommandMapLmost(std.DesignerCommandMap* self)
     {
-        return (std.azn._Node**)*(int*)((nint)self + 4);
+        return (std.DesignerCommandMapTreeNod._Node**)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.azn._Node** DesignerCommandMapRoot(std.ayv* self)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node** DesignerCommandMapRoot(std.DesignerCommandMap* self)
     {
-        return (std.azn._Node**)(*(int*)((nint)self + 4) + 4);
+        return (std.DesignerCommandMapTreeNod._Node**)(*(int*)((nint)self + 4) + 4);
     }
 
-    internal static unsafe MaxCmdKey* DesignerCommandMapValueKey(std.ayz* _Val)
+    internal static unsafe MaxCmdKey* DesignerCommandMapValueKey(std.DesignerCommandMapValue* _Val)
     {
         return (MaxCmdKey*)_Val;
     }
 
-    internal static unsafe std.azo* DesignerCommandMapAllocatorInit(std.azo* self)
+    internal static unsafe std.DesignerCommandMapAllocator* DesignerCommandMapAllocatorInit(std.DesignerCommandMapAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe sbyte* DesignerCheckMapNodeIsNil(std.azv._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCheckMapNodeIsNil(std.DesignerCheckMapTreeNod._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 81);
     }
 
-    internal static unsafe MaxCmdKey* DesignerCheckMapNodeKey(std.azv._Node* _Pnode)
+    internal static unsafe MaxCmdKey* DesignerCheckMapNodeKey(std.DesignerCheckMapTreeNod._Node* _Pnode)
     {
         return (MaxCmdKey*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe std.azv._Node** DesignerCheckMapNodeLeft(std.azv._Node* _Pnode)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node** DesignerCheckMapNodeLeft(std.DesignerCheckMapTreeNod._Node* _Pnode)
     {
-        return (std.azv._Node**)_Pnode;
+        return (std.DesignerCheckMapTreeNod._Node**)_Pnode;
     }
 
-    internal static unsafe std.azv._Node** DesignerCheckMapNodeRight(std.azv._Node* _Pnode)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node** DesignerCheckMapNodeRight(std.DesignerCheckMapTreeNod._Node* _Pnode)
     {
-        return (std.azv._Node**)((nint)_Pnode + 8);
+        return (std.DesignerCheckMapTreeNod._Node**)((nint)_Pnode + 8);
     }
 
-    internal static unsafe std.ayw.iterator* DesignerCheckMapLowerBound(std.ayw* self, std.ayw.iterator* iter, MaxCmdKey* _Keyval)
+    internal static unsafe std.DesignerCheckMap.iterator* DesignerCheckMapLowerBound(std.DesignerCheckMap* self, std.DesignerCheckMap.iterator* iter, MaxCmdKey* _Keyval)
     {
         var node = DesignerCheckMapLbound(self, _Keyval);
         *(int*)iter = 0;
@@ -666,22 +666,22 @@ internal partial class Module1
         return iter;
     }
 
-    internal static unsafe std.azv._Node** DesignerCheckMapRoot(std.ayw* self)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node** DesignerCheckMapRoot(std.DesignerCheckMap* self)
     {
-        return (std.azv._Node**)(*(int*)((nint)self + 4) + 4);
+        return (std.DesignerCheckMapTreeNod._Node**)(*(int*)((nint)self + 4) + 4);
     }
 
-    internal static unsafe MaxCmdKey* DesignerCheckMapValueKey(std.azf* _Val)
+    internal static unsafe MaxCmdKey* DesignerCheckMapValueKey(std.DesignerCheckMapValue* _Val)
     {
         return (MaxCmdKey*)_Val;
     }
 
-    internal static unsafe std.azw* DesignerCheckMapAllocatorInit(std.azw* self)
+    internal static unsafe std.DesignerCheckMapAllocator* DesignerCheckMapAllocatorInit(std.DesignerCheckMapAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit(std.ayv.iterator* self, std.azn._Node* _Pnode, std.ayv* _Plist)
+    internal static unsafe std.DesignerCommandMap.iterator* DesignerCommandMapIteratorInit(std.DesignerCommandMap.iterator* self, std.DesignerCommandMapTreeNod._Node* _Pnode, std.DesignerCommandMap* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -694,19 +694,19 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit3(std.ayv.iterator* self)
+    internal static unsafe std.DesignerCommandMap.iterator* DesignerCommandMapIteratorInit3(std.DesignerCommandMap.iterator* self)
     {
-        DesignerCommandMapConstIteratorClear2((std.ayv.const_iterator*)self);
+        DesignerCommandMapConstIteratorClear2((std.DesignerCommandMap.const_iterator*)self);
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit2(std.ayv.const_iterator* self)
+    internal static unsafe std.DesignerCommandMap.const_iterator* DesignerCommandMapConstIteratorInit2(std.DesignerCommandMap.const_iterator* self)
     {
         DesignerCommandMapConstIteratorClear(self);
         return self;
     }
 
-    internal static unsafe bool DesignerCommandMapIteratorEquals(std.ayv.const_iterator* self, std.ayv.const_iterator* _Right)
+    internal static unsafe bool DesignerCommandMapIteratorEquals(std.DesignerCommandMap.const_iterator* self, std.DesignerCommandMap.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -722,12 +722,12 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.azn._Node* DesignerCommandMapIteratorNode(std.ayv.const_iterator* self)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node* DesignerCommandMapIteratorNode(std.DesignerCommandMap.const_iterator* self)
     {
-        return (std.azn._Node*)*(int*)((nint)self + 4);
+        return (std.DesignerCommandMapTreeNod._Node*)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.ayu* DesignerPointerVectorIteratorInit(std.ayu* self, azh** _Ptr, std._Container_base* _Pvector)
+    internal static unsafe std.DesignerPointerVectorIterator* DesignerPointerVectorIteratorInit(std.DesignerPointerVectorIterator* self, DesignerPointerVectorItem** _Ptr, std._Container_base* _Pvector)
     {
         *(int*)self = 0;
         if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)_Ptr ||
@@ -741,14 +741,14 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.azi* DesignerPointerVectorConstIteratorInit(std.azi* self)
+    internal static unsafe std.DesignerPointerVectorConstIterator* DesignerPointerVectorConstIteratorInit(std.DesignerPointerVectorConstIterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool DesignerPointerVectorIteratorEquals(std.azi* self, std.azi* _Right)
+    internal static unsafe bool DesignerPointerVectorIteratorEquals(std.DesignerPointerVectorConstIterator* self, std.DesignerPointerVectorConstIterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -764,7 +764,7 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.ayw.iterator* DesignerCheckMapIteratorInit(std.ayw.iterator* self, std.azv._Node* _Pnode, std.ayw* _Plist)
+    internal static unsafe std.DesignerCheckMap.iterator* DesignerCheckMapIteratorInit(std.DesignerCheckMap.iterator* self, std.DesignerCheckMapTreeNod._Node* _Pnode, std.DesignerCheckMap* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -777,20 +777,20 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayw.iterator* DesignerCheckMapIteratorInit2(std.ayw.iterator* self)
+    internal static unsafe std.DesignerCheckMap.iterator* DesignerCheckMapIteratorInit2(std.DesignerCheckMap.iterator* self)
     {
-        DesignerCheckMapConstIteratorClear((std.ayw.const_iterator*)self);
+        DesignerCheckMapConstIteratorClear((std.DesignerCheckMap.const_iterator*)self);
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorInit(std.ayw.const_iterator* self)
+    internal static unsafe std.DesignerCheckMap.const_iterator* DesignerCheckMapConstIteratorInit(std.DesignerCheckMap.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe bool DesignerCheckMapIteratorEquals(std.ayw.const_iterator* self, std.ayw.const_iterator* _Right)
+    internal static unsafe bool DesignerCheckMapIteratorEquals(std.DesignerCheckMap.const_iterator* self, std.DesignerCheckMap.const_iterator* _Right)
     {
         var num = *(uint*)self;
         if (num == 0 || (int)num != *(int*)_Right)
@@ -806,24 +806,24 @@ internal partial class Module1
         return true;
     }
 
-    internal static unsafe std.azv._Node* DesignerCheckMapIteratorNode(std.ayw.const_iterator* self)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node* DesignerCheckMapIteratorNode(std.DesignerCheckMap.const_iterator* self)
     {
-        return (std.azv._Node*)*(int*)((nint)self + 4);
+        return (std.DesignerCheckMapTreeNod._Node*)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.bad* DesignerCommandMapIteratorBaseInit(std.bad* self)
-    {
-        *(int*)self = 0;
-        return self;
-    }
-
-    internal static unsafe std.bae* DesignerCheckMapIteratorBaseInit(std.bae* self)
+    internal static unsafe std.DesignerCommandMapIteratorBase* DesignerCommandMapIteratorBaseInit(std.DesignerCommandMapIteratorBase* self)
     {
         *(int*)self = 0;
         return self;
     }
 
-    internal static unsafe bool DesignerPointerVectorBuy(std.azc* self, uint _Capacity)
+    internal static unsafe std.DesignerCheckMapIteratorBase* DesignerCheckMapIteratorBaseInit(std.DesignerCheckMapIteratorBase* self)
+    {
+        *(int*)self = 0;
+        return self;
+    }
+
+    internal static unsafe bool DesignerPointerVectorBuy(std.DesignerPointerVector* self, uint _Capacity)
     {
         *(int*)((nint)self + 4) = 0;
         *(int*)((nint)self + 8) = 0;
@@ -838,14 +838,14 @@ internal partial class Module1
             DesignerPointerVectorXlen();
         }
 
-        var pointer = DesignerPointerVectorAllocate((std.azl*)self, _Capacity);
+        var pointer = DesignerPointerVectorAllocate((std.DesignerPointerVectorAllocator*)self, _Capacity);
         *(int*)((nint)self + 4) = (int)pointer;
         *(int*)((nint)self + 8) = (int)pointer;
         *(int*)((nint)self + 12) = (int)((int)_Capacity * 4 + (nint)pointer);
         return true;
     }
 
-    internal static unsafe void DesignerPointerVectorTidy2(std.azc* self)
+    internal static unsafe void DesignerPointerVectorTidy2(std.DesignerPointerVector* self)
     {
         if (*(int*)((nint)self + 4) != 0)
         {
@@ -857,120 +857,120 @@ internal partial class Module1
         *(int*)((nint)self + 12) = 0;
     }
 
-    internal static unsafe std.baf* DesignerPointerVectorValInit(std.baf* self, std.azl* _Al)
+    internal static unsafe std.DesignerPointerVectorVal* DesignerPointerVectorValInit(std.DesignerPointerVectorVal* self, std.DesignerPointerVectorAllocator* _Al)
     {
         return self;
     }
 
-    internal static unsafe std.azl* DesignerPointerVectorAllocatorInit(std.azl* self)
+    internal static unsafe std.DesignerPointerVectorAllocator* DesignerPointerVectorAllocatorInit(std.DesignerPointerVectorAllocator* self)
     {
         return self;
     }
 
     [SpecialName]
-    internal static unsafe std.azl* DesignerPointerVectorAllocatorInit(std.azl* self, std.azl* other)
+    internal static unsafe std.DesignerPointerVectorAllocator* DesignerPointerVectorAllocatorInit(std.DesignerPointerVectorAllocator* self, std.DesignerPointerVectorAllocator* other)
     {
         return self;
     }
 
-    internal static unsafe uint DesignerPointerVectorAllocatorMaxSize(std.azl* self)
+    internal static unsafe uint DesignerPointerVectorAllocatorMaxSize(std.DesignerPointerVectorAllocator* self)
     {
         return 1073741823u;
     }
 
-    internal static unsafe sbyte* DesignerCommandMapNodeColor(std.azn._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCommandMapNodeColor(std.DesignerCommandMapTreeNod._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 72);
     }
 
-    internal static unsafe std.azn._Node** DesignerCommandMapNodeParent(std.azn._Node* _Pnode)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node** DesignerCommandMapNodeParent(std.DesignerCommandMapTreeNod._Node* _Pnode)
     {
-        return (std.azn._Node**)((nint)_Pnode + 4);
+        return (std.DesignerCommandMapTreeNod._Node**)((nint)_Pnode + 4);
     }
 
-    internal static unsafe uint DesignerCommandMapMaxSize(std.ayv* self)
+    internal static unsafe uint DesignerCommandMapMaxSize(std.DesignerCommandMap* self)
     {
         return 76695844u;
     }
 
-    internal static unsafe std.azn._Node** DesignerCommandMapRmost(std.ayv* self)
+    internal static unsafe std.DesignerCommandMapTreeNod._Node** DesignerCommandMapRmost(std.DesignerCommandMap* self)
     {
-        return (std.azn._Node**)(*(int*)((nint)self + 4) + 8);
+        return (std.DesignerCommandMapTreeNod._Node**)(*(int*)((nint)self + 4) + 8);
     }
 
-    internal static unsafe std.bah* DesignerCommandMapBaseInit(std.bah* self, std.bp* _Parg, std.azo* _Al)
+    internal static unsafe std.DesignerCommandMapTreeVal* DesignerCommandMapBaseInit(std.DesignerCommandMapTreeVal* self, std.MaxCmdKeyLessComparer* _Parg, std.DesignerCommandMapAllocator* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
     [SpecialName]
-    internal static unsafe std.azo* DesignerCommandMapAllocatorInit(std.azo* self, std.azo* other)
+    internal static unsafe std.DesignerCommandMapAllocator* DesignerCommandMapAllocatorInit(std.DesignerCommandMapAllocator* self, std.DesignerCommandMapAllocator* other)
     {
         return self;
     }
 
-    internal static unsafe void DesignerCommandMapNodeDeallocate(std.bai* self, std.azn._Node* _Ptr, uint count)
+    internal static unsafe void DesignerCommandMapNodeDeallocate(std.DesignerCommandMapNodeAllocator* self, std.DesignerCommandMapTreeNod._Node* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void DesignerCommandMapNodePtrDestroy(std.baj* self, std.azn._Node** _Ptr)
+    internal static unsafe void DesignerCommandMapNodePtrDestroy(std.DesignerCommandMapNodePtrAllocator* self, std.DesignerCommandMapTreeNod._Node** _Ptr)
     {
     }
 
-    internal static unsafe sbyte* DesignerCheckMapNodeColor(std.azv._Node* _Pnode)
+    internal static unsafe sbyte* DesignerCheckMapNodeColor(std.DesignerCheckMapTreeNod._Node* _Pnode)
     {
         return (sbyte*)((nint)_Pnode + 80);
     }
 
-    internal static unsafe std.azv._Node** DesignerCheckMapNodeParent(std.azv._Node* _Pnode)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node** DesignerCheckMapNodeParent(std.DesignerCheckMapTreeNod._Node* _Pnode)
     {
-        return (std.azv._Node**)((nint)_Pnode + 4);
+        return (std.DesignerCheckMapTreeNod._Node**)((nint)_Pnode + 4);
     }
 
-    internal static unsafe std.azf* DesignerCheckMapNodeValue(std.azv._Node* _Pnode)
+    internal static unsafe std.DesignerCheckMapValue* DesignerCheckMapNodeValue(std.DesignerCheckMapTreeNod._Node* _Pnode)
     {
-        return (std.azf*)((nint)_Pnode + 16);
+        return (std.DesignerCheckMapValue*)((nint)_Pnode + 16);
     }
 
-    internal static unsafe uint DesignerCheckMapMaxSize(std.ayw* self)
+    internal static unsafe uint DesignerCheckMapMaxSize(std.DesignerCheckMap* self)
     {
         return 67108863u;
     }
 
-    internal static unsafe std.azv._Node** DesignerCheckMapLmost(std.ayw* self)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node** DesignerCheckMapLmost(std.DesignerCheckMap* self)
     {
-        return (std.azv._Node**)*(int*)((nint)self + 4);
+        return (std.DesignerCheckMapTreeNod._Node**)*(int*)((nint)self + 4);
     }
 
-    internal static unsafe std.azv._Node** DesignerCheckMapRmost(std.ayw* self)
+    internal static unsafe std.DesignerCheckMapTreeNod._Node** DesignerCheckMapRmost(std.DesignerCheckMap* self)
     {
-        return (std.azv._Node**)(*(int*)((nint)self + 4) + 8);
+        return (std.DesignerCheckMapTreeNod._Node**)(*(int*)((nint)self + 4) + 8);
     }
 
-    internal static unsafe std.bak* DesignerCheckMapBaseInit(std.bak* self, std.bp* _Parg, std.azw* _Al)
+    internal static unsafe std.DesignerCheckMapTreeVal* DesignerCheckMapBaseInit(std.DesignerCheckMapTreeVal* self, std.MaxCmdKeyLessComparer* _Parg, std.DesignerCheckMapAllocator* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
     [SpecialName]
-    internal static unsafe std.azw* DesignerCheckMapAllocatorInit(std.azw* self, std.azw* other)
+    internal static unsafe std.DesignerCheckMapAllocator* DesignerCheckMapAllocatorInit(std.DesignerCheckMapAllocator* self, std.DesignerCheckMapAllocator* other)
     {
         return self;
     }
 
-    internal static unsafe void DesignerCheckMapNodeDeallocate(std.bal* self, std.azv._Node* _Ptr, uint count)
+    internal static unsafe void DesignerCheckMapNodeDeallocate(std.DesignerCheckMapNodeAllocator* self, std.DesignerCheckMapTreeNod._Node* _Ptr, uint count)
     {
         delete((void*)_Ptr);
     }
 
-    internal static unsafe void DesignerCheckMapNodePtrDestroy(std.bam* self, std.azv._Node** _Ptr)
+    internal static unsafe void DesignerCheckMapNodePtrDestroy(std.DesignerCheckMapNodePtrAllocator* self, std.DesignerCheckMapTreeNod._Node** _Ptr)
     {
     }
 
-    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit(std.ayv.const_iterator* self, std.azn._Node* _Pnode, std.ayv* _Plist)
+    internal static unsafe std.DesignerCommandMap.const_iterator* DesignerCommandMapConstIteratorInit(std.DesignerCommandMap.const_iterator* self, std.DesignerCommandMapTreeNod._Node* _Pnode, std.DesignerCommandMap* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -983,13 +983,13 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorInit3(std.ayv.const_iterator* self)
+    internal static unsafe std.DesignerCommandMap.const_iterator* DesignerCommandMapConstIteratorInit3(std.DesignerCommandMap.const_iterator* self)
     {
         DesignerCommandMapConstIteratorClear2(self);
         return self;
     }
 
-    internal static unsafe std.azi* DesignerPointerVectorConstIteratorInit(std.azi* self, azh** _Ptr, std._Container_base* _Pvector)
+    internal static unsafe std.DesignerPointerVectorConstIterator* DesignerPointerVectorConstIteratorInit(std.DesignerPointerVectorConstIterator* self, DesignerPointerVectorItem** _Ptr, std._Container_base* _Pvector)
     {
         *(int*)self = 0;
         if (_Pvector == null || (uint)(*(int*)((nint)_Pvector + 4)) > (nuint)_Ptr ||
@@ -1003,7 +1003,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorInit(std.ayw.const_iterator* self, std.azv._Node* _Pnode, std.ayw* _Plist)
+    internal static unsafe std.DesignerCheckMap.const_iterator* DesignerCheckMapConstIteratorInit(std.DesignerCheckMap.const_iterator* self, std.DesignerCheckMapTreeNod._Node* _Pnode, std.DesignerCheckMap* _Plist)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = (int)_Pnode;
@@ -1016,41 +1016,41 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorInit2(std.ayw.const_iterator* self)
+    internal static unsafe std.DesignerCheckMap.const_iterator* DesignerCheckMapConstIteratorInit2(std.DesignerCheckMap.const_iterator* self)
     {
         DesignerCheckMapConstIteratorClear(self);
         return self;
     }
 
-    internal static unsafe std.ban* DesignerCommandMapBaseInit(std.ban* self, std.bp* _Parg, std.azo* _Al)
+    internal static unsafe std.DesignerCommandMapTreePtr* DesignerCommandMapBaseInit(std.DesignerCommandMapTreePtr* self, std.MaxCmdKeyLessComparer* _Parg, std.DesignerCommandMapAllocator* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe uint DesignerCommandMapAllocatorMaxSize(std.azo* self)
+    internal static unsafe uint DesignerCommandMapAllocatorMaxSize(std.DesignerCommandMapAllocator* self)
     {
         return 76695844u;
     }
 
-    internal static unsafe std.bao* DesignerCheckMapBaseInit(std.bao* self, std.bp* _Parg, std.azw* _Al)
+    internal static unsafe std.DesignerCheckMapTreePtr* DesignerCheckMapBaseInit(std.DesignerCheckMapTreePtr* self, std.MaxCmdKeyLessComparer* _Parg, std.DesignerCheckMapAllocator* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe uint DesignerCheckMapAllocatorMaxSize(std.azw* self)
+    internal static unsafe uint DesignerCheckMapAllocatorMaxSize(std.DesignerCheckMapAllocator* self)
     {
         return 67108863u;
     }
 
-    internal static unsafe std.azn* DesignerCommandMapBaseInit(std.azn* self, std.bp* _Parg, std.azo* _Al)
+    internal static unsafe std.DesignerCommandMapTreeNod* DesignerCommandMapBaseInit(std.DesignerCommandMapTreeNod* self, std.MaxCmdKeyLessComparer* _Parg, std.DesignerCommandMapAllocator* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe void DesignerCommandMapNodePtrConstruct(std.baj* self, std.azn._Node** _Ptr, std.azn._Node** _Val)
+    internal static unsafe void DesignerCommandMapNodePtrConstruct(std.DesignerCommandMapNodePtrAllocator* self, std.DesignerCommandMapTreeNod._Node** _Ptr, std.DesignerCommandMapTreeNod._Node** _Val)
     {
         if (_Ptr != null)
         {
@@ -1058,32 +1058,32 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void DesignerCheckMapErase(std.ayw* self, std.azv._Node* _Rootnode)
+    internal static unsafe void DesignerCheckMapErase(std.DesignerCheckMap* self, std.DesignerCheckMapTreeNod._Node* _Rootnode)
     {
         var node = _Rootnode;
         if (*(sbyte*)((nint)_Rootnode + 81) == 0)
         {
             do
             {
-                DesignerCheckMapErase(self, (std.azv._Node*)*(int*)((nint)node + 8));
-                node = (std.azv._Node*)*(int*)node;
+                DesignerCheckMapErase(self, (std.DesignerCheckMapTreeNod._Node*)*(int*)((nint)node + 8));
+                node = (std.DesignerCheckMapTreeNod._Node*)*(int*)node;
                 delete((void*)_Rootnode);
                 _Rootnode = node;
             } while (*(sbyte*)((nint)node + 81) == 0);
         }
     }
 
-    internal static unsafe std.azv* DesignerCheckMapBaseInit(std.azv* self, std.bp* _Parg, std.azw* _Al)
+    internal static unsafe std.DesignerCheckMapTreeNod* DesignerCheckMapBaseInit(std.DesignerCheckMapTreeNod* self, std.MaxCmdKeyLessComparer* _Parg, std.DesignerCheckMapAllocator* _Al)
     {
         var num = *_Parg;
         return self;
     }
 
-    internal static unsafe void DesignerCheckMapNodeDestroy(std.bal* self, std.azv._Node* _Ptr)
+    internal static unsafe void DesignerCheckMapNodeDestroy(std.DesignerCheckMapNodeAllocator* self, std.DesignerCheckMapTreeNod._Node* _Ptr)
     {
     }
 
-    internal static unsafe void DesignerCheckMapNodePtrConstruct(std.bam* self, std.azv._Node** _Ptr, std.azv._Node** _Val)
+    internal static unsafe void DesignerCheckMapNodePtrConstruct(std.DesignerCheckMapNodePtrAllocator* self, std.DesignerCheckMapTreeNod._Node** _Ptr, std.DesignerCheckMapTreeNod._Node** _Val)
     {
         if (_Ptr != null)
         {
@@ -1091,9 +1091,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe std.ayv.iterator* DesignerCommandMapIteratorInit2(std.ayv.iterator* self)
+    internal static unsafe std.DesignerCommandMap.iterator* DesignerCommandMapIteratorInit2(std.DesignerCommandMap.iterator* self)
     {
-        DesignerCommandMapConstIteratorClear((std.ayv.const_iterator*)self);
+        DesignerCommandMapConstIteratorClear((std.DesignerCommandMap.const_iterator*)self);
         return self;
     }
 }

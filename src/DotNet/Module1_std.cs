@@ -8,7 +8,7 @@ internal partial class Module1
         throw new InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe int* CdVectorAllocate(std.il* self, uint _Count)
+    internal static unsafe int* CdVectorAllocate(std.CdVectorAllocator* self, uint _Count)
     {
         if (1073741823u < _Count)
         {
@@ -23,31 +23,31 @@ internal partial class Module1
         throw new InvalidOperationException("vector<T> too long");
     }
 
-    internal static unsafe azh** DesignerPointerVectorAllocate(std.azl* self, uint _Count)
+    internal static unsafe DesignerPointerVectorItem** DesignerPointerVectorAllocate(std.DesignerPointerVectorAllocator* self, uint _Count)
     {
         if (1073741823u < _Count)
         {
             DesignerPointerVectorXlen();
         }
 
-        return (azh**)@new(_Count * 4);
+        return (DesignerPointerVectorItem**)@new(_Count * 4);
     }
 
-    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorClear(std.ayv.const_iterator* self)
+    internal static unsafe std.DesignerCommandMap.const_iterator* DesignerCommandMapConstIteratorClear(std.DesignerCommandMap.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe std.ayv.const_iterator* DesignerCommandMapConstIteratorClear2(std.ayv.const_iterator* self)
+    internal static unsafe std.DesignerCommandMap.const_iterator* DesignerCommandMapConstIteratorClear2(std.DesignerCommandMap.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;
         return self;
     }
 
-    internal static unsafe std.ayw.const_iterator* DesignerCheckMapConstIteratorClear(std.ayw.const_iterator* self)
+    internal static unsafe std.DesignerCheckMap.const_iterator* DesignerCheckMapConstIteratorClear(std.DesignerCheckMap.const_iterator* self)
     {
         *(int*)self = 0;
         *(int*)((nint)self + 4) = 0;

@@ -15,7 +15,7 @@ internal partial class Module1
 	private static readonly Guid IidIDispatch = new Guid("00020400-0000-0000-C000-000000000046");
 
 	// std::wstring from a managed string
-	internal static unsafe void InitWString(std.br* s, string value)
+	internal static unsafe void InitWString(std.WString* s, string value)
 	{
 		WStringInit(s);
 		fixed (char* text = value)
@@ -25,12 +25,12 @@ internal partial class Module1
 	}
 
 	// std::vector<std::wstring> holding the given strings
-	internal static unsafe void InitWStringVector(std.tx* v, string[] values)
+	internal static unsafe void InitWStringVector(std.WStringVector* v, string[] values)
 	{
 		byte* first = (byte*)@new((uint)(values.Length * WStringSize));
 		for (int i = 0; i < values.Length; i++)
 		{
-			InitWString((std.br*)(first + i * WStringSize), values[i]);
+			InitWString((std.WString*)(first + i * WStringSize), values[i]);
 		}
 		*(int*)((byte*)v + 4) = (int)first;
 		*(int*)((byte*)v + 8) = (int)(first + values.Length * WStringSize);
@@ -40,40 +40,40 @@ internal partial class Module1
 	private static unsafe CmxwToolInitInfo* CreateToolInitInfo(int tool)
 	{
 		byte* info = (byte*)@new(ToolInitInfoSize);
-		InitWString((std.br*)(info + 20), ToolStrings[tool, 0]);
-		InitWString((std.br*)(info + 48), ToolStrings[tool, 1]);
-		InitWString((std.br*)(info + 76), ToolStrings[tool, 2]);
+		InitWString((std.WString*)(info + 20), ToolStrings[tool, 0]);
+		InitWString((std.WString*)(info + 48), ToolStrings[tool, 1]);
+		InitWString((std.WString*)(info + 76), ToolStrings[tool, 2]);
 		return (CmxwToolInitInfo*)info;
 	}
 
 	// the info objects of the plugin's seven tools, in the order of PluginTools
-	internal static unsafe ul* CreateHWTableToolInfo() { ul* o = (ul*)@new(InfoObjectSize); HWTableToolInfoSetInitInfo(o, CreateToolInitInfo(0)); return o; }
-	internal static unsafe uo* CreateEventViewerInfo() { uo* o = (uo*)@new(InfoObjectSize); EventViewerInfoSetInitInfo(o, CreateToolInitInfo(1)); return o; }
-	internal static unsafe uq* CreateDesignerToolInfo() { uq* o = (uq*)@new(InfoObjectSize); DesignerToolInfoSetInitInfo(o, CreateToolInitInfo(2)); return o; }
-	internal static unsafe us* CreatePropertiesToolInfo() { us* o = (us*)@new(InfoObjectSize); PropertiesToolInfoSetInitInfo(o, CreateToolInitInfo(3)); return o; }
-	internal static unsafe uu* CreateToolboxToolInfo() { uu* o = (uu*)@new(InfoObjectSize); ToolboxToolInfoSetInitInfo(o, CreateToolInitInfo(4)); return o; }
-	internal static unsafe uw* CreateLogTableToolInfo() { uw* o = (uw*)@new(InfoObjectSize); LogTableToolInfoSetInitInfo(o, CreateToolInitInfo(5)); return o; }
-	internal static unsafe uy* CreateLogEventViewerInfo() { uy* o = (uy*)@new(InfoObjectSize); LogEventViewerInfoSetInitInfo(o, CreateToolInitInfo(6)); return o; }
+	internal static unsafe HWTableToolInfo* CreateHWTableToolInfo() { HWTableToolInfo* o = (HWTableToolInfo*)@new(InfoObjectSize); HWTableToolInfoSetInitInfo(o, CreateToolInitInfo(0)); return o; }
+	internal static unsafe EventViewerInfo* CreateEventViewerInfo() { EventViewerInfo* o = (EventViewerInfo*)@new(InfoObjectSize); EventViewerInfoSetInitInfo(o, CreateToolInitInfo(1)); return o; }
+	internal static unsafe DesignerToolInfo* CreateDesignerToolInfo() { DesignerToolInfo* o = (DesignerToolInfo*)@new(InfoObjectSize); DesignerToolInfoSetInitInfo(o, CreateToolInitInfo(2)); return o; }
+	internal static unsafe PropertiesToolInfo* CreatePropertiesToolInfo() { PropertiesToolInfo* o = (PropertiesToolInfo*)@new(InfoObjectSize); PropertiesToolInfoSetInitInfo(o, CreateToolInitInfo(3)); return o; }
+	internal static unsafe ToolboxToolInfo* CreateToolboxToolInfo() { ToolboxToolInfo* o = (ToolboxToolInfo*)@new(InfoObjectSize); ToolboxToolInfoSetInitInfo(o, CreateToolInitInfo(4)); return o; }
+	internal static unsafe LogTableToolInfo* CreateLogTableToolInfo() { LogTableToolInfo* o = (LogTableToolInfo*)@new(InfoObjectSize); LogTableToolInfoSetInitInfo(o, CreateToolInitInfo(5)); return o; }
+	internal static unsafe LogEventViewerInfo* CreateLogEventViewerInfo() { LogEventViewerInfo* o = (LogEventViewerInfo*)@new(InfoObjectSize); LogEventViewerInfoSetInitInfo(o, CreateToolInitInfo(6)); return o; }
 
 	// the Shared Variable block's info: menu paths at +48, localized ones at +64 (the plain resource has none)
-	internal static unsafe uh* CreateSharedVariableBlockInfo()
+	internal static unsafe SharedVariableBlockInfo* CreateSharedVariableBlockInfo()
 	{
 		byte* info = (byte*)@new(BlockInitInfoSize);
-		InitWString((std.br*)(info + 20), SharedVariableStrings[0]);
-		InitWStringVector((std.tx*)(info + 48), new[] { SharedVariableStrings[1] });
-		InitWString((std.br*)(info + 80), SharedVariableStrings[2]);
+		InitWString((std.WString*)(info + 20), SharedVariableStrings[0]);
+		InitWStringVector((std.WStringVector*)(info + 48), new[] { SharedVariableStrings[1] });
+		InitWString((std.WString*)(info + 80), SharedVariableStrings[2]);
 		byte* o = (byte*)@new(InfoObjectSize);
 		*(o + 16) = 1;
 		*(int*)(o + 20) = (int)info;
-		return (uh*)o;
+		return (SharedVariableBlockInfo*)o;
 	}
 
-	internal static unsafe uj* CreateFileTypeInfo()
+	internal static unsafe FileTypeInfo* CreateFileTypeInfo()
 	{
 		byte* info = (byte*)@new(FileTypeInfoSize);
 		for (int i = 0; i < 4; i++)
 		{
-			InitWString((std.br*)(info + 84 + i * WStringSize), FileTypeStrings[i]);
+			InitWString((std.WString*)(info + 84 + i * WStringSize), FileTypeStrings[i]);
 		}
 		byte* categories = (byte*)@new(16);
 		*(Guid*)categories = FileTypeCategory;
@@ -82,7 +82,7 @@ internal partial class Module1
 		*(int*)(info + 196 + 12) = (int)(categories + 16);
 		byte* o = (byte*)@new(InfoObjectSize);
 		*(int*)(o + 16) = (int)info;
-		return (uj*)o;
+		return (FileTypeInfo*)o;
 	}
 
 	// CComObjectRootBase::InternalQueryInterface of the info objects: IUnknown and their dual (IDispatch) interface
@@ -98,15 +98,15 @@ internal partial class Module1
 		return ENoInterface;
 	}
 
-	internal static unsafe int SharedVariableBlockInfoQueryInterface(uh* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int FileTypeInfoQueryInterface(uj* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int HWTableToolInfoQueryInterface(ul* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int EventViewerInfoQueryInterface(uo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int DesignerToolInfoQueryInterface(uq* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int PropertiesToolInfoQueryInterface(us* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int ToolboxToolInfoQueryInterface(uu* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int LogTableToolInfoQueryInterface(uw* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
-	internal static unsafe int LogEventViewerInfoQueryInterface(uy* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int SharedVariableBlockInfoQueryInterface(SharedVariableBlockInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int FileTypeInfoQueryInterface(FileTypeInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int HWTableToolInfoQueryInterface(HWTableToolInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int EventViewerInfoQueryInterface(EventViewerInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int DesignerToolInfoQueryInterface(DesignerToolInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int PropertiesToolInfoQueryInterface(PropertiesToolInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int ToolboxToolInfoQueryInterface(ToolboxToolInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int LogTableToolInfoQueryInterface(LogTableToolInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
+	internal static unsafe int LogEventViewerInfoQueryInterface(LogEventViewerInfo* self, _GUID* iid, void** ppvObject) { return QueryInfoInterface(self, iid, ppvObject); }
 
 	// the category GUIDs of a std::vector<GUID>, copied into a CoTaskMem array the caller frees
 	internal static unsafe void FileTypeInfoCopyCategoryIDs(int categories, _GUID** categoryIDs, uint* numCategoryIDs)
@@ -122,13 +122,13 @@ internal partial class Module1
 	// ~CSharedVariableBlock: the list of variable paths at +72
 	internal static unsafe void SharedVariableBlockDestructor(CSharedVariableBlock* self)
 	{
-		FreePathListRoot((aai*)((byte*)self + 72));
+		FreePathListRoot((SharedVariableBlockPathListRoot*)((byte*)self + 72));
 	}
 
 	// ~CmxwDesignerTool: the root of the serialized designer data at +56
 	internal static unsafe void DesignerToolDestructor(CmxwDesignerTool* self)
 	{
-		DesignerDataRootFree((ayf*)((byte*)self + 56));
+		DesignerDataRootFree((DesignerDataRoot*)((byte*)self + 56));
 	}
 
 	internal static unsafe void EventViewerDestructor(CmxwEventViewer* self)

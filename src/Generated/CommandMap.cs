@@ -2,18 +2,18 @@
 using std;
 partial class Module1
 {
-	private static unsafe bbc* PropertiesCommandMap;
-	private static unsafe bbd* PropertiesCheckMap;
+	private static unsafe PropertiesCommandMap* PropertiesCommandMap;
+	private static unsafe PropertiesCheckMap* PropertiesCheckMap;
 	internal static bool PropertiesMapsCreated;
 
-	internal static unsafe bbr._Node* PropertiesCommandMapLbound(bbc* list, MaxCmdKey* key)
+	internal static unsafe PropertiesCommandMapTreeNod._Node* PropertiesCommandMapLbound(PropertiesCommandMap* list, MaxCmdKey* key)
 	{
-		return (bbr._Node*)CmdMapLbound(list, key, CmdMap56IsnilOffset);
+		return (PropertiesCommandMapTreeNod._Node*)CmdMapLbound(list, key, CmdMap56IsnilOffset);
 	}
 
-	internal static unsafe bby._Node* PropertiesCheckMapLbound(bbd* list, MaxCmdKey* key)
+	internal static unsafe PropertiesCheckMapTreeNod._Node* PropertiesCheckMapLbound(PropertiesCheckMap* list, MaxCmdKey* key)
 	{
-		return (bby._Node*)CmdMapLbound(list, key, CmdMap64IsnilOffset);
+		return (PropertiesCheckMapTreeNod._Node*)CmdMapLbound(list, key, CmdMap64IsnilOffset);
 	}
 
 	internal static unsafe void PropertiesCommandMapFree()
@@ -28,8 +28,8 @@ partial class Module1
 
 	internal static unsafe bool PropertiesCreateMaps()
 	{
-		PropertiesCommandMap = (bbc*)CmdMapNew(CmdMap56IsnilOffset);
-		PropertiesCheckMap = (bbd*)CmdMapNew(CmdMap64IsnilOffset);
+		PropertiesCommandMap = (PropertiesCommandMap*)CmdMapNew(CmdMap56IsnilOffset);
+		PropertiesCheckMap = (PropertiesCheckMap*)CmdMapNew(CmdMap64IsnilOffset);
 		return true;
 	}
 
@@ -38,21 +38,21 @@ partial class Module1
 		int* it = stackalloc int[4];
 		if (check == 0)
 		{
-			PropertiesCommandMapLowerBound(PropertiesCommandMap, (bbc.iterator*)it, key);
-			PropertiesCommandMapEnd(PropertiesCommandMap, (bbc.iterator*)(it + 2));
-			if (PropertiesCommandMapIteratorEquals((bbc.const_iterator*)it, (bbc.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, PropertiesCommandMapNodeKey(PropertiesCommandMapIteratorNode((bbc.const_iterator*)it))))
+			PropertiesCommandMapLowerBound(PropertiesCommandMap, (PropertiesCommandMap.iterator*)it, key);
+			PropertiesCommandMapEnd(PropertiesCommandMap, (PropertiesCommandMap.iterator*)(it + 2));
+			if (PropertiesCommandMapIteratorEquals((PropertiesCommandMap.const_iterator*)it, (PropertiesCommandMap.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, PropertiesCommandMapNodeKey(PropertiesCommandMapIteratorNode((PropertiesCommandMap.const_iterator*)it))))
 			{
 				return 0;
 			}
-			return CmdMapCall(PropertiesCommandMapNodeValue(PropertiesCommandMapIteratorNode((bbc.const_iterator*)it)), view);
+			return CmdMapCall(PropertiesCommandMapNodeValue(PropertiesCommandMapIteratorNode((PropertiesCommandMap.const_iterator*)it)), view);
 		}
-		PropertiesCheckMapLowerBound(PropertiesCheckMap, (bbd.iterator*)it, key);
-		PropertiesCheckMapEnd(PropertiesCheckMap, (bbd.iterator*)(it + 2));
-		if (PropertiesCheckMapIteratorEquals((bbd.const_iterator*)it, (bbd.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, PropertiesCheckMapNodeKey(PropertiesCheckMapIteratorNode((bbd.const_iterator*)it))))
+		PropertiesCheckMapLowerBound(PropertiesCheckMap, (PropertiesCheckMap.iterator*)it, key);
+		PropertiesCheckMapEnd(PropertiesCheckMap, (PropertiesCheckMap.iterator*)(it + 2));
+		if (PropertiesCheckMapIteratorEquals((PropertiesCheckMap.const_iterator*)it, (PropertiesCheckMap.const_iterator*)(it + 2)) || MaxCmdKeyLess(key, PropertiesCheckMapNodeKey(PropertiesCheckMapIteratorNode((PropertiesCheckMap.const_iterator*)it))))
 		{
 			return 0;
 		}
-		return CmdMapCall(PropertiesCheckMapNodeValue(PropertiesCheckMapIteratorNode((bbd.const_iterator*)it)), view);
+		return CmdMapCall(PropertiesCheckMapNodeValue(PropertiesCheckMapIteratorNode((PropertiesCheckMap.const_iterator*)it)), view);
 	}
 
 	internal static unsafe void RegisterCommandView(CmxwPropertiesToolView* view)

@@ -16,25 +16,25 @@ using NationalInstruments.SignalExpress;
 using NationalInstruments.SignalExpress.Plugins.Designer;
 partial class Module1
 {
-	internal static unsafe ayw.iterator* DesignerCheckMapIteratorPreInc(ayw.iterator* iterator)
+	internal static unsafe DesignerCheckMap.iterator* DesignerCheckMapIteratorPreInc(DesignerCheckMap.iterator* iterator)
 	{
-		DesignerCheckMapIteratorInc((ayw.const_iterator*)iterator);
+		DesignerCheckMapIteratorInc((DesignerCheckMap.const_iterator*)iterator);
 		return iterator;
 	}
-	internal static unsafe azu* DesignerMapTraitsInit(azu* self, bp arg)
+	internal static unsafe DesignerCommandMapTraits* DesignerMapTraitsInit(DesignerCommandMapTraits* self, MaxCmdKeyLessComparer arg)
 	{
 		return self;
 	}
-	internal static unsafe bac* DesignerMapTraitsInit(bac* self, bp arg)
+	internal static unsafe DesignerCheckMapTraits* DesignerMapTraitsInit(DesignerCheckMapTraits* self, MaxCmdKeyLessComparer arg)
 	{
 		return self;
 	}
-	internal static unsafe ayw.const_iterator* DesignerCheckMapConstIteratorPreInc(ayw.const_iterator* iterator)
+	internal static unsafe DesignerCheckMap.const_iterator* DesignerCheckMapConstIteratorPreInc(DesignerCheckMap.const_iterator* iterator)
 	{
 		DesignerCheckMapIteratorInc(iterator);
 		return iterator;
 	}
-	internal static unsafe DesignerView DesignerViewControlGetControl(aza* view)
+	internal static unsafe DesignerView DesignerViewControlGetControl(DesignerViewControl* view)
 	{
 		CWinFormsControlSite* site = *(CWinFormsControlSite**)((byte*)view + 80);
 		Control control = null;
@@ -44,7 +44,7 @@ partial class Module1
 		}
 		return (DesignerView)control;
 	}
-	internal static unsafe DesignerView DesignerViewControlArrow(aza* view)
+	internal static unsafe DesignerView DesignerViewControlArrow(DesignerViewControl* view)
 	{
 		CWinFormsControlSite* site = *(CWinFormsControlSite**)((byte*)view + 80);
 		Control control = null;
@@ -54,29 +54,29 @@ partial class Module1
 		}
 		return (DesignerView)control;
 	}
-	internal static unsafe bap* AggregateActionPtrInit(bap* ptr)
+	internal static unsafe AggregateActionPtr* AggregateActionPtrInit(AggregateActionPtr* ptr)
 	{
 		*(int*)ptr = 0;
 		return ptr;
 	}
-	internal static unsafe ImxwAggregateAction* AggregateActionPtrTarget(bap* ptr)
+	internal static unsafe ImxwAggregateAction* AggregateActionPtrTarget(AggregateActionPtr* ptr)
 	{
 		return *(ImxwAggregateAction**)ptr;
 	}
-	internal static unsafe ImxwAggregateAction** AggregateActionPtrAddress(bap* ptr)
+	internal static unsafe ImxwAggregateAction** AggregateActionPtrAddress(AggregateActionPtr* ptr)
 	{
 		return (ImxwAggregateAction**)ptr;
 	}
-	internal static unsafe CmxwActionFromNIAction* ActionFromNIActionPtrTarget(bas* ptr)
+	internal static unsafe CmxwActionFromNIAction* ActionFromNIActionPtrTarget(ActionFromNIActionPtr* ptr)
 	{
 		return *(CmxwActionFromNIAction**)ptr;
 	}
-	internal static unsafe CmxwActionFromNIAction* ActionFromNIActionPtrArrow(bas* ptr)
+	internal static unsafe CmxwActionFromNIAction* ActionFromNIActionPtrArrow(ActionFromNIActionPtr* ptr)
 	{
 		return *(CmxwActionFromNIAction**)ptr;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool ItemUIPtrNotNull(rl* ptr)
+	internal static unsafe bool ItemUIPtrNotNull(ItemUIPtr* ptr)
 	{
 		int result;
 		if (*(void**)ptr == null)
@@ -89,57 +89,57 @@ partial class Module1
 		}
 		return (byte)result != 0;
 	}
-	internal static unsafe ImxItemUI* ItemUIPtrTarget(rl* ptr)
+	internal static unsafe ImxItemUI* ItemUIPtrTarget(ItemUIPtr* ptr)
 	{
 		return *(ImxItemUI**)ptr;
 	}
-	internal static unsafe void DestroyRange(azh** first, azh** last, azl* allocator)
+	internal static unsafe void DestroyRange(DesignerPointerVectorItem** first, DesignerPointerVectorItem** last, DesignerPointerVectorAllocator* allocator)
 	{
 	}
-	internal static unsafe void DesignerCommandMapNodePtrDestroy(azn._Node** ptr)
+	internal static unsafe void DesignerCommandMapNodePtrDestroy(DesignerCommandMapTreeNod._Node** ptr)
 	{
 	}
-	internal static unsafe void DesignerCheckMapNodePtrDestroy(azv._Node** ptr)
+	internal static unsafe void DesignerCheckMapNodePtrDestroy(DesignerCheckMapTreeNod._Node** ptr)
 	{
 	}
-	internal static unsafe baj* RebindAllocator(baj* self, azo* other)
-	{
-		return self;
-	}
-	internal static unsafe bam* RebindAllocator(bam* self, azw* other)
+	internal static unsafe DesignerCommandMapNodePtrAllocator* RebindAllocator(DesignerCommandMapNodePtrAllocator* self, DesignerCommandMapAllocator* other)
 	{
 		return self;
 	}
-	internal static unsafe bai* RebindAllocator(bai* self, azo* other)
+	internal static unsafe DesignerCheckMapNodePtrAllocator* RebindAllocator(DesignerCheckMapNodePtrAllocator* self, DesignerCheckMapAllocator* other)
 	{
 		return self;
 	}
-	internal static unsafe void DesignerCommandMapNodePtrConstruct(azn._Node** ptr, azn._Node** val)
+	internal static unsafe DesignerCommandMapNodeAllocator* RebindAllocator(DesignerCommandMapNodeAllocator* self, DesignerCommandMapAllocator* other)
+	{
+		return self;
+	}
+	internal static unsafe void DesignerCommandMapNodePtrConstruct(DesignerCommandMapTreeNod._Node** ptr, DesignerCommandMapTreeNod._Node** val)
 	{
 		if (ptr != null)
 		{
-			*(azn._Node**)ptr = *(azn._Node**)val;
+			*(DesignerCommandMapTreeNod._Node**)ptr = *(DesignerCommandMapTreeNod._Node**)val;
 		}
 	}
-	internal static unsafe bal* RebindAllocator(bal* self, azw* other)
+	internal static unsafe DesignerCheckMapNodeAllocator* RebindAllocator(DesignerCheckMapNodeAllocator* self, DesignerCheckMapAllocator* other)
 	{
 		return self;
 	}
-	internal static unsafe void DesignerCheckMapNodeDestroy(azv._Node* ptr)
+	internal static unsafe void DesignerCheckMapNodeDestroy(DesignerCheckMapTreeNod._Node* ptr)
 	{
 	}
-	internal static unsafe void DesignerCheckMapNodePtrConstruct(azv._Node** ptr, azv._Node** val)
+	internal static unsafe void DesignerCheckMapNodePtrConstruct(DesignerCheckMapTreeNod._Node** ptr, DesignerCheckMapTreeNod._Node** val)
 	{
 		if (ptr != null)
 		{
-			*(azv._Node**)ptr = *(azv._Node**)val;
+			*(DesignerCheckMapTreeNod._Node**)ptr = *(DesignerCheckMapTreeNod._Node**)val;
 		}
 	}
-	internal static unsafe int DispatchGetIDsOfNames(bat* self, uint count, char** names, uint* ids)
+	internal static unsafe int DispatchGetIDsOfNames(DispatchObject* self, uint count, char** names, uint* ids)
 	{
 		return 0;
 	}
-	internal static unsafe DesignerView DesignerViewControlCast(aza* view)
+	internal static unsafe DesignerView DesignerViewControlCast(DesignerViewControl* view)
 	{
 		CWinFormsControlSite* site = *(CWinFormsControlSite**)((byte*)view + 80);
 		Control control = null;
@@ -149,24 +149,24 @@ partial class Module1
 		}
 		return (DesignerView)control;
 	}
-	internal static unsafe std._Scalar_ptr_iterator_tag PointerCategory(azh*** first, azh*** last)
+	internal static unsafe std._Scalar_ptr_iterator_tag PointerCategory(DesignerPointerVectorItem*** first, DesignerPointerVectorItem*** last)
 	{
 		std._Scalar_ptr_iterator_tag tag = default(std._Scalar_ptr_iterator_tag);
 		return tag;
 	}
-	internal static unsafe void DestroyRange(azh** first, azh** last, azl* allocator, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void DestroyRange(DesignerPointerVectorItem** first, DesignerPointerVectorItem** last, DesignerPointerVectorAllocator* allocator, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
-	internal static unsafe azh** Unwrap(ayu* iterator)
+	internal static unsafe DesignerPointerVectorItem** Unwrap(DesignerPointerVectorIterator* iterator)
 	{
-		return *(azh***)((byte*)iterator + 4);
+		return *(DesignerPointerVectorItem***)((byte*)iterator + 4);
 	}
-	internal static unsafe std._Undefined_move_tag MoveCategory(azh*** iterator)
+	internal static unsafe std._Undefined_move_tag MoveCategory(DesignerPointerVectorItem*** iterator)
 	{
 		std._Undefined_move_tag tag = default(std._Undefined_move_tag);
 		return tag;
 	}
-	internal static unsafe azh** UninitMove(azh** first, azh** last, azh** dest, azl* allocator, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
+	internal static unsafe DesignerPointerVectorItem** UninitMove(DesignerPointerVectorItem** first, DesignerPointerVectorItem** last, DesignerPointerVectorItem** dest, DesignerPointerVectorAllocator* allocator, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag checkedTag)
 	{
 		int byteCount;
 		uint count = (uint)(int)((byte*)last - (byte*)first >> 2);
@@ -176,33 +176,13 @@ partial class Module1
 		{
 			memmove_s(dest, (uint)byteCount, first, (uint)byteCount);
 		}
-		return (azh**)end;
+		return (DesignerPointerVectorItem**)end;
 	}
-	internal static unsafe azh** Unwrap(ayu* iterator, std._Different_checked_iterator_base_type_tag tag)
+	internal static unsafe DesignerPointerVectorItem** Unwrap(DesignerPointerVectorIterator* iterator, std._Different_checked_iterator_base_type_tag tag)
 	{
-		return *(azh***)((byte*)iterator + 4);
+		return *(DesignerPointerVectorItem***)((byte*)iterator + 4);
 	}
-	internal static unsafe azh** UninitCopy(azh** first, azh** last, azh** dest, azl* allocator)
-	{
-		int byteCount;
-		uint count = (uint)(int)((byte*)last - (byte*)first >> 2);
-		byteCount = (int)count * 4;
-		byte* end = byteCount + (byte*)dest;
-		if (count > 0u)
-		{
-			memmove_s(dest, (uint)byteCount, first, (uint)byteCount);
-		}
-		return (azh**)end;
-	}
-	internal static unsafe azh** DesignerPointerVectorIteratorCheckedBase(ayu* iterator)
-	{
-		return *(azh***)((byte*)iterator + 4);
-	}
-	internal static unsafe azh** Unwrap(azh*** iterator)
-	{
-		return *(azh***)iterator;
-	}
-	internal static unsafe azh** UninitCopy(azh** first, azh** last, azh** dest, azl* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
+	internal static unsafe DesignerPointerVectorItem** UninitCopy(DesignerPointerVectorItem** first, DesignerPointerVectorItem** last, DesignerPointerVectorItem** dest, DesignerPointerVectorAllocator* allocator)
 	{
 		int byteCount;
 		uint count = (uint)(int)((byte*)last - (byte*)first >> 2);
@@ -212,11 +192,31 @@ partial class Module1
 		{
 			memmove_s(dest, (uint)byteCount, first, (uint)byteCount);
 		}
-		return (azh**)end;
+		return (DesignerPointerVectorItem**)end;
 	}
-	internal static unsafe azh** Unwrap(azh*** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
+	internal static unsafe DesignerPointerVectorItem** DesignerPointerVectorIteratorCheckedBase(DesignerPointerVectorIterator* iterator)
 	{
-		return *(azh***)iterator;
+		return *(DesignerPointerVectorItem***)((byte*)iterator + 4);
+	}
+	internal static unsafe DesignerPointerVectorItem** Unwrap(DesignerPointerVectorItem*** iterator)
+	{
+		return *(DesignerPointerVectorItem***)iterator;
+	}
+	internal static unsafe DesignerPointerVectorItem** UninitCopy(DesignerPointerVectorItem** first, DesignerPointerVectorItem** last, DesignerPointerVectorItem** dest, DesignerPointerVectorAllocator* allocator, std._Scalar_ptr_iterator_tag scalarTag, std._Range_checked_iterator_tag checkedTag)
+	{
+		int byteCount;
+		uint count = (uint)(int)((byte*)last - (byte*)first >> 2);
+		byteCount = (int)count * 4;
+		byte* end = byteCount + (byte*)dest;
+		if (count > 0u)
+		{
+			memmove_s(dest, (uint)byteCount, first, (uint)byteCount);
+		}
+		return (DesignerPointerVectorItem**)end;
+	}
+	internal static unsafe DesignerPointerVectorItem** Unwrap(DesignerPointerVectorItem*** iterator, std._Unchanged_checked_iterator_base_type_tag tag)
+	{
+		return *(DesignerPointerVectorItem***)iterator;
 	}
 	internal static unsafe int PropertiesToolTerm(CmxwPropertiesTool* tool)
 	{
@@ -236,7 +236,7 @@ partial class Module1
 	internal static unsafe int PropertiesToolCreateToolViews(CmxwPropertiesTool* tool, ImxwToolViewsContainer* container, IUnknown* outer, IUnknown** toolViews)
 	{
 		CmxwPropertiesTool* owner;
-		bav* views = CreatePropertiesToolViews(outer, toolViews);
+		PropertiesToolViews* views = CreatePropertiesToolViews(outer, toolViews);
 		owner = (CmxwPropertiesTool*)((byte*)tool - 4);
 		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)owner, container);
 		*(CmxwPropertiesTool**)((byte*)views + 124) = owner;
@@ -254,7 +254,7 @@ partial class Module1
 	{
 		return 1;
 	}
-	internal static unsafe CmxwPropertiesTool.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.tu* map, CmxwPropertiesTool* nativeTarget)
+	internal static unsafe CmxwPropertiesTool.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.PropertiesToolDelegateMap* map, CmxwPropertiesTool* nativeTarget)
 	{
 		IntPtr readPtr;
 		IntPtr writePtr;
@@ -275,14 +275,14 @@ partial class Module1
 		return (CmxwPropertiesTool.delegate_proxy_type)readHandle.Target;
 	}
 	[DebuggerStepThrough]
-	internal static unsafe tv* InitProxyRoot(tv* holder)
+	internal static unsafe PropertiesToolProxyRoot* InitProxyRoot(PropertiesToolProxyRoot* holder)
 	{
 		IntPtr handle = (IntPtr)GCHandle.Alloc(default(object));
 		*(void**)holder = handle.ToPointer();
 		return holder;
 	}
 	[DebuggerStepThrough]
-	internal static unsafe void ReleaseProxyRoot(tv* holder)
+	internal static unsafe void ReleaseProxyRoot(PropertiesToolProxyRoot* holder)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
@@ -290,41 +290,41 @@ partial class Module1
 		*(int*)holder = 0;
 	}
 	[DebuggerStepThrough]
-	internal static unsafe tv* SetProxyRoot(tv* holder, CmxwPropertiesTool.delegate_proxy_type proxy)
+	internal static unsafe PropertiesToolProxyRoot* SetProxyRoot(PropertiesToolProxyRoot* holder, CmxwPropertiesTool.delegate_proxy_type proxy)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
 		handle.Target = proxy;
 		return holder;
 	}
-	internal static unsafe CmxwPropertiesTool.delegate_proxy_type ProxyRootTarget(tv* holder)
+	internal static unsafe CmxwPropertiesTool.delegate_proxy_type ProxyRootTarget(PropertiesToolProxyRoot* holder)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
 		return (CmxwPropertiesTool.delegate_proxy_type)handle.Target;
 	}
-	internal static unsafe CmxwPropertiesTool.delegate_proxy_type ProxyRootValue(tv* holder)
+	internal static unsafe CmxwPropertiesTool.delegate_proxy_type ProxyRootValue(PropertiesToolProxyRoot* holder)
 	{
 		IntPtr ptr = new IntPtr(*(void**)holder);
 		GCHandle handle = (GCHandle)ptr;
 		return (CmxwPropertiesTool.delegate_proxy_type)handle.Target;
 	}
-	internal static unsafe void InitializeToolViews(bav* views, CmxwPropertiesTool* tool, ImxwToolViewsContainer* container)
+	internal static unsafe void InitializeToolViews(PropertiesToolViews* views, CmxwPropertiesTool* tool, ImxwToolViewsContainer* container)
 	{
 		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
 		*(CmxwPropertiesTool**)((byte*)views + 124) = tool;
 	}
-	internal static unsafe void ResetToolViews(bav* views)
+	internal static unsafe void ResetToolViews(PropertiesToolViews* views)
 	{
 		*(int*)((byte*)views + 128) = 0;
 		*(int*)((byte*)views + 104) = 0;
 	}
-	internal static unsafe ja* ServerSitePtrInit(ja* ptr)
+	internal static unsafe ServerSitePtr* ServerSitePtrInit(ServerSitePtr* ptr)
 	{
 		*(int*)ptr = 0;
 		return ptr;
 	}
-	internal static unsafe ImxServerSite** ServerSitePtrAddress(ja* ptr)
+	internal static unsafe ImxServerSite** ServerSitePtrAddress(ServerSitePtr* ptr)
 	{
 		return (ImxServerSite**)ptr;
 	}
@@ -373,7 +373,7 @@ partial class Module1
 	{
 		return PropertiesViewGetThisMessageMap();
 	}
-	internal static unsafe void PropertyViewControlDestroy(bbg* window)
+	internal static unsafe void PropertyViewControlDestroy(PropertyViewControl* window)
 	{
 		WndDestructor((CWnd*)window);
 	}
@@ -410,116 +410,116 @@ partial class Module1
 	{
 		return 0;
 	}
-	internal static unsafe bbh* PropertiesVectorInit(bbh* self)
+	internal static unsafe PropertiesVector* PropertiesVectorInit(PropertiesVector* self)
 	{
 		*(int*)((byte*)self + 4) = 0;
 		*(int*)((byte*)self + 8) = 0;
 		*(int*)((byte*)self + 12) = 0;
 		return self;
 	}
-	internal static unsafe bbb* PropertiesPointerVectorBegin(bbi* vector, bbb* result)
+	internal static unsafe PropertiesPointerVectorIterator* PropertiesPointerVectorBegin(PropertiesPointerVector* vector, PropertiesPointerVectorIterator* result)
 	{
-		bbl** first = *(bbl***)((byte*)vector + 4);
+		PropertiesPointerVectorPointee** first = *(PropertiesPointerVectorPointee***)((byte*)vector + 4);
 		*(int*)result = 0;
 		if (!((uint)first <= *(uint*)((byte*)vector + 8)))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbi**)result = vector;
-		*(bbl***)((byte*)result + 4) = first;
+		*(PropertiesPointerVector**)result = vector;
+		*(PropertiesPointerVectorPointee***)((byte*)result + 4) = first;
 		return result;
 	}
-	internal static unsafe bbb* PropertiesPointerVectorEnd(bbi* vector, bbb* result)
+	internal static unsafe PropertiesPointerVectorIterator* PropertiesPointerVectorEnd(PropertiesPointerVector* vector, PropertiesPointerVectorIterator* result)
 	{
-		bbl** last = *(bbl***)((byte*)vector + 8);
+		PropertiesPointerVectorPointee** last = *(PropertiesPointerVectorPointee***)((byte*)vector + 8);
 		*(int*)result = 0;
 		if (!(*(uint*)((byte*)vector + 4) <= (uint)last))
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbi**)result = vector;
-		*(bbl***)((byte*)result + 4) = last;
+		*(PropertiesPointerVector**)result = vector;
+		*(PropertiesPointerVectorPointee***)((byte*)result + 4) = last;
 		return result;
 	}
-	internal static unsafe bbc.iterator* PropertiesCommandMapEnd(bbc* list, bbc.iterator* result)
+	internal static unsafe PropertiesCommandMap.iterator* PropertiesCommandMapEnd(PropertiesCommandMap* list, PropertiesCommandMap.iterator* result)
 	{
-		*(bbr._Node**)((byte*)result + 4) = *(bbr._Node**)((byte*)list + 4);
-		*(bbc**)result = list;
+		*(PropertiesCommandMapTreeNod._Node**)((byte*)result + 4) = *(PropertiesCommandMapTreeNod._Node**)((byte*)list + 4);
+		*(PropertiesCommandMap**)result = list;
 		return result;
 	}
-	internal static unsafe bbd.iterator* PropertiesCheckMapEnd(bbd* list, bbd.iterator* result)
+	internal static unsafe PropertiesCheckMap.iterator* PropertiesCheckMapEnd(PropertiesCheckMap* list, PropertiesCheckMap.iterator* result)
 	{
-		*(bby._Node**)((byte*)result + 4) = *(bby._Node**)((byte*)list + 4);
-		*(bbd**)result = list;
+		*(PropertiesCheckMapTreeNod._Node**)((byte*)result + 4) = *(PropertiesCheckMapTreeNod._Node**)((byte*)list + 4);
+		*(PropertiesCheckMap**)result = list;
 		return result;
 	}
-	internal static unsafe bbc.iterator* PropertiesCommandMapIteratorInit(bbc.iterator* iterator)
+	internal static unsafe PropertiesCommandMap.iterator* PropertiesCommandMapIteratorInit(PropertiesCommandMap.iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
-	internal static unsafe bbc.const_iterator* PropertiesCommandMapConstIteratorInit(bbc.const_iterator* iterator)
+	internal static unsafe PropertiesCommandMap.const_iterator* PropertiesCommandMapConstIteratorInit(PropertiesCommandMap.const_iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PropertiesCommandMapIteratorNotEquals(bbc.const_iterator* left, bbc.const_iterator* right)
+	internal static unsafe bool PropertiesCommandMapIteratorNotEquals(PropertiesCommandMap.const_iterator* left, PropertiesCommandMap.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		return (byte)(*(bbr._Node**)((byte*)left + 4) != *(bbr._Node**)((byte*)right + 4) ? 1 : 0) != 0;
+		return (byte)(*(PropertiesCommandMapTreeNod._Node**)((byte*)left + 4) != *(PropertiesCommandMapTreeNod._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbb* PropertiesPointerVectorIteratorInit(bbb* iterator)
+	internal static unsafe PropertiesPointerVectorIterator* PropertiesPointerVectorIteratorInit(PropertiesPointerVectorIterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PropertiesPointerVectorIteratorNotEquals(bbm* left, bbm* right)
+	internal static unsafe bool PropertiesPointerVectorIteratorNotEquals(PropertiesPointerVectorConstIterator* left, PropertiesPointerVectorConstIterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		return (byte)(*(bbl***)((byte*)left + 4) != *(bbl***)((byte*)right + 4) ? 1 : 0) != 0;
+		return (byte)(*(PropertiesPointerVectorPointee***)((byte*)left + 4) != *(PropertiesPointerVectorPointee***)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbd.iterator* PropertiesCheckMapIteratorInit(bbd.iterator* iterator)
+	internal static unsafe PropertiesCheckMap.iterator* PropertiesCheckMapIteratorInit(PropertiesCheckMap.iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PropertiesCheckMapIteratorNotEquals(bbd.const_iterator* left, bbd.const_iterator* right)
+	internal static unsafe bool PropertiesCheckMapIteratorNotEquals(PropertiesCheckMap.const_iterator* left, PropertiesCheckMap.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		return (byte)(*(bby._Node**)((byte*)left + 4) != *(bby._Node**)((byte*)right + 4) ? 1 : 0) != 0;
+		return (byte)(*(PropertiesCheckMapTreeNod._Node**)((byte*)left + 4) != *(PropertiesCheckMapTreeNod._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
 	internal static unsafe bbo* PropertiesNullPointerInit(bbo* self)
 	{
 		*(int*)self = 0;
 		return self;
 	}
-	internal static unsafe bbi* PropertiesPointerVectorInit(bbi* vector)
+	internal static unsafe PropertiesPointerVector* PropertiesPointerVectorInit(PropertiesPointerVector* vector)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
 		*(int*)((byte*)vector + 12) = 0;
 		return vector;
 	}
-	internal static unsafe void PropertiesPointerVectorTidy(bbi* vector)
+	internal static unsafe void PropertiesPointerVectorTidy(PropertiesPointerVector* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		if (first != 0u)
@@ -530,7 +530,7 @@ partial class Module1
 		*(int*)((byte*)vector + 8) = 0;
 		*(int*)((byte*)vector + 12) = 0;
 	}
-	internal static unsafe uint PropertiesPointerVectorCapacity(bbi* vector)
+	internal static unsafe uint PropertiesPointerVectorCapacity(PropertiesPointerVector* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		int count;
@@ -544,7 +544,7 @@ partial class Module1
 		}
 		return (uint)count;
 	}
-	internal static unsafe uint PropertiesPointerVectorSize(bbi* vector)
+	internal static unsafe uint PropertiesPointerVectorSize(PropertiesPointerVector* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		int count;
@@ -558,152 +558,152 @@ partial class Module1
 		}
 		return (uint)count;
 	}
-	internal static unsafe uint PropertiesPointerVectorMaxSize(bbi* vector)
+	internal static unsafe uint PropertiesPointerVectorMaxSize(PropertiesPointerVector* vector)
 	{
 		return 1073741823u;
 	}
-	internal static unsafe void PropertiesPointerVectorDestroy(bbi* vector, bbl** first, bbl** last)
+	internal static unsafe void PropertiesPointerVectorDestroy(PropertiesPointerVector* vector, PropertiesPointerVectorPointee** first, PropertiesPointerVectorPointee** last)
 	{
 	}
-	internal static unsafe void PropertiesPointerVectorDeallocate(bbp* allocator, bbl** ptr, uint count)
+	internal static unsafe void PropertiesPointerVectorDeallocate(PropertiesPointerAllocator* allocator, PropertiesPointerVectorPointee** ptr, uint count)
 	{
-		delete((bbl**)ptr);
+		delete((PropertiesPointerVectorPointee**)ptr);
 	}
-	internal static unsafe MaxCmdKey* PropertiesCommandMapNodeKey(bbr._Node* node)
+	internal static unsafe MaxCmdKey* PropertiesCommandMapNodeKey(PropertiesCommandMapTreeNod._Node* node)
 	{
 		return (MaxCmdKey*)((byte*)node + 16);
 	}
-	internal static unsafe bbj* PropertiesCommandMapNodeValue(bbr._Node* node)
+	internal static unsafe PropertiesCommandMapValue* PropertiesCommandMapNodeValue(PropertiesCommandMapTreeNod._Node* node)
 	{
-		return (bbj*)((byte*)node + 16);
+		return (PropertiesCommandMapValue*)((byte*)node + 16);
 	}
-	internal static unsafe bbc.iterator* PropertiesCommandMapLowerBound(bbc* list, bbc.iterator* result, MaxCmdKey* key)
+	internal static unsafe PropertiesCommandMap.iterator* PropertiesCommandMapLowerBound(PropertiesCommandMap* list, PropertiesCommandMap.iterator* result, MaxCmdKey* key)
 	{
-		bbr._Node* node = PropertiesCommandMapLbound(list, key);
+		PropertiesCommandMapTreeNod._Node* node = PropertiesCommandMapLbound(list, key);
 		*(int*)result = 0;
-		*(bbr._Node**)((byte*)result + 4) = node;
+		*(PropertiesCommandMapTreeNod._Node**)((byte*)result + 4) = node;
 		if (list == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbc**)result = list;
+		*(PropertiesCommandMap**)result = list;
 		return result;
 	}
-	internal static unsafe bbr._Node** PropertiesCommandMapLmost(bbc* list)
+	internal static unsafe PropertiesCommandMapTreeNod._Node** PropertiesCommandMapLmost(PropertiesCommandMap* list)
 	{
-		return *(bbr._Node***)((byte*)list + 4);
+		return *(PropertiesCommandMapTreeNod._Node***)((byte*)list + 4);
 	}
-	internal static unsafe bbs* PropertiesCommandMapAllocator(bbs* self)
+	internal static unsafe PropertiesCommandMapValueAllocator* PropertiesCommandMapAllocator(PropertiesCommandMapValueAllocator* self)
 	{
 		return self;
 	}
-	internal static unsafe MaxCmdKey* PropertiesCheckMapNodeKey(bby._Node* node)
+	internal static unsafe MaxCmdKey* PropertiesCheckMapNodeKey(PropertiesCheckMapTreeNod._Node* node)
 	{
 		return (MaxCmdKey*)((byte*)node + 16);
 	}
-	internal static unsafe bbd.iterator* PropertiesCheckMapLowerBound(bbd* list, bbd.iterator* result, MaxCmdKey* key)
+	internal static unsafe PropertiesCheckMap.iterator* PropertiesCheckMapLowerBound(PropertiesCheckMap* list, PropertiesCheckMap.iterator* result, MaxCmdKey* key)
 	{
-		bby._Node* node = PropertiesCheckMapLbound(list, key);
+		PropertiesCheckMapTreeNod._Node* node = PropertiesCheckMapLbound(list, key);
 		*(int*)result = 0;
-		*(bby._Node**)((byte*)result + 4) = node;
+		*(PropertiesCheckMapTreeNod._Node**)((byte*)result + 4) = node;
 		if (list == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbd**)result = list;
+		*(PropertiesCheckMap**)result = list;
 		return result;
 	}
-	internal static unsafe bbz* PropertiesCheckMapAllocator(bbz* self)
+	internal static unsafe PropertiesCheckMapValueAllocator* PropertiesCheckMapAllocator(PropertiesCheckMapValueAllocator* self)
 	{
 		return self;
 	}
-	internal static unsafe bbc.iterator* PropertiesCommandMapIteratorInit(bbc.iterator* iterator, bbr._Node* node, bbc* list)
+	internal static unsafe PropertiesCommandMap.iterator* PropertiesCommandMapIteratorInit(PropertiesCommandMap.iterator* iterator, PropertiesCommandMapTreeNod._Node* node, PropertiesCommandMap* list)
 	{
 		*(int*)iterator = 0;
-		*(bbr._Node**)((byte*)iterator + 4) = node;
+		*(PropertiesCommandMapTreeNod._Node**)((byte*)iterator + 4) = node;
 		if (list == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbc**)iterator = list;
+		*(PropertiesCommandMap**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe bbc.const_iterator* PropertiesCommandMapConstIteratorPreInc(bbc.const_iterator* iterator)
+	internal static unsafe PropertiesCommandMap.const_iterator* PropertiesCommandMapConstIteratorPreInc(PropertiesCommandMap.const_iterator* iterator)
 	{
 		PropertiesCommandMapIteratorInc(iterator);
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PropertiesCommandMapIteratorEquals(bbc.const_iterator* left, bbc.const_iterator* right)
+	internal static unsafe bool PropertiesCommandMapIteratorEquals(PropertiesCommandMap.const_iterator* left, PropertiesCommandMap.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		return (byte)(*(bbr._Node**)((byte*)left + 4) == *(bbr._Node**)((byte*)right + 4) ? 1 : 0) != 0;
+		return (byte)(*(PropertiesCommandMapTreeNod._Node**)((byte*)left + 4) == *(PropertiesCommandMapTreeNod._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbr._Node* PropertiesCommandMapIteratorNode(bbc.const_iterator* iterator)
+	internal static unsafe PropertiesCommandMapTreeNod._Node* PropertiesCommandMapIteratorNode(PropertiesCommandMap.const_iterator* iterator)
 	{
-		return *(bbr._Node**)((byte*)iterator + 4);
+		return *(PropertiesCommandMapTreeNod._Node**)((byte*)iterator + 4);
 	}
-	internal static unsafe bbb* PropertiesPointerVectorIteratorInit(bbb* iterator, bbl** ptr, std._Container_base* vector)
+	internal static unsafe PropertiesPointerVectorIterator* PropertiesPointerVectorIteratorInit(PropertiesPointerVectorIterator* iterator, PropertiesPointerVectorPointee** ptr, std._Container_base* vector)
 	{
 		*(int*)iterator = 0;
-		if (vector == null || *(bbl***)((byte*)vector + 4) > (byte*)ptr || (uint)ptr > *(uint*)((byte*)vector + 8))
+		if (vector == null || *(PropertiesPointerVectorPointee***)((byte*)vector + 4) > (byte*)ptr || (uint)ptr > *(uint*)((byte*)vector + 8))
 		{
 			_invalid_parameter_noinfo();
 		}
 		*(std._Container_base**)iterator = vector;
-		*(bbl***)((byte*)iterator + 4) = ptr;
+		*(PropertiesPointerVectorPointee***)((byte*)iterator + 4) = ptr;
 		return iterator;
 	}
-	internal static unsafe bbm* PropertiesPointerVectorConstIteratorInit(bbm* iterator)
+	internal static unsafe PropertiesPointerVectorConstIterator* PropertiesPointerVectorConstIteratorInit(PropertiesPointerVectorConstIterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PropertiesPointerVectorIteratorEquals(bbm* left, bbm* right)
+	internal static unsafe bool PropertiesPointerVectorIteratorEquals(PropertiesPointerVectorConstIterator* left, PropertiesPointerVectorConstIterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		return (byte)(*(bbl***)((byte*)left + 4) == *(bbl***)((byte*)right + 4) ? 1 : 0) != 0;
+		return (byte)(*(PropertiesPointerVectorPointee***)((byte*)left + 4) == *(PropertiesPointerVectorPointee***)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bbd.iterator* PropertiesCheckMapIteratorInit(bbd.iterator* iterator, bby._Node* node, bbd* list)
+	internal static unsafe PropertiesCheckMap.iterator* PropertiesCheckMapIteratorInit(PropertiesCheckMap.iterator* iterator, PropertiesCheckMapTreeNod._Node* node, PropertiesCheckMap* list)
 	{
 		*(int*)iterator = 0;
-		*(bby._Node**)((byte*)iterator + 4) = node;
+		*(PropertiesCheckMapTreeNod._Node**)((byte*)iterator + 4) = node;
 		if (list == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbd**)iterator = list;
+		*(PropertiesCheckMap**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe bbd.const_iterator* PropertiesCheckMapConstIteratorInit(bbd.const_iterator* iterator)
+	internal static unsafe PropertiesCheckMap.const_iterator* PropertiesCheckMapConstIteratorInit(PropertiesCheckMap.const_iterator* iterator)
 	{
 		*(int*)iterator = 0;
 		*(int*)((byte*)iterator + 4) = 0;
 		return iterator;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PropertiesCheckMapIteratorEquals(bbd.const_iterator* left, bbd.const_iterator* right)
+	internal static unsafe bool PropertiesCheckMapIteratorEquals(PropertiesCheckMap.const_iterator* left, PropertiesCheckMap.const_iterator* right)
 	{
 		uint container = (uint)(*(std._Container_base**)left);
 		if (container == 0u || (int)container != *(int*)right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		return (byte)(*(bby._Node**)((byte*)left + 4) == *(bby._Node**)((byte*)right + 4) ? 1 : 0) != 0;
+		return (byte)(*(PropertiesCheckMapTreeNod._Node**)((byte*)left + 4) == *(PropertiesCheckMapTreeNod._Node**)((byte*)right + 4) ? 1 : 0) != 0;
 	}
-	internal static unsafe bby._Node* PropertiesCheckMapIteratorNode(bbd.const_iterator* iterator)
+	internal static unsafe PropertiesCheckMapTreeNod._Node* PropertiesCheckMapIteratorNode(PropertiesCheckMap.const_iterator* iterator)
 	{
-		return *(bby._Node**)((byte*)iterator + 4);
+		return *(PropertiesCheckMapTreeNod._Node**)((byte*)iterator + 4);
 	}
 	internal static unsafe bcf* PropertiesNullPointerInit(bcf* self)
 	{
@@ -716,7 +716,7 @@ partial class Module1
 		return self;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool PropertiesPointerVectorBuy(bbi* vector, uint capacity)
+	internal static unsafe bool PropertiesPointerVectorBuy(PropertiesPointerVector* vector, uint capacity)
 	{
 		*(int*)((byte*)vector + 4) = 0;
 		*(int*)((byte*)vector + 8) = 0;
@@ -729,13 +729,13 @@ partial class Module1
 		{
 			PropertiesPointerVectorLengthError();
 		}
-		bbl** first = PropertiesPointerVectorAllocate((bbp*)vector, capacity);
-		*(bbl***)((byte*)vector + 4) = first;
-		*(bbl***)((byte*)vector + 8) = first;
+		PropertiesPointerVectorPointee** first = PropertiesPointerVectorAllocate((PropertiesPointerAllocator*)vector, capacity);
+		*(PropertiesPointerVectorPointee***)((byte*)vector + 4) = first;
+		*(PropertiesPointerVectorPointee***)((byte*)vector + 8) = first;
 		*(void**)((byte*)vector + 12) = ((capacity << 2) + (byte*)first);
 		return true;
 	}
-	internal static unsafe void PropertiesPointerVectorClear(bbi* vector)
+	internal static unsafe void PropertiesPointerVectorClear(PropertiesPointerVector* vector)
 	{
 		uint first = (uint)(*(std._Container_base**)((byte*)vector + 4));
 		if (first != 0u)
@@ -746,221 +746,221 @@ partial class Module1
 		*(int*)((byte*)vector + 8) = 0;
 		*(int*)((byte*)vector + 12) = 0;
 	}
-	internal static unsafe bch* RebindAllocator(bch* self, bbp* allocator)
+	internal static unsafe PropertiesPointerReboundAllocator* RebindAllocator(PropertiesPointerReboundAllocator* self, PropertiesPointerAllocator* allocator)
 	{
 		return self;
 	}
-	internal static unsafe bbp* PropertiesPointerVectorAllocator(bbp* self)
+	internal static unsafe PropertiesPointerAllocator* PropertiesPointerVectorAllocator(PropertiesPointerAllocator* self)
 	{
 		return self;
 	}
 	[SpecialName]
-	internal static unsafe bbp* PropertiesPointerVectorAllocator(bbp* self, bbp* other)
+	internal static unsafe PropertiesPointerAllocator* PropertiesPointerVectorAllocator(PropertiesPointerAllocator* self, PropertiesPointerAllocator* other)
 	{
 		return self;
 	}
-	internal static unsafe uint PropertiesPointerVectorAllocatorMaxSize(bbp* self)
+	internal static unsafe uint PropertiesPointerVectorAllocatorMaxSize(PropertiesPointerAllocator* self)
 	{
 		return 1073741823u;
 	}
-	internal static unsafe bbr._Node** PropertiesCommandMapNodeLeft(bbr._Node* node)
+	internal static unsafe PropertiesCommandMapTreeNod._Node** PropertiesCommandMapNodeLeft(PropertiesCommandMapTreeNod._Node* node)
 	{
-		return (bbr._Node**)node;
+		return (PropertiesCommandMapTreeNod._Node**)node;
 	}
-	internal static unsafe bbr._Node** PropertiesCommandMapNodeParent(bbr._Node* node)
+	internal static unsafe PropertiesCommandMapTreeNod._Node** PropertiesCommandMapNodeParent(PropertiesCommandMapTreeNod._Node* node)
 	{
-		return (bbr._Node**)((byte*)node + 4);
+		return (PropertiesCommandMapTreeNod._Node**)((byte*)node + 4);
 	}
-	internal static unsafe bbr._Node** PropertiesCommandMapNodeRight(bbr._Node* node)
+	internal static unsafe PropertiesCommandMapTreeNod._Node** PropertiesCommandMapNodeRight(PropertiesCommandMapTreeNod._Node* node)
 	{
-		return (bbr._Node**)((byte*)node + 8);
+		return (PropertiesCommandMapTreeNod._Node**)((byte*)node + 8);
 	}
-	internal static unsafe bci* PropertiesCommandMapBaseInit(bci* self, bp* arg, bbs* allocator)
+	internal static unsafe PropertiesCommandMapTreePtr* PropertiesCommandMapBaseInit(PropertiesCommandMapTreePtr* self, MaxCmdKeyLessComparer* arg, PropertiesCommandMapValueAllocator* allocator)
 	{
-		bp value = *(bp*)arg;
+		MaxCmdKeyLessComparer value = *(MaxCmdKeyLessComparer*)arg;
 		return self;
 	}
-	internal static unsafe MaxCmdKey* PropertiesCommandMapValueKey(bbj* val)
+	internal static unsafe MaxCmdKey* PropertiesCommandMapValueKey(PropertiesCommandMapValue* val)
 	{
 		return (MaxCmdKey*)val;
 	}
 	[SpecialName]
-	internal static unsafe bbs* PropertiesCommandMapAllocator(bbs* self, bbs* other)
+	internal static unsafe PropertiesCommandMapValueAllocator* PropertiesCommandMapAllocator(PropertiesCommandMapValueAllocator* self, PropertiesCommandMapValueAllocator* other)
 	{
 		return self;
 	}
-	internal static unsafe void PropertiesCommandMapNodeDeallocate(bck* allocator, bbr._Node* ptr, uint count)
+	internal static unsafe void PropertiesCommandMapNodeDeallocate(PropertiesCommandMapNodeAllocator* allocator, PropertiesCommandMapTreeNod._Node* ptr, uint count)
 	{
-		delete((bbr._Node*)ptr);
+		delete((PropertiesCommandMapTreeNod._Node*)ptr);
 	}
-	internal static unsafe void PropertiesCommandMapNodePtrDestroy(bcl* allocator, bbr._Node** ptr)
+	internal static unsafe void PropertiesCommandMapNodePtrDestroy(PropertiesCommandMapNodePtrAllocator* allocator, PropertiesCommandMapTreeNod._Node** ptr)
 	{
 	}
-	internal static unsafe bby._Node** PropertiesCheckMapNodeLeft(bby._Node* node)
+	internal static unsafe PropertiesCheckMapTreeNod._Node** PropertiesCheckMapNodeLeft(PropertiesCheckMapTreeNod._Node* node)
 	{
-		return (bby._Node**)node;
+		return (PropertiesCheckMapTreeNod._Node**)node;
 	}
-	internal static unsafe bby._Node** PropertiesCheckMapNodeParent(bby._Node* node)
+	internal static unsafe PropertiesCheckMapTreeNod._Node** PropertiesCheckMapNodeParent(PropertiesCheckMapTreeNod._Node* node)
 	{
-		return (bby._Node**)((byte*)node + 4);
+		return (PropertiesCheckMapTreeNod._Node**)((byte*)node + 4);
 	}
-	internal static unsafe bby._Node** PropertiesCheckMapNodeRight(bby._Node* node)
+	internal static unsafe PropertiesCheckMapTreeNod._Node** PropertiesCheckMapNodeRight(PropertiesCheckMapTreeNod._Node* node)
 	{
-		return (bby._Node**)((byte*)node + 8);
+		return (PropertiesCheckMapTreeNod._Node**)((byte*)node + 8);
 	}
-	internal static unsafe bbn* PropertiesCheckMapNodeValue(bby._Node* node)
+	internal static unsafe PropertiesCheckMapValue* PropertiesCheckMapNodeValue(PropertiesCheckMapTreeNod._Node* node)
 	{
-		return (bbn*)((byte*)node + 16);
+		return (PropertiesCheckMapValue*)((byte*)node + 16);
 	}
-	internal static unsafe bcm* PropertiesCheckMapBaseInit(bcm* self, bp* arg, bbz* allocator)
+	internal static unsafe PropertiesCheckMapTreePtr* PropertiesCheckMapBaseInit(PropertiesCheckMapTreePtr* self, MaxCmdKeyLessComparer* arg, PropertiesCheckMapValueAllocator* allocator)
 	{
-		bp value = *(bp*)arg;
+		MaxCmdKeyLessComparer value = *(MaxCmdKeyLessComparer*)arg;
 		return self;
 	}
-	internal static unsafe MaxCmdKey* PropertiesCheckMapValueKey(bbn* val)
+	internal static unsafe MaxCmdKey* PropertiesCheckMapValueKey(PropertiesCheckMapValue* val)
 	{
 		return (MaxCmdKey*)val;
 	}
 	[SpecialName]
-	internal static unsafe bbz* PropertiesCheckMapAllocator(bbz* self, bbz* other)
+	internal static unsafe PropertiesCheckMapValueAllocator* PropertiesCheckMapAllocator(PropertiesCheckMapValueAllocator* self, PropertiesCheckMapValueAllocator* other)
 	{
 		return self;
 	}
-	internal static unsafe void PropertiesCheckMapNodeDeallocate(bco* allocator, bby._Node* ptr, uint count)
+	internal static unsafe void PropertiesCheckMapNodeDeallocate(PropertiesCheckMapNodeAllocator* allocator, PropertiesCheckMapTreeNod._Node* ptr, uint count)
 	{
-		delete((bby._Node*)ptr);
+		delete((PropertiesCheckMapTreeNod._Node*)ptr);
 	}
-	internal static unsafe void PropertiesCheckMapNodePtrDestroy(bcp* allocator, bby._Node** ptr)
+	internal static unsafe void PropertiesCheckMapNodePtrDestroy(PropertiesCheckMapNodePtrAllocator* allocator, PropertiesCheckMapTreeNod._Node** ptr)
 	{
 	}
-	internal static unsafe bbc.const_iterator* PropertiesCommandMapConstIteratorInit(bbc.const_iterator* iterator, bbr._Node* node, bbc* list)
+	internal static unsafe PropertiesCommandMap.const_iterator* PropertiesCommandMapConstIteratorInit(PropertiesCommandMap.const_iterator* iterator, PropertiesCommandMapTreeNod._Node* node, PropertiesCommandMap* list)
 	{
 		*(int*)iterator = 0;
-		*(bbr._Node**)((byte*)iterator + 4) = node;
+		*(PropertiesCommandMapTreeNod._Node**)((byte*)iterator + 4) = node;
 		if (list == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbc**)iterator = list;
+		*(PropertiesCommandMap**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe bbm* PropertiesPointerVectorConstIteratorInit(bbm* iterator, bbl** ptr, std._Container_base* vector)
+	internal static unsafe PropertiesPointerVectorConstIterator* PropertiesPointerVectorConstIteratorInit(PropertiesPointerVectorConstIterator* iterator, PropertiesPointerVectorPointee** ptr, std._Container_base* vector)
 	{
 		*(int*)iterator = 0;
-		if (vector == null || *(bbl***)((byte*)vector + 4) > (byte*)ptr || (uint)ptr > *(uint*)((byte*)vector + 8))
+		if (vector == null || *(PropertiesPointerVectorPointee***)((byte*)vector + 4) > (byte*)ptr || (uint)ptr > *(uint*)((byte*)vector + 8))
 		{
 			_invalid_parameter_noinfo();
 		}
 		*(std._Container_base**)iterator = vector;
-		*(bbl***)((byte*)iterator + 4) = ptr;
+		*(PropertiesPointerVectorPointee***)((byte*)iterator + 4) = ptr;
 		return iterator;
 	}
-	internal static unsafe bbd.const_iterator* PropertiesCheckMapConstIteratorInit(bbd.const_iterator* iterator, bby._Node* node, bbd* list)
+	internal static unsafe PropertiesCheckMap.const_iterator* PropertiesCheckMapConstIteratorInit(PropertiesCheckMap.const_iterator* iterator, PropertiesCheckMapTreeNod._Node* node, PropertiesCheckMap* list)
 	{
 		*(int*)iterator = 0;
-		*(bby._Node**)((byte*)iterator + 4) = node;
+		*(PropertiesCheckMapTreeNod._Node**)((byte*)iterator + 4) = node;
 		if (list == null)
 		{
 			_invalid_parameter_noinfo();
 		}
-		*(bbd**)iterator = list;
+		*(PropertiesCheckMap**)iterator = list;
 		return iterator;
 	}
-	internal static unsafe sbyte* PropertiesCommandMapNodeIsNil(bbr._Node* node)
+	internal static unsafe sbyte* PropertiesCommandMapNodeIsNil(PropertiesCommandMapTreeNod._Node* node)
 	{
 		return (sbyte*)((byte*)node + 73);
 	}
-	internal static unsafe bbr._Node** PropertiesCommandMapRmost(bbc* list)
+	internal static unsafe PropertiesCommandMapTreeNod._Node** PropertiesCommandMapRmost(PropertiesCommandMap* list)
 	{
-		return *(bbr._Node***)((byte*)list + 4) + 2;
+		return *(PropertiesCommandMapTreeNod._Node***)((byte*)list + 4) + 2;
 	}
-	internal static unsafe bbr._Node** PropertiesCommandMapRoot(bbc* list)
+	internal static unsafe PropertiesCommandMapTreeNod._Node** PropertiesCommandMapRoot(PropertiesCommandMap* list)
 	{
-		return *(bbr._Node***)((byte*)list + 4) + 1;
+		return *(PropertiesCommandMapTreeNod._Node***)((byte*)list + 4) + 1;
 	}
-	internal static unsafe bcq* PropertiesCommandMapBaseInit(bcq* self, bp* arg, bbs* allocator)
+	internal static unsafe PropertiesCommandMapTreeVal* PropertiesCommandMapBaseInit(PropertiesCommandMapTreeVal* self, MaxCmdKeyLessComparer* arg, PropertiesCommandMapValueAllocator* allocator)
 	{
-		bp value = *(bp*)arg;
+		MaxCmdKeyLessComparer value = *(MaxCmdKeyLessComparer*)arg;
 		return self;
 	}
-	internal static unsafe sbyte* PropertiesCheckMapNodeIsNil(bby._Node* node)
+	internal static unsafe sbyte* PropertiesCheckMapNodeIsNil(PropertiesCheckMapTreeNod._Node* node)
 	{
 		return (sbyte*)((byte*)node + 81);
 	}
-	internal static unsafe bby._Node** PropertiesCheckMapLmost(bbd* tree)
+	internal static unsafe PropertiesCheckMapTreeNod._Node** PropertiesCheckMapLmost(PropertiesCheckMap* tree)
 	{
-		return *(bby._Node***)((byte*)tree + 4);
+		return *(PropertiesCheckMapTreeNod._Node***)((byte*)tree + 4);
 	}
-	internal static unsafe bby._Node** PropertiesCheckMapRmost(bbd* tree)
+	internal static unsafe PropertiesCheckMapTreeNod._Node** PropertiesCheckMapRmost(PropertiesCheckMap* tree)
 	{
-		return *(bby._Node***)((byte*)tree + 4) + 2;
+		return *(PropertiesCheckMapTreeNod._Node***)((byte*)tree + 4) + 2;
 	}
-	internal static unsafe bby._Node** PropertiesCheckMapRoot(bbd* tree)
+	internal static unsafe PropertiesCheckMapTreeNod._Node** PropertiesCheckMapRoot(PropertiesCheckMap* tree)
 	{
-		return *(bby._Node***)((byte*)tree + 4) + 1;
+		return *(PropertiesCheckMapTreeNod._Node***)((byte*)tree + 4) + 1;
 	}
-	internal static unsafe bcr* PropertiesCheckMapBaseInit(bcr* self, bp* arg, bbz* allocator)
+	internal static unsafe PropertiesCheckMapTreeVal* PropertiesCheckMapBaseInit(PropertiesCheckMapTreeVal* self, MaxCmdKeyLessComparer* arg, PropertiesCheckMapValueAllocator* allocator)
 	{
-		bp value = *(bp*)arg;
+		MaxCmdKeyLessComparer value = *(MaxCmdKeyLessComparer*)arg;
 		return self;
 	}
-	internal static unsafe sbyte* PropertiesCommandMapNodeColor(bbr._Node* node)
+	internal static unsafe sbyte* PropertiesCommandMapNodeColor(PropertiesCommandMapTreeNod._Node* node)
 	{
 		return (sbyte*)((byte*)node + 72);
 	}
-	internal static unsafe bbr* PropertiesCommandMapBaseInit(bbr* self, bp* arg, bbs* allocator)
+	internal static unsafe PropertiesCommandMapTreeNod* PropertiesCommandMapBaseInit(PropertiesCommandMapTreeNod* self, MaxCmdKeyLessComparer* arg, PropertiesCommandMapValueAllocator* allocator)
 	{
-		bp value = *(bp*)arg;
+		MaxCmdKeyLessComparer value = *(MaxCmdKeyLessComparer*)arg;
 		return self;
 	}
-	internal static unsafe void PropertiesCommandMapNodePtrConstruct(bcl* allocator, bbr._Node** ptr, bbr._Node** val)
+	internal static unsafe void PropertiesCommandMapNodePtrConstruct(PropertiesCommandMapNodePtrAllocator* allocator, PropertiesCommandMapTreeNod._Node** ptr, PropertiesCommandMapTreeNod._Node** val)
 	{
 		if (ptr != null)
 		{
-			*(bbr._Node**)ptr = *(bbr._Node**)val;
+			*(PropertiesCommandMapTreeNod._Node**)ptr = *(PropertiesCommandMapTreeNod._Node**)val;
 		}
 	}
-	internal static unsafe sbyte* PropertiesCheckMapNodeColor(bby._Node* node)
+	internal static unsafe sbyte* PropertiesCheckMapNodeColor(PropertiesCheckMapTreeNod._Node* node)
 	{
 		return (sbyte*)((byte*)node + 80);
 	}
-	internal static unsafe void PropertiesCheckMapErase(bbd* tree, bby._Node* root)
+	internal static unsafe void PropertiesCheckMapErase(PropertiesCheckMap* tree, PropertiesCheckMapTreeNod._Node* root)
 	{
-		bby._Node* node = root;
+		PropertiesCheckMapTreeNod._Node* node = root;
 		if (*(sbyte*)((byte*)root + 81) == 0)
 		{
 			do
 			{
-				PropertiesCheckMapErase(tree, *(bby._Node**)((byte*)node + 8));
-				node = *(bby._Node**)node;
-				delete((bby._Node*)root);
+				PropertiesCheckMapErase(tree, *(PropertiesCheckMapTreeNod._Node**)((byte*)node + 8));
+				node = *(PropertiesCheckMapTreeNod._Node**)node;
+				delete((PropertiesCheckMapTreeNod._Node*)root);
 				root = node;
 			} while (*(sbyte*)((byte*)node + 81) == 0);
 		}
 	}
-	internal static unsafe bby* PropertiesCheckMapBaseInit(bby* self, bp* arg, bbz* allocator)
+	internal static unsafe PropertiesCheckMapTreeNod* PropertiesCheckMapBaseInit(PropertiesCheckMapTreeNod* self, MaxCmdKeyLessComparer* arg, PropertiesCheckMapValueAllocator* allocator)
 	{
-		bp value = *(bp*)arg;
+		MaxCmdKeyLessComparer value = *(MaxCmdKeyLessComparer*)arg;
 		return self;
 	}
-	internal static unsafe void PropertiesCheckMapNodeDestroy(bco* allocator, bby._Node* ptr)
+	internal static unsafe void PropertiesCheckMapNodeDestroy(PropertiesCheckMapNodeAllocator* allocator, PropertiesCheckMapTreeNod._Node* ptr)
 	{
 	}
-	internal static unsafe void PropertiesCheckMapNodePtrConstruct(bcp* allocator, bby._Node** ptr, bby._Node** val)
+	internal static unsafe void PropertiesCheckMapNodePtrConstruct(PropertiesCheckMapNodePtrAllocator* allocator, PropertiesCheckMapTreeNod._Node** ptr, PropertiesCheckMapTreeNod._Node** val)
 	{
 		if (ptr != null)
 		{
-			*(bby._Node**)ptr = *(bby._Node**)val;
+			*(PropertiesCheckMapTreeNod._Node**)ptr = *(PropertiesCheckMapTreeNod._Node**)val;
 		}
 	}
-	internal static unsafe bbc.iterator* PropertiesCommandMapIteratorPreInc(bbc.iterator* iterator)
+	internal static unsafe PropertiesCommandMap.iterator* PropertiesCommandMapIteratorPreInc(PropertiesCommandMap.iterator* iterator)
 	{
-		PropertiesCommandMapIteratorInc((bbc.const_iterator*)iterator);
+		PropertiesCommandMapIteratorInc((PropertiesCommandMap.const_iterator*)iterator);
 		return iterator;
 	}
-	internal static unsafe bbd.iterator* PropertiesCheckMapIteratorPreInc(bbd.iterator* iterator)
+	internal static unsafe PropertiesCheckMap.iterator* PropertiesCheckMapIteratorPreInc(PropertiesCheckMap.iterator* iterator)
 	{
-		PropertiesCheckMapIteratorInc((bbd.const_iterator*)iterator);
+		PropertiesCheckMapIteratorInc((PropertiesCheckMap.const_iterator*)iterator);
 		return iterator;
 	}
 }

@@ -30,11 +30,11 @@ internal unsafe partial class Module1
         return (CmxwPropertiesTool*)@new(PropertiesToolSize);
     }
 
-    internal static bav* CreatePropertiesToolViews(IUnknown* outer, IUnknown** toolViews)
+    internal static PropertiesToolViews* CreatePropertiesToolViews(IUnknown* outer, IUnknown** toolViews)
     {
         void* views = @new(PropertiesToolViewsSize);
         *(int*)toolViews = (int)views;
-        return (bav*)views;
+        return (PropertiesToolViews*)views;
     }
 
     // the view over the window the host made for it (m_hWnd at +32)
@@ -72,7 +72,7 @@ internal unsafe partial class Module1
 
     internal static PropertyView PropertyViewOf(CmxwPropertiesToolView* view)
     {
-        return PropertiesViewGetControl((MFC.bbg*)((byte*)view + PropertiesViewControlOffset));
+        return PropertiesViewGetControl((MFC.PropertyViewControl*)((byte*)view + PropertiesViewControlOffset));
     }
 
     internal static void PropertiesViewResizeControl(CmxwPropertiesToolView* view)
@@ -85,17 +85,17 @@ internal unsafe partial class Module1
         AwoPointerVectorThrowTooLong();
     }
 
-    internal static bbl** PropertiesPointerVectorAllocate(std.bbp* allocator, uint count)
+    internal static PropertiesPointerVectorPointee** PropertiesPointerVectorAllocate(std.PropertiesPointerAllocator* allocator, uint count)
     {
-        return (bbl**)AwoPointerAllocatorAllocate((std.aws*)allocator, count);
+        return (PropertiesPointerVectorPointee**)AwoPointerAllocatorAllocate((std.AwoPointerAllocator*)allocator, count);
     }
 
-    internal static void DesignerCheckMapIteratorInc(std.ayw.const_iterator* iterator)
+    internal static void DesignerCheckMapIteratorInc(std.DesignerCheckMap.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 81);
     }
 
-    internal static void PropertiesCommandMapIteratorInc(bbc.const_iterator* iterator)
+    internal static void PropertiesCommandMapIteratorInc(PropertiesCommandMap.const_iterator* iterator)
     {
         TreeIteratorInc((byte*)iterator, 73);
     }

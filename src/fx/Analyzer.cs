@@ -52,15 +52,15 @@ internal partial class Module1
 	{
 		byte* p = (byte*)@new(AnalyzerSize);
 		*(int*)(p + AnalyzerProxyMapOffset + 4) = (int)((IntPtr)GCHandle.Alloc(null)).ToPointer();
-		ErrorViewDlgRootInit((ea*)(p + AnalyzerDialogOffset));
-		AnalyzerDebugViewRootInit((eb*)(p + AnalyzerDebugViewOffset));
-		AnalyzerDataListRootInit((ec*)(p + AnalyzerDataOffset));
-		AnalyzerParameterListRootInit((ed*)(p + AnalyzerParametersOffset));
+		ErrorViewDlgRootInit((ErrorViewDlgRoot*)(p + AnalyzerDialogOffset));
+		AnalyzerDebugViewRootInit((AnalyzerDebugViewRoot*)(p + AnalyzerDebugViewOffset));
+		AnalyzerDataListRootInit((AnalyzerDataListRoot*)(p + AnalyzerDataOffset));
+		AnalyzerParameterListRootInit((AnalyzerParameterListRoot*)(p + AnalyzerParametersOffset));
 		*(int*)(p + AnalyzerBlockMapOffset + 4) = NewTreeHead(BlockNodeSize, BlockNodeIsNilOffset);
 		*(int*)(p + AnalyzerOwnerOffset) = owner;
 		ErrorViewDlg dialog = new ErrorViewDlg();
-		ErrorViewDlgRootSetTarget((ea*)(p + AnalyzerDialogOffset), dialog);
-		CmxwAnalyzer.delegate_proxy_type proxy = GetDelegateProxy((msclr.delegate_map.@internal.dz*)(p + AnalyzerProxyMapOffset), (CmxwAnalyzer*)p);
+		ErrorViewDlgRootSetTarget((ErrorViewDlgRoot*)(p + AnalyzerDialogOffset), dialog);
+		CmxwAnalyzer.delegate_proxy_type proxy = GetDelegateProxy((msclr.delegate_map.@internal.AnalyzerDelegateMap*)(p + AnalyzerProxyMapOffset), (CmxwAnalyzer*)p);
 		dialog.Events.GoToItemSource += new EventItem.GoToEventSourceHandler(proxy.AnalyzerOnGoToItem);
 		dialog.Rerun += new EventHandler(proxy.AnalyzerOnRerun);
 		return (CmxwAnalyzer*)p;
@@ -70,10 +70,10 @@ internal partial class Module1
 	internal static unsafe void AddAnalyzerBlock(CmxwAnalyzer* p, IUnknown* block, BlockData data)
 	{
 		int root;
-		BlockDataRootInit((ep*)&root, data);
+		BlockDataRootInit((BlockDataRoot*)&root, data);
 		byte* node = (byte*)@new(BlockNodeSize);
-		ConstructPair((std.cc*)(node + 12), &block, (ep*)&root);
-		BlockDataRootFree((ep*)&root);
+		ConstructPair((std.AnalyzerBlockMapPair*)(node + 12), &block, (BlockDataRoot*)&root);
+		BlockDataRootFree((BlockDataRoot*)&root);
 		uint key = (uint)block;
 		InsertTreeNode((byte*)p + AnalyzerBlockMapOffset, node, BlockNodeIsNilOffset, n => key < *(uint*)((byte*)n + 12));
 	}
@@ -83,7 +83,7 @@ internal partial class Module1
 		if (node[BlockNodeIsNilOffset] == 0)
 		{
 			CollectBlocks((byte*)*(int*)node, blocks);
-			blocks.Add(BlockDataRootTarget((ep*)(node + 16)));
+			blocks.Add(BlockDataRootTarget((BlockDataRoot*)(node + 16)));
 			CollectBlocks((byte*)*(int*)(node + 8), blocks);
 		}
 	}
@@ -93,7 +93,7 @@ internal partial class Module1
 		List<BlockData> blocks = new List<BlockData>();
 		byte* head = (byte*)*(int*)((byte*)p + AnalyzerBlockMapOffset + 4);
 		CollectBlocks((byte*)*(int*)(head + 4), blocks);
-		EventViewer events = ErrorViewDlgRootTarget((ea*)((byte*)p + AnalyzerDialogOffset)).Events;
+		EventViewer events = ErrorViewDlgRootTarget((ErrorViewDlgRoot*)((byte*)p + AnalyzerDialogOffset)).Events;
 		events.Clear();
 		foreach (var finding in blocks.SelectMany(b => b.Findings, (b, rule) => new { b, rule }).OrderByDescending(f => f.rule.Severity))
 		{
@@ -101,12 +101,12 @@ internal partial class Module1
 		}
 		if (rebuildLists)
 		{
-			AnalyzerDataListRootSetTarget((ec*)((byte*)p + AnalyzerDataOffset), blocks.SelectMany(b => b.Data).ToList());
-			AnalyzerParameterListRootSetTarget((ed*)((byte*)p + AnalyzerParametersOffset), blocks.SelectMany(b => b.Parameters).ToList());
-			AnalyzerDebugView view = AnalyzerDebugViewRootTarget((eb*)((byte*)p + AnalyzerDebugViewOffset));
+			AnalyzerDataListRootSetTarget((AnalyzerDataListRoot*)((byte*)p + AnalyzerDataOffset), blocks.SelectMany(b => b.Data).ToList());
+			AnalyzerParameterListRootSetTarget((AnalyzerParameterListRoot*)((byte*)p + AnalyzerParametersOffset), blocks.SelectMany(b => b.Parameters).ToList());
+			AnalyzerDebugView view = AnalyzerDebugViewRootTarget((AnalyzerDebugViewRoot*)((byte*)p + AnalyzerDebugViewOffset));
 			if (view != null)
 			{
-				view.ShowLists(AnalyzerDataListRootTarget((ec*)((byte*)p + AnalyzerDataOffset)), AnalyzerParameterListRootTarget((ed*)((byte*)p + AnalyzerParametersOffset)));
+				view.ShowLists(AnalyzerDataListRootTarget((AnalyzerDataListRoot*)((byte*)p + AnalyzerDataOffset)), AnalyzerParameterListRootTarget((AnalyzerParameterListRoot*)((byte*)p + AnalyzerParametersOffset)));
 			}
 		}
 	}
@@ -122,14 +122,14 @@ internal partial class Module1
 
 	internal static unsafe AnalyzerDebugView ShowAnalyzerDebugView(CmxwAnalyzer* p)
 	{
-		AnalyzerDebugView view = AnalyzerDebugViewRootTarget((eb*)((byte*)p + AnalyzerDebugViewOffset));
+		AnalyzerDebugView view = AnalyzerDebugViewRootTarget((AnalyzerDebugViewRoot*)((byte*)p + AnalyzerDebugViewOffset));
 		if (view == null)
 		{
 			view = new AnalyzerDebugView();
-			AnalyzerDebugViewRootSetTarget((eb*)((byte*)p + AnalyzerDebugViewOffset), view);
-			view.ParameterSelected += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.dz*)((byte*)p + AnalyzerProxyMapOffset), p).AnalyzerOnParameterSelected);
+			AnalyzerDebugViewRootSetTarget((AnalyzerDebugViewRoot*)((byte*)p + AnalyzerDebugViewOffset), view);
+			view.ParameterSelected += new EventHandler(GetDelegateProxy((msclr.delegate_map.@internal.AnalyzerDelegateMap*)((byte*)p + AnalyzerProxyMapOffset), p).AnalyzerOnParameterSelected);
 		}
-		view.ShowLists(AnalyzerDataListRootTarget((ec*)((byte*)p + AnalyzerDataOffset)), AnalyzerParameterListRootTarget((ed*)((byte*)p + AnalyzerParametersOffset)));
+		view.ShowLists(AnalyzerDataListRootTarget((AnalyzerDataListRoot*)((byte*)p + AnalyzerDataOffset)), AnalyzerParameterListRootTarget((AnalyzerParameterListRoot*)((byte*)p + AnalyzerParametersOffset)));
 		return view;
 	}
 
@@ -142,15 +142,15 @@ internal partial class Module1
 		throw new InvalidOperationException("vector<T> too long");
 	}
 
-	internal static unsafe int* IntAllocatorAllocate(std.eq* allocator, uint count)
+	internal static unsafe int* IntAllocatorAllocate(std.IntAllocator* allocator, uint count)
 	{
 		return (int*)@new(count * 4u);
 	}
 
 	// _Lbound of map<GUID, ...> (key at +12, isnil at +33), GUIDs in byte order
-	internal static unsafe std.ey._Node* GuidMapLbound(std.bk* p, _GUID* key)
+	internal static unsafe std.GuidMapTreeNod._Node* GuidMapLbound(std.GuidMap* p, _GUID* key)
 	{
-		return (std.ey._Node*)TreeLowerBound((byte*)p, 33, n =>
+		return (std.GuidMapTreeNod._Node*)TreeLowerBound((byte*)p, 33, n =>
 		{
 			int order = 0;
 			for (int i = 0; i < 16 && order == 0; i++)
@@ -162,13 +162,13 @@ internal partial class Module1
 	}
 
 	// const_iterator::_Inc of map<MaxCmdKey, ...> (isnil at +89)
-	internal static unsafe void AnalyzerCommandMapIteratorInc(std.bl.const_iterator* it)
+	internal static unsafe void AnalyzerCommandMapIteratorInc(std.AnalyzerCommandMap.const_iterator* it)
 	{
 		TreeIteratorInc((byte*)it, 89);
 	}
 
 	// const_iterator::_Dec of map<MaxCmdKey, ...>: from end() to the rightmost node
-	internal static unsafe void AnalyzerCommandMapIteratorDec(std.bl.const_iterator* it)
+	internal static unsafe void AnalyzerCommandMapIteratorDec(std.AnalyzerCommandMap.const_iterator* it)
 	{
 		byte* node = (byte*)*(int*)((byte*)it + 4);
 		if (*(int*)it == 0)

@@ -6,13 +6,13 @@ internal partial class Module1
 
 	internal static bool AnalyzerStaticFlag;
 
-	internal unsafe static std.fj._Node* AnalyzerCommandMapLbound(std.bl* p, MaxCmdKey* _Keyval)
+	internal unsafe static std.AnalyzerCommandMapTreeNod._Node* AnalyzerCommandMapLbound(std.AnalyzerCommandMap* p, MaxCmdKey* _Keyval)
 	{
-		return (std.fj._Node*)CmdMapLbound(p, _Keyval, AnalyzerCommandIsnilOffset);
+		return (std.AnalyzerCommandMapTreeNod._Node*)CmdMapLbound(p, _Keyval, AnalyzerCommandIsnilOffset);
 	}
-	internal unsafe static std.fs._Node* AnalyzerCheckMapLbound(std.bm* p, MaxCmdKey* _Keyval)
+	internal unsafe static std.AnalyzerCheckMapTreeNod._Node* AnalyzerCheckMapLbound(std.AnalyzerCheckMap* p, MaxCmdKey* _Keyval)
 	{
-		return (std.fs._Node*)CmdMapLbound(p, _Keyval, AnalyzerCheckIsnilOffset);
+		return (std.AnalyzerCheckMapTreeNod._Node*)CmdMapLbound(p, _Keyval, AnalyzerCheckIsnilOffset);
 	}
 	internal static void AnalyzerFirstExitHandler()
 	{

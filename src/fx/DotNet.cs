@@ -38,9 +38,9 @@ internal partial class Module1
 	{
 		return b;
 	}
-	internal unsafe static void DestroyPair(std.cc* p)
+	internal unsafe static void DestroyPair(std.AnalyzerBlockMapPair* p)
 	{
-		ep* ptr = (ep*)((byte*)p + 4);
+		BlockDataRoot* ptr = (BlockDataRoot*)((byte*)p + 4);
 		((GCHandle)new IntPtr(*(int*)ptr)).Free();
 		*(int*)ptr = (int)IntPtr.Zero;
 	}
@@ -79,14 +79,14 @@ internal partial class Module1
 		}
 		return p;
 	}
-	internal unsafe static std.dl* IntVectorInit(std.dl* p)
+	internal unsafe static std.IntVector* IntVectorInit(std.IntVector* p)
 	{
 		*(int*)((byte*)p + 4) = 0;
 		*(int*)((byte*)p + 8) = 0;
 		*(int*)((byte*)p + 12) = 0;
 		return p;
 	}
-	internal unsafe static void IntVectorDestroy(std.dl* p)
+	internal unsafe static void IntVectorDestroy(std.IntVector* p)
 	{
 		uint num = (uint)(*(int*)((byte*)p + 4));
 		if (num != 0)
@@ -97,7 +97,7 @@ internal partial class Module1
 		*(int*)((byte*)p + 8) = 0;
 		*(int*)((byte*)p + 12) = 0;
 	}
-	internal unsafe static std.bh* IntVectorBegin(std.dl* p, std.bh* _Result)
+	internal unsafe static std.IntVectorIterator* IntVectorBegin(std.IntVector* p, std.IntVectorIterator* _Result)
 	{
 		int* num = (int*)*(int*)((byte*)p + 4);
 		*(int*)_Result = 0;
@@ -109,7 +109,7 @@ internal partial class Module1
 		*(int*)((byte*)_Result + 4) = (int)num;
 		return _Result;
 	}
-	internal unsafe static std.bh* IntVectorEnd(std.dl* p, std.bh* _Result)
+	internal unsafe static std.IntVectorIterator* IntVectorEnd(std.IntVector* p, std.IntVectorIterator* _Result)
 	{
 		int* num = (int*)*(int*)((byte*)p + 8);
 		*(int*)_Result = 0;
@@ -121,13 +121,13 @@ internal partial class Module1
 		*(int*)((byte*)_Result + 4) = (int)num;
 		return _Result;
 	}
-	internal unsafe static std.bk.iterator* GuidMapEnd(std.bk* p, std.bk.iterator* _Result)
+	internal unsafe static std.GuidMap.iterator* GuidMapEnd(std.GuidMap* p, std.GuidMap.iterator* _Result)
 	{
 		*(int*)((byte*)_Result + 4) = *(int*)((byte*)p + 4);
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
-	internal unsafe static CmxwAnalyzer.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.dz* dzmap, CmxwAnalyzer* pNativeTarget)
+	internal unsafe static CmxwAnalyzer.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.AnalyzerDelegateMap* dzmap, CmxwAnalyzer* pNativeTarget)
 	{
 		IntPtr intPtr = new IntPtr(*(int*)((byte*)dzmap + 4));
 		if (((GCHandle)intPtr).Target == null)
@@ -140,106 +140,106 @@ internal partial class Module1
 		return (CmxwAnalyzer.delegate_proxy_type)((GCHandle)new IntPtr(*(int*)((byte*)dzmap + 4))).Target;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static ea* ErrorViewDlgRootInit(ea* p)
+	internal unsafe static ErrorViewDlgRoot* ErrorViewDlgRootInit(ErrorViewDlgRoot* p)
 	{
 		*(int*)p = (int)((IntPtr)GCHandle.Alloc((object)null)).ToPointer();
 		return p;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static void ErrorViewDlgRootFree(ea* p)
+	internal unsafe static void ErrorViewDlgRootFree(ErrorViewDlgRoot* p)
 	{
 		((GCHandle)new IntPtr(*(int*)p)).Free();
 		*(int*)p = (int)IntPtr.Zero;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static ea* ErrorViewDlgRootSetTarget(ea* p, NationalInstruments.SignalExpress.Plugins.ErrorViewDlg t)
+	internal unsafe static ErrorViewDlgRoot* ErrorViewDlgRootSetTarget(ErrorViewDlgRoot* p, NationalInstruments.SignalExpress.Plugins.ErrorViewDlg t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)p);
 		handle.Target = t;
 		return p;
 	}
-	internal unsafe static NationalInstruments.SignalExpress.Plugins.ErrorViewDlg ErrorViewDlgRootTarget(ea* p)
+	internal unsafe static NationalInstruments.SignalExpress.Plugins.ErrorViewDlg ErrorViewDlgRootTarget(ErrorViewDlgRoot* p)
 	{
 		return (NationalInstruments.SignalExpress.Plugins.ErrorViewDlg)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
-	internal unsafe static NationalInstruments.SignalExpress.Plugins.ErrorViewDlg ErrorViewDlgRootValue(ea* p)
+	internal unsafe static NationalInstruments.SignalExpress.Plugins.ErrorViewDlg ErrorViewDlgRootValue(ErrorViewDlgRoot* p)
 	{
 		return (NationalInstruments.SignalExpress.Plugins.ErrorViewDlg)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static eb* AnalyzerDebugViewRootInit(eb* p)
+	internal unsafe static AnalyzerDebugViewRoot* AnalyzerDebugViewRootInit(AnalyzerDebugViewRoot* p)
 	{
 		*(int*)p = (int)((IntPtr)GCHandle.Alloc((object)null)).ToPointer();
 		return p;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static void AnalyzerDebugViewRootFree(eb* p)
+	internal unsafe static void AnalyzerDebugViewRootFree(AnalyzerDebugViewRoot* p)
 	{
 		((GCHandle)new IntPtr(*(int*)p)).Free();
 		*(int*)p = (int)IntPtr.Zero;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static eb* AnalyzerDebugViewRootSetTarget(eb* p, NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView t)
+	internal unsafe static AnalyzerDebugViewRoot* AnalyzerDebugViewRootSetTarget(AnalyzerDebugViewRoot* p, NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)p);
 		handle.Target = t;
 		return p;
 	}
-	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView AnalyzerDebugViewRootTarget(eb* p)
+	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView AnalyzerDebugViewRootTarget(AnalyzerDebugViewRoot* p)
 	{
 		return (NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
-	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView AnalyzerDebugViewRootValue(eb* p)
+	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView AnalyzerDebugViewRootValue(AnalyzerDebugViewRoot* p)
 	{
 		return (NationalInstruments.SignalExpress.Plugins.Project_Analyzer.AnalyzerDebugView)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static ec* AnalyzerDataListRootInit(ec* p)
+	internal unsafe static AnalyzerDataListRoot* AnalyzerDataListRootInit(AnalyzerDataListRoot* p)
 	{
 		*(int*)p = (int)((IntPtr)GCHandle.Alloc((object)null)).ToPointer();
 		return p;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static void AnalyzerDataListRootFree(ec* p)
+	internal unsafe static void AnalyzerDataListRootFree(AnalyzerDataListRoot* p)
 	{
 		((GCHandle)new IntPtr(*(int*)p)).Free();
 		*(int*)p = (int)IntPtr.Zero;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static ec* AnalyzerDataListRootSetTarget(ec* p, System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwData> t)
+	internal unsafe static AnalyzerDataListRoot* AnalyzerDataListRootSetTarget(AnalyzerDataListRoot* p, System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwData> t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)p);
 		handle.Target = t;
 		return p;
 	}
-	internal unsafe static System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwData> AnalyzerDataListRootTarget(ec* p)
+	internal unsafe static System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwData> AnalyzerDataListRootTarget(AnalyzerDataListRoot* p)
 	{
 		return (System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwData>)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static ed* AnalyzerParameterListRootInit(ed* p)
+	internal unsafe static AnalyzerParameterListRoot* AnalyzerParameterListRootInit(AnalyzerParameterListRoot* p)
 	{
 		*(int*)p = (int)((IntPtr)GCHandle.Alloc((object)null)).ToPointer();
 		return p;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static void AnalyzerParameterListRootFree(ed* p)
+	internal unsafe static void AnalyzerParameterListRootFree(AnalyzerParameterListRoot* p)
 	{
 		((GCHandle)new IntPtr(*(int*)p)).Free();
 		*(int*)p = (int)IntPtr.Zero;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static ed* AnalyzerParameterListRootSetTarget(ed* p, System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter> t)
+	internal unsafe static AnalyzerParameterListRoot* AnalyzerParameterListRootSetTarget(AnalyzerParameterListRoot* p, System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter> t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)p);
 		handle.Target = t;
 		return p;
 	}
-	internal unsafe static System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter> AnalyzerParameterListRootTarget(ed* p)
+	internal unsafe static System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter> AnalyzerParameterListRootTarget(AnalyzerParameterListRoot* p)
 	{
 		return (System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter>)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
-	internal unsafe static System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter> AnalyzerParameterListRootValue(ed* p)
+	internal unsafe static System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter> AnalyzerParameterListRootValue(AnalyzerParameterListRoot* p)
 	{
 		return (System.Collections.Generic.List<NationalInstruments.SignalExpress.Shared.mxwProgrammaticParameter>)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
@@ -250,7 +250,7 @@ internal partial class Module1
 		*(int*)((byte*)p + 12) = 0;
 		return p;
 	}
-	internal unsafe static std.bi* EmVectorBegin(std.ef* p, std.bi* _Result)
+	internal unsafe static std.EmVectorIterator* EmVectorBegin(std.EmVector* p, std.EmVectorIterator* _Result)
 	{
 		em** ptr = (em**)*(int*)((byte*)p + 4);
 		*(int*)_Result = 0;
@@ -262,7 +262,7 @@ internal partial class Module1
 		*(int*)((byte*)_Result + 4) = (int)ptr;
 		return _Result;
 	}
-	internal unsafe static std.bi* EmVectorEnd(std.ef* p, std.bi* _Result)
+	internal unsafe static std.EmVectorIterator* EmVectorEnd(std.EmVector* p, std.EmVectorIterator* _Result)
 	{
 		em** ptr = (em**)*(int*)((byte*)p + 8);
 		*(int*)_Result = 0;
@@ -274,32 +274,32 @@ internal partial class Module1
 		*(int*)((byte*)_Result + 4) = (int)ptr;
 		return _Result;
 	}
-	internal unsafe static std.bl.iterator* AnalyzerCommandMapEnd(std.bl* p, std.bl.iterator* _Result)
+	internal unsafe static std.AnalyzerCommandMap.iterator* AnalyzerCommandMapEnd(std.AnalyzerCommandMap* p, std.AnalyzerCommandMap.iterator* _Result)
 	{
 		*(int*)((byte*)_Result + 4) = *(int*)((byte*)p + 4);
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
-	internal unsafe static std.bm.iterator* AnalyzerCheckMapEnd(std.bm* p, std.bm.iterator* _Result)
+	internal unsafe static std.AnalyzerCheckMap.iterator* AnalyzerCheckMapEnd(std.AnalyzerCheckMap* p, std.AnalyzerCheckMap.iterator* _Result)
 	{
 		*(int*)((byte*)_Result + 4) = *(int*)((byte*)p + 4);
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
-	internal unsafe static std.bl.iterator* AnalyzerCommandMapIteratorInit(std.bl.iterator* p)
+	internal unsafe static std.AnalyzerCommandMap.iterator* AnalyzerCommandMapIteratorInit(std.AnalyzerCommandMap.iterator* p)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = 0;
 		return p;
 	}
-	internal unsafe static std.bl.const_iterator* AnalyzerCommandMapConstIteratorInit(std.bl.const_iterator* p)
+	internal unsafe static std.AnalyzerCommandMap.const_iterator* AnalyzerCommandMapConstIteratorInit(std.AnalyzerCommandMap.const_iterator* p)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = 0;
 		return p;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool AnalyzerCommandMapIteratorNotEquals(std.bl.const_iterator* left, std.bl.const_iterator* _Right)
+	internal unsafe static bool AnalyzerCommandMapIteratorNotEquals(std.AnalyzerCommandMap.const_iterator* left, std.AnalyzerCommandMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)left);
 		if (num == 0 || (int)num != *(int*)_Right)
@@ -308,14 +308,14 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)left + 4) != *(int*)((byte*)_Right + 4);
 	}
-	internal unsafe static std.bh* IntVectorIteratorInit(std.bh* p)
+	internal unsafe static std.IntVectorIterator* IntVectorIteratorInit(std.IntVectorIterator* p)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = 0;
 		return p;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IntVectorIteratorNotEquals(std.el* left, std.el* _Right)
+	internal unsafe static bool IntVectorIteratorNotEquals(std.IntVectorConstIterator* left, std.IntVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)left);
 		if (num == 0 || (int)num != *(int*)_Right)
@@ -324,14 +324,14 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)left + 4) != *(int*)((byte*)_Right + 4);
 	}
-	internal unsafe static std.bi* EmVectorIteratorInit(std.bi* p)
+	internal unsafe static std.EmVectorIterator* EmVectorIteratorInit(std.EmVectorIterator* p)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = 0;
 		return p;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool EmVectorIteratorNotEquals(std.en* left, std.en* _Right)
+	internal unsafe static bool EmVectorIteratorNotEquals(std.EmVectorConstIterator* left, std.EmVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)left);
 		if (num == 0 || (int)num != *(int*)_Right)
@@ -340,14 +340,14 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)left + 4) != *(int*)((byte*)_Right + 4);
 	}
-	internal unsafe static std.bm.iterator* AnalyzerCheckMapIteratorInit(std.bm.iterator* p)
+	internal unsafe static std.AnalyzerCheckMap.iterator* AnalyzerCheckMapIteratorInit(std.AnalyzerCheckMap.iterator* p)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = 0;
 		return p;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool AnalyzerCheckMapIteratorNotEquals(std.bm.const_iterator* left, std.bm.const_iterator* _Right)
+	internal unsafe static bool AnalyzerCheckMapIteratorNotEquals(std.AnalyzerCheckMap.const_iterator* left, std.AnalyzerCheckMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)left);
 		if (num == 0 || (int)num != *(int*)_Right)
@@ -356,14 +356,14 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)left + 4) != *(int*)((byte*)_Right + 4);
 	}
-	internal unsafe static std.bk.const_iterator* GuidMapConstIteratorInit(std.bk.const_iterator* p)
+	internal unsafe static std.GuidMap.const_iterator* GuidMapConstIteratorInit(std.GuidMap.const_iterator* p)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = 0;
 		return p;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool GuidMapIteratorNotEquals(std.bk.const_iterator* left, std.bk.const_iterator* _Right)
+	internal unsafe static bool GuidMapIteratorNotEquals(std.GuidMap.const_iterator* left, std.GuidMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)left);
 		if (num == 0 || (int)num != *(int*)_Right)
@@ -372,20 +372,20 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)left + 4) != *(int*)((byte*)_Right + 4);
 	}
-	internal unsafe static std.bk.iterator* GuidMapIteratorInit(std.bk.iterator* p)
+	internal unsafe static std.GuidMap.iterator* GuidMapIteratorInit(std.GuidMap.iterator* p)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = 0;
 		return p;
 	}
-	internal unsafe static std.bb.iterator* AnalyzerBlockMapEnd(std.bb* p, std.bb.iterator* _Result)
+	internal unsafe static std.AnalyzerBlockMap.iterator* AnalyzerBlockMapEnd(std.AnalyzerBlockMap* p, std.AnalyzerBlockMap.iterator* _Result)
 	{
 		*(int*)((byte*)_Result + 4) = *(int*)((byte*)p + 4);
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool AnalyzerBlockMapIteratorNotEquals(std.bb.const_iterator* left, std.bb.const_iterator* _Right)
+	internal unsafe static bool AnalyzerBlockMapIteratorNotEquals(std.AnalyzerBlockMap.const_iterator* left, std.AnalyzerBlockMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)left);
 		if (num == 0 || (int)num != *(int*)_Right)
@@ -394,29 +394,29 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)left + 4) != *(int*)((byte*)_Right + 4);
 	}
-	internal unsafe static std.cc* ConstructPair(std.cc* b, IUnknown** _Val1, ep* _Val2)
+	internal unsafe static std.AnalyzerBlockMapPair* ConstructPair(std.AnalyzerBlockMapPair* b, IUnknown** _Val1, BlockDataRoot* _Val2)
 	{
 		*(int*)b = *(int*)_Val1;
 		int* ptr = (int*)((byte*)b + 4);
 		*ptr = (int)((IntPtr)GCHandle.Alloc(((GCHandle)new IntPtr(*(int*)_Val2)).Target)).ToPointer();
 		return b;
 	}
-	internal unsafe static ep* BlockDataRootInit(ep* p, NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData t)
+	internal unsafe static BlockDataRoot* BlockDataRootInit(BlockDataRoot* p, NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData t)
 	{
 		*(int*)p = (int)((IntPtr)GCHandle.Alloc((object)t)).ToPointer();
 		return p;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static void BlockDataRootFree(ep* p)
+	internal unsafe static void BlockDataRootFree(BlockDataRoot* p)
 	{
 		((GCHandle)new IntPtr(*(int*)p)).Free();
 		*(int*)p = (int)IntPtr.Zero;
 	}
-	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData BlockDataRootTarget(ep* p)
+	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData BlockDataRootTarget(BlockDataRoot* p)
 	{
 		return (NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
-	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData BlockDataRootValue(ep* p)
+	internal unsafe static NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData BlockDataRootValue(BlockDataRoot* p)
 	{
 		return (NationalInstruments.SignalExpress.Plugins.Project_Analyzer.BlockData)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
@@ -431,37 +431,37 @@ internal partial class Module1
 		*(int*)p = 0;
 		return p;
 	}
-	internal unsafe static std.eq* IntAllocatorInit(std.eq* p)
+	internal unsafe static std.IntAllocator* IntAllocatorInit(std.IntAllocator* p)
 	{
 		return p;
 	}
 	[SpecialName]
-	internal unsafe static std.eq* IntAllocatorInit(std.eq* b, std.eq* _Param_1)
+	internal unsafe static std.IntAllocator* IntAllocatorInit(std.IntAllocator* b, std.IntAllocator* _Param_1)
 	{
 		return b;
 	}
-	internal unsafe static void IntAllocatorDeallocate(std.eq* p, int* _Ptr, uint arg1)
+	internal unsafe static void IntAllocatorDeallocate(std.IntAllocator* p, int* _Ptr, uint arg1)
 	{
 		delete(_Ptr);
 	}
-	internal unsafe static uint IntVectorCapacity(std.dl* p)
+	internal unsafe static uint IntVectorCapacity(std.IntVector* p)
 	{
 		uint num = (uint)(*(int*)((byte*)p + 4));
 		int num2 = num == 0u ? 0 : (*(int*)((byte*)p + 12) - (int)num) >> 2;
 		return (uint)num2;
 	}
-	internal unsafe static uint IntVectorSize(std.dl* p)
+	internal unsafe static uint IntVectorSize(std.IntVector* p)
 	{
 		uint num = (uint)(*(int*)((byte*)p + 4));
 		int num2 = num == 0u ? 0 : (*(int*)((byte*)p + 8) - (int)num) >> 2;
 		return (uint)num2;
 	}
-	internal unsafe static uint IntVectorMaxSize(std.dl* p)
+	internal unsafe static uint IntVectorMaxSize(std.IntVector* p)
 	{
 		return 1073741823u;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool IntVectorBuy(std.dl* p, uint _Capacity)
+	internal unsafe static bool IntVectorBuy(std.IntVector* p, uint _Capacity)
 	{
 		*(int*)((byte*)p + 4) = 0;
 		*(int*)((byte*)p + 8) = 0;
@@ -474,16 +474,16 @@ internal partial class Module1
 		{
 			IntVectorThrowTooLong();
 		}
-		int* ptr = IntAllocatorAllocate((std.eq*)p, _Capacity);
+		int* ptr = IntAllocatorAllocate((std.IntAllocator*)p, _Capacity);
 		*(int*)((byte*)p + 4) = (int)ptr;
 		*(int*)((byte*)p + 8) = (int)ptr;
 		*(int*)((byte*)p + 12) = (int)_Capacity * 4 + (int)ptr;
 		return true;
 	}
-	internal unsafe static void IntVectorDestroyRange(std.dl* p, int* _First, int* _Last)
+	internal unsafe static void IntVectorDestroyRange(std.IntVector* p, int* _First, int* _Last)
 	{
 	}
-	internal unsafe static void IntVectorTidy(std.dl* p)
+	internal unsafe static void IntVectorTidy(std.IntVector* p)
 	{
 		uint num = (uint)(*(int*)((byte*)p + 4));
 		if (num != 0)
@@ -494,38 +494,38 @@ internal partial class Module1
 		*(int*)((byte*)p + 8) = 0;
 		*(int*)((byte*)p + 12) = 0;
 	}
-	internal unsafe static std.ex* RebindAllocator(std.ex* p, std.eq* _Param_1)
+	internal unsafe static std.IntRebindAllocator* RebindAllocator(std.IntRebindAllocator* p, std.IntAllocator* _Param_1)
 	{
 		return p;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool AnalyzerCommandKeyLess(std.bp* p, MaxCmdKey* _Left, MaxCmdKey* _Right)
+	internal unsafe static bool AnalyzerCommandKeyLess(std.MaxCmdKeyLessComparer* p, MaxCmdKey* _Left, MaxCmdKey* _Right)
 	{
 		return MaxCmdKeyLess(_Left, _Right);
 	}
-	internal unsafe static sbyte* GuidMapNodeIsNil(std.ey._Node* _Pnode)
+	internal unsafe static sbyte* GuidMapNodeIsNil(std.GuidMapTreeNod._Node* _Pnode)
 	{
 		return (sbyte*)((byte*)_Pnode + 33);
 	}
-	internal unsafe static _GUID* GuidMapNodeKey(std.ey._Node* _Pnode)
+	internal unsafe static _GUID* GuidMapNodeKey(std.GuidMapTreeNod._Node* _Pnode)
 	{
 		return (_GUID*)((byte*)_Pnode + 12);
 	}
-	internal unsafe static std.ey._Node** GuidMapNodeLeft(std.ey._Node* _Pnode)
+	internal unsafe static std.GuidMapTreeNod._Node** GuidMapNodeLeft(std.GuidMapTreeNod._Node* _Pnode)
 	{
-		return (std.ey._Node**)_Pnode;
+		return (std.GuidMapTreeNod._Node**)_Pnode;
 	}
-	internal unsafe static std.ey._Node** GuidMapNodeRight(std.ey._Node* _Pnode)
+	internal unsafe static std.GuidMapTreeNod._Node** GuidMapNodeRight(std.GuidMapTreeNod._Node* _Pnode)
 	{
-		return (std.ey._Node**)((byte*)_Pnode + 8);
+		return (std.GuidMapTreeNod._Node**)((byte*)_Pnode + 8);
 	}
-	internal unsafe static std.dn* GuidMapNodeValue(std.ey._Node* _Pnode)
+	internal unsafe static std.GuidMapPair* GuidMapNodeValue(std.GuidMapTreeNod._Node* _Pnode)
 	{
-		return (std.dn*)((byte*)_Pnode + 12);
+		return (std.GuidMapPair*)((byte*)_Pnode + 12);
 	}
-	internal unsafe static std.bk.iterator* GuidMapLowerBound(std.bk* p, std.bk.iterator* _Result, _GUID* _Keyval)
+	internal unsafe static std.GuidMap.iterator* GuidMapLowerBound(std.GuidMap* p, std.GuidMap.iterator* _Result, _GUID* _Keyval)
 	{
-		std.ey._Node* ptr = GuidMapLbound(p, _Keyval);
+		std.GuidMapTreeNod._Node* ptr = GuidMapLbound(p, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)ptr;
 		if (p == null)
@@ -535,54 +535,54 @@ internal partial class Module1
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
-	internal unsafe static std.ey._Node** GuidMapRoot(std.bk* p)
+	internal unsafe static std.GuidMapTreeNod._Node** GuidMapRoot(std.GuidMap* p)
 	{
-		return (std.ey._Node**)(*(int*)((byte*)p + 4) + 4);
+		return (std.GuidMapTreeNod._Node**)(*(int*)((byte*)p + 4) + 4);
 	}
-	internal unsafe static _GUID* GuidMapPairKey(std.dn* _Val)
+	internal unsafe static _GUID* GuidMapPairKey(std.GuidMapPair* _Val)
 	{
 		return (_GUID*)_Val;
 	}
 
-	internal unsafe static std.ez* AllocatorEz(std.ez* p)
+	internal unsafe static std.GuidMapAllocator* AllocatorEz(std.GuidMapAllocator* p)
 	{
 		return p;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static fg* AnalyzerProxyRootInit(fg* p)
+	internal unsafe static AnalyzerProxyRoot* AnalyzerProxyRootInit(AnalyzerProxyRoot* p)
 	{
 		*(int*)p = (int)((IntPtr)GCHandle.Alloc((object)null)).ToPointer();
 		return p;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static void AnalyzerProxyRootFree(fg* p)
+	internal unsafe static void AnalyzerProxyRootFree(AnalyzerProxyRoot* p)
 	{
 		((GCHandle)new IntPtr(*(int*)p)).Free();
 		*(int*)p = (int)IntPtr.Zero;
 	}
 	[DebuggerStepThrough]
-	internal unsafe static fg* AnalyzerProxyRootSetTarget(fg* p, CmxwAnalyzer.delegate_proxy_type t)
+	internal unsafe static AnalyzerProxyRoot* AnalyzerProxyRootSetTarget(AnalyzerProxyRoot* p, CmxwAnalyzer.delegate_proxy_type t)
 	{
 		GCHandle handle = (GCHandle)new IntPtr(*(int*)p);
 		handle.Target = t;
 		return p;
 	}
-	internal unsafe static CmxwAnalyzer.delegate_proxy_type AnalyzerProxyRootTarget(fg* p)
+	internal unsafe static CmxwAnalyzer.delegate_proxy_type AnalyzerProxyRootTarget(AnalyzerProxyRoot* p)
 	{
 		return (CmxwAnalyzer.delegate_proxy_type)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
-	internal unsafe static CmxwAnalyzer.delegate_proxy_type AnalyzerProxyRootValue(fg* p)
+	internal unsafe static CmxwAnalyzer.delegate_proxy_type AnalyzerProxyRootValue(AnalyzerProxyRoot* p)
 	{
 		return (CmxwAnalyzer.delegate_proxy_type)((GCHandle)new IntPtr(*(int*)p)).Target;
 	}
-	internal unsafe static std.ef* EmVectorInit(std.ef* p)
+	internal unsafe static std.EmVector* EmVectorInit(std.EmVector* p)
 	{
 		*(int*)((byte*)p + 4) = 0;
 		*(int*)((byte*)p + 8) = 0;
 		*(int*)((byte*)p + 12) = 0;
 		return p;
 	}
-	internal unsafe static void EmVectorDestroy(std.ef* p)
+	internal unsafe static void EmVectorDestroy(std.EmVector* p)
 	{
 		uint num = (uint)(*(int*)((byte*)p + 4));
 		if (num != 0)
@@ -593,52 +593,52 @@ internal partial class Module1
 		*(int*)((byte*)p + 8) = 0;
 		*(int*)((byte*)p + 12) = 0;
 	}
-	internal unsafe static uint EmVectorCapacity(std.ef* p)
+	internal unsafe static uint EmVectorCapacity(std.EmVector* p)
 	{
 		uint num = (uint)(*(int*)((byte*)p + 4));
 		int num2 = num == 0u ? 0 : (*(int*)((byte*)p + 12) - (int)num) >> 2;
 		return (uint)num2;
 	}
-	internal unsafe static uint EmVectorSize(std.ef* p)
+	internal unsafe static uint EmVectorSize(std.EmVector* p)
 	{
 		uint num = (uint)(*(int*)((byte*)p + 4));
 		int num2 = num == 0u ? 0 : (*(int*)((byte*)p + 8) - (int)num) >> 2;
 		return (uint)num2;
 	}
-	internal unsafe static uint EmVectorMaxSize(std.ef* p)
+	internal unsafe static uint EmVectorMaxSize(std.EmVector* p)
 	{
 		return 1073741823u;
 	}
-	internal unsafe static void EmVectorDestroyRange(std.ef* p, em** _First, em** _Last)
+	internal unsafe static void EmVectorDestroyRange(std.EmVector* p, em** _First, em** _Last)
 	{
 	}
-	internal unsafe static void EmAllocatorDeallocate(std.fh* p, em** _Ptr, uint arg1)
+	internal unsafe static void EmAllocatorDeallocate(std.EmAllocator* p, em** _Ptr, uint arg1)
 	{
 		delete(_Ptr);
 	}
-	internal unsafe static sbyte* AnalyzerCommandMapNodeIsNil(std.fj._Node* _Pnode)
+	internal unsafe static sbyte* AnalyzerCommandMapNodeIsNil(std.AnalyzerCommandMapTreeNod._Node* _Pnode)
 	{
 		return (sbyte*)((byte*)_Pnode + 89);
 	}
-	internal unsafe static MaxCmdKey* AnalyzerCommandMapNodeKey(std.fj._Node* _Pnode)
+	internal unsafe static MaxCmdKey* AnalyzerCommandMapNodeKey(std.AnalyzerCommandMapTreeNod._Node* _Pnode)
 	{
 		return (MaxCmdKey*)((byte*)_Pnode + 16);
 	}
-	internal unsafe static std.fj._Node** AnalyzerCommandMapNodeLeft(std.fj._Node* _Pnode)
+	internal unsafe static std.AnalyzerCommandMapTreeNod._Node** AnalyzerCommandMapNodeLeft(std.AnalyzerCommandMapTreeNod._Node* _Pnode)
 	{
-		return (std.fj._Node**)_Pnode;
+		return (std.AnalyzerCommandMapTreeNod._Node**)_Pnode;
 	}
-	internal unsafe static std.fj._Node** AnalyzerCommandMapNodeRight(std.fj._Node* _Pnode)
+	internal unsafe static std.AnalyzerCommandMapTreeNod._Node** AnalyzerCommandMapNodeRight(std.AnalyzerCommandMapTreeNod._Node* _Pnode)
 	{
-		return (std.fj._Node**)((byte*)_Pnode + 8);
+		return (std.AnalyzerCommandMapTreeNod._Node**)((byte*)_Pnode + 8);
 	}
-	internal unsafe static std.bu* AnalyzerCommandMapNodeValue(std.fj._Node* _Pnode)
+	internal unsafe static std.AnalyzerCommandMapPair* AnalyzerCommandMapNodeValue(std.AnalyzerCommandMapTreeNod._Node* _Pnode)
 	{
-		return (std.bu*)((byte*)_Pnode + 16);
+		return (std.AnalyzerCommandMapPair*)((byte*)_Pnode + 16);
 	}
-	internal unsafe static std.bl.iterator* AnalyzerCommandMapLowerBound(std.bl* p, std.bl.iterator* _Result, MaxCmdKey *_Keyval)
+	internal unsafe static std.AnalyzerCommandMap.iterator* AnalyzerCommandMapLowerBound(std.AnalyzerCommandMap* p, std.AnalyzerCommandMap.iterator* _Result, MaxCmdKey *_Keyval)
 	{
-		std.fj._Node* ptr = AnalyzerCommandMapLbound(p, _Keyval);
+		std.AnalyzerCommandMapTreeNod._Node* ptr = AnalyzerCommandMapLbound(p, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)ptr;
 		if (p == null)
@@ -648,42 +648,42 @@ internal partial class Module1
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
-	internal unsafe static std.fj._Node** AnalyzerCommandMapLmost(std.bl* p)
+	internal unsafe static std.AnalyzerCommandMapTreeNod._Node** AnalyzerCommandMapLmost(std.AnalyzerCommandMap* p)
 	{
-		return (std.fj._Node**)*(int*)((byte*)p + 4);
+		return (std.AnalyzerCommandMapTreeNod._Node**)*(int*)((byte*)p + 4);
 	}
-	internal unsafe static std.fj._Node** AnalyzerCommandMapRoot(std.bl* p)
+	internal unsafe static std.AnalyzerCommandMapTreeNod._Node** AnalyzerCommandMapRoot(std.AnalyzerCommandMap* p)
 	{
-		return (std.fj._Node**)(*(int*)((byte*)p + 4) + 4);
+		return (std.AnalyzerCommandMapTreeNod._Node**)(*(int*)((byte*)p + 4) + 4);
 	}
-	internal unsafe static MaxCmdKey* AnalyzerCommandMapPairKey(std.bu* _Val)
+	internal unsafe static MaxCmdKey* AnalyzerCommandMapPairKey(std.AnalyzerCommandMapPair* _Val)
 	{
 		return (MaxCmdKey*)_Val;
 	}
-	internal unsafe static std.fk* AllocatorFk(std.fk* p)
+	internal unsafe static std.AnalyzerCommandMapAllocator* AllocatorFk(std.AnalyzerCommandMapAllocator* p)
 	{
 		return p;
 	}
 	
-	internal unsafe static sbyte* AnalyzerCheckMapNodeIsNil(std.fs._Node* _Pnode)
+	internal unsafe static sbyte* AnalyzerCheckMapNodeIsNil(std.AnalyzerCheckMapTreeNod._Node* _Pnode)
 	{
 		return (sbyte*)((byte*)_Pnode + 113);
 	}
-	internal unsafe static MaxCmdKey* AnalyzerCheckMapNodeKey(std.fs._Node* _Pnode)
+	internal unsafe static MaxCmdKey* AnalyzerCheckMapNodeKey(std.AnalyzerCheckMapTreeNod._Node* _Pnode)
 	{
 		return (MaxCmdKey*)((byte*)_Pnode + 16);
 	}
-	internal unsafe static std.fs._Node** AnalyzerCheckMapNodeLeft(std.fs._Node* _Pnode)
+	internal unsafe static std.AnalyzerCheckMapTreeNod._Node** AnalyzerCheckMapNodeLeft(std.AnalyzerCheckMapTreeNod._Node* _Pnode)
 	{
-		return (std.fs._Node**)_Pnode;
+		return (std.AnalyzerCheckMapTreeNod._Node**)_Pnode;
 	}
-	internal unsafe static std.fs._Node** AnalyzerCheckMapNodeRight(std.fs._Node* _Pnode)
+	internal unsafe static std.AnalyzerCheckMapTreeNod._Node** AnalyzerCheckMapNodeRight(std.AnalyzerCheckMapTreeNod._Node* _Pnode)
 	{
-		return (std.fs._Node**)((byte*)_Pnode + 8);
+		return (std.AnalyzerCheckMapTreeNod._Node**)((byte*)_Pnode + 8);
 	}
-	internal unsafe static std.bm.iterator* AnalyzerCheckMapLowerBound(std.bm* p, std.bm.iterator* _Result, MaxCmdKey* _Keyval)
+	internal unsafe static std.AnalyzerCheckMap.iterator* AnalyzerCheckMapLowerBound(std.AnalyzerCheckMap* p, std.AnalyzerCheckMap.iterator* _Result, MaxCmdKey* _Keyval)
 	{
-		std.fs._Node* ptr = AnalyzerCheckMapLbound(p, _Keyval);
+		std.AnalyzerCheckMapTreeNod._Node* ptr = AnalyzerCheckMapLbound(p, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)ptr;
 		if (p == null)
@@ -693,15 +693,15 @@ internal partial class Module1
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
-	internal unsafe static std.fs._Node** AnalyzerCheckMapRoot(std.bm* p)
+	internal unsafe static std.AnalyzerCheckMapTreeNod._Node** AnalyzerCheckMapRoot(std.AnalyzerCheckMap* p)
 	{
-		return (std.fs._Node**)(*(int*)((byte*)p + 4) + 4);
+		return (std.AnalyzerCheckMapTreeNod._Node**)(*(int*)((byte*)p + 4) + 4);
 	}
-	internal unsafe static MaxCmdKey* AnalyzerCheckMapPairKey(std.ei* _Val)
+	internal unsafe static MaxCmdKey* AnalyzerCheckMapPairKey(std.AnalyzerCheckMapPair* _Val)
 	{
 		return (MaxCmdKey*)_Val;
 	}
-	internal unsafe static std.ft* AllocatorFt(std.ft* p)
+	internal unsafe static std.AnalyzerCheckMapAllocator* AllocatorFt(std.AnalyzerCheckMapAllocator* p)
 	{
 		return p;
 	}
@@ -710,7 +710,7 @@ internal partial class Module1
 	{
 		return b;
 	}
-	internal unsafe static std.bl.iterator* AnalyzerCommandMapIteratorInit(std.bl.iterator* p, std.fj._Node* _Pnode, std.bl* _Plist)
+	internal unsafe static std.AnalyzerCommandMap.iterator* AnalyzerCommandMapIteratorInit(std.AnalyzerCommandMap.iterator* p, std.AnalyzerCommandMapTreeNod._Node* _Pnode, std.AnalyzerCommandMap* _Plist)
 	{
 		*(int*)p = 0;
 		*(int*)((byte*)p + 4) = (int)_Pnode;
@@ -721,18 +721,18 @@ internal partial class Module1
 		*(int*)p = (int)_Plist;
 		return p;
 	}
-	internal unsafe static std.bl.iterator* AnalyzerCommandMapIteratorNext(std.bl.iterator* p)
+	internal unsafe static std.AnalyzerCommandMap.iterator* AnalyzerCommandMapIteratorNext(std.AnalyzerCommandMap.iterator* p)
 	{
-		AnalyzerCommandMapIteratorInc((std.bl.const_iterator*)p);
+		AnalyzerCommandMapIteratorInc((std.AnalyzerCommandMap.const_iterator*)p);
 		return p;
 	}
-	internal unsafe static std.bl.const_iterator* AnalyzerCommandMapIteratorPrevious(std.bl.const_iterator* p)
+	internal unsafe static std.AnalyzerCommandMap.const_iterator* AnalyzerCommandMapIteratorPrevious(std.AnalyzerCommandMap.const_iterator* p)
 	{
 		AnalyzerCommandMapIteratorDec(p);
 		return p;
 	}
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal unsafe static bool AnalyzerCommandMapIteratorEquals(std.bl.const_iterator* left, std.bl.const_iterator* _Right)
+	internal unsafe static bool AnalyzerCommandMapIteratorEquals(std.AnalyzerCommandMap.const_iterator* left, std.AnalyzerCommandMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)left);
 		if (num == 0 || (int)num != *(int*)_Right)
@@ -741,8 +741,8 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)left + 4) == *(int*)((byte*)_Right + 4);
 	}
-	internal unsafe static std.fj._Node* AnalyzerCommandMapIteratorNode(std.bl.const_iterator* p)
+	internal unsafe static std.AnalyzerCommandMapTreeNod._Node* AnalyzerCommandMapIteratorNode(std.AnalyzerCommandMap.const_iterator* p)
 	{
-		return (std.fj._Node*)*(int*)((byte*)p + 4);
+		return (std.AnalyzerCommandMapTreeNod._Node*)*(int*)((byte*)p + 4);
 	}
 }
