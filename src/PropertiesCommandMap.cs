@@ -1,4 +1,4 @@
-// Command routing of Generated/DotNet.cs: the Properties view's command maps (lower bounds PropertiesCommandMapLbound/PropertiesCheckMapLbound) and the file's static set-up.
+// Command routing of Module1.Properties.cs: the Properties view's command maps (lower bounds PropertiesCommandMapLbound/PropertiesCheckMapLbound) and the file's static set-up.
 using std;
 partial class Module1
 {

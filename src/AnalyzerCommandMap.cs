@@ -1,4 +1,4 @@
-// Command routing of fx/DotNet.cs: the analyzer file's command map lower bounds (AnalyzerCommandMapLbound/AnalyzerCheckMapLbound) and the file's static set-up.
+// Command routing of Module1.Analyzer.cs: the analyzer file's command map lower bounds (AnalyzerCommandMapLbound/AnalyzerCheckMapLbound) and the file's static set-up.
 internal partial class Module1
 {
 	private const int AnalyzerCommandIsnilOffset = 89;

@@ -1,4 +1,4 @@
-// CmxwPropertiesTool and its view CmxwPropertiesToolView (Generated/DotNet.cs): creation of the tool, its views object
+// CmxwPropertiesTool and its view CmxwPropertiesToolView (Module1.Properties.cs): creation of the tool, its views object
 // and its view with the PropertyView, the view's message map and layout, the tool's delegate proxy, and the file's STL
 // allocator, length error and map iterator steps.
 using NationalInstruments.SignalExpress.Plugins;
