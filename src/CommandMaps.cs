@@ -251,7 +251,7 @@ internal partial class Module1
 		return true;
 	}
 
-	private static unsafe int BdhCommandState(std.ToolboxCmdMap* commands, std.ToolboxCheckMap* checks, CmxItemUITearoff* view, MaxCmdKey* key, int check)
+	private static unsafe int ToolboxMapsCommandState(std.ToolboxCmdMap* commands, std.ToolboxCheckMap* checks, CmxItemUITearoff* view, MaxCmdKey* key, int check)
 	{
 		int* it = stackalloc int[4];
 		if (check == 0)
@@ -275,7 +275,7 @@ internal partial class Module1
 
 	private static unsafe int ToolboxCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
 	{
-		return BdhCommandState(ToolboxCommandMap, ToolboxCheckMap, view, key, check);
+		return ToolboxMapsCommandState(ToolboxCommandMap, ToolboxCheckMap, view, key, check);
 	}
 
 	internal static unsafe void RegisterCommandView(CmxwToolboxToolView* view)
@@ -324,7 +324,7 @@ internal partial class Module1
 
 	private static unsafe int EventViewCommandState(CmxItemUITearoff* view, MaxCmdKey* key, int check)
 	{
-		return BdhCommandState(EventViewCommandMap, EventViewCheckMap, view, key, check);
+		return ToolboxMapsCommandState(EventViewCommandMap, EventViewCheckMap, view, key, check);
 	}
 
 	internal static unsafe void RegisterCommandView(CmxwEventView* view)

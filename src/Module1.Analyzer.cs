@@ -544,7 +544,7 @@ internal partial class Module1
 		return (_GUID*)_Val;
 	}
 
-	internal unsafe static std.GuidMapAllocator* AllocatorEz(std.GuidMapAllocator* p)
+	internal unsafe static std.GuidMapAllocator* GuidMapAllocatorInit(std.GuidMapAllocator* p)
 	{
 		return p;
 	}
@@ -660,7 +660,7 @@ internal partial class Module1
 	{
 		return (MaxCmdKey*)_Val;
 	}
-	internal unsafe static std.AnalyzerCommandMapAllocator* AllocatorFk(std.AnalyzerCommandMapAllocator* p)
+	internal unsafe static std.AnalyzerCommandMapAllocator* AnalyzerCommandMapAllocatorInit(std.AnalyzerCommandMapAllocator* p)
 	{
 		return p;
 	}
@@ -701,7 +701,7 @@ internal partial class Module1
 	{
 		return (MaxCmdKey*)_Val;
 	}
-	internal unsafe static std.AnalyzerCheckMapAllocator* AllocatorFt(std.AnalyzerCheckMapAllocator* p)
+	internal unsafe static std.AnalyzerCheckMapAllocator* AnalyzerCheckMapAllocatorInit(std.AnalyzerCheckMapAllocator* p)
 	{
 		return p;
 	}

@@ -78,12 +78,12 @@ internal static ATL.xp *InitXpHResult(ATL.xp *b) {
 	*(int *)b = 0;
 	return b;
 }
-internal static ATL.RegistrarPtr *InitXqHResult(ATL.RegistrarPtr *b) {
+internal static ATL.RegistrarPtr *InitRegistrarPtr(ATL.RegistrarPtr *b) {
 	*(int *)b = 0;
 	return b;
 }
 internal static IRegistrar **GetRegistrarAddress(ATL.RegistrarPtr *b) { return (IRegistrar **)b; }
-internal static ATL.RegistrarNoAddRefRelease *GetRegistrarXr(ATL.RegistrarPtr *b) { return *(ATL.RegistrarNoAddRefRelease **)b; }
+internal static ATL.RegistrarNoAddRefRelease *GetRegistrarNoAddRefRelease(ATL.RegistrarPtr *b) { return *(ATL.RegistrarNoAddRefRelease **)b; }
 internal static IRegistrar *GetRegistrar(ATL.RegistrarPtr *b) { return *(IRegistrar **)b; }
 internal static int UpdateRegistryFromResource(ATL.CComModule *b, char *lpszRes, int bRegister, ATL._ATL_REGMAP_ENTRY *pMapEntries) { return AtlModuleUpdateRegistryFromResource((ATL.CAtlModule *)b, lpszRes, bRegister, pMapEntries); }
 internal static ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager *InitSafeAlloca(ATL._ATL_SAFE_ALLOCA_IMPL.CAtlSafeAllocBufferManager *b) {
@@ -254,8 +254,8 @@ internal static void TidyStrValVector(std.WStringVector *b) {
 	*(int *)((byte *)b + 12) = 0;
 }
 internal static std.WStringVectorBase *InitAllocatorCopy(std.WStringVectorBase *b, std.WStringAllocator *_Al) { return b; }
-internal static std.WStringAllocator *AllocatorUc(std.WStringAllocator *b) { return b; }
-internal static std.WStringAllocator *AllocatorUc(std.WStringAllocator *b, std.WStringAllocator *other) { return b; }
+internal static std.WStringAllocator *WStringAllocatorInit(std.WStringAllocator *b) { return b; }
+internal static std.WStringAllocator *WStringAllocatorInit(std.WStringAllocator *b, std.WStringAllocator *other) { return b; }
 [DebuggerStepThrough]
 internal static OptionsDlgProxyRoot *InitHandlerWrapper(OptionsDlgProxyRoot *b) {
 	IntPtr temp = (IntPtr)GCHandle.Alloc(null);

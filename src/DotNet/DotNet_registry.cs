@@ -21,7 +21,7 @@ private static int UpdateRegistryFromResourceD(ATL.CAtlModule *b, string resourc
 	if (resource != "#" + IDR_DOTNET)
 		return unchecked((int)0x80070716);
 	int slot = 0;
-	ATL.RegistrarPtr *registrar = InitXqHResult((ATL.RegistrarPtr *)&slot);
+	ATL.RegistrarPtr *registrar = InitRegistrarPtr((ATL.RegistrarPtr *)&slot);
 	int hr = AtlCreateRegistrar(GetRegistrarAddress(registrar));
 	if (hr < 0)
 		return hr;
