@@ -265,7 +265,7 @@ internal partial class Module1
 		TableToolViews* views = TableToolViewsCreateInstance(outer, toolViews);
 		CmxwTableTool* tool = (CmxwTableTool*)((byte*)self - 4);
 		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
-		*(CmxwTableTool**)((byte*)views + 124) = tool;
+		*(CmxwTableTool**)((byte*)views + ToolViewsToolOffset) = tool;
 		return 0;
 	}
 
@@ -298,13 +298,13 @@ internal partial class Module1
 	internal static unsafe void InitializeToolViews(TableToolViews* self, CmxwTableTool* tool, ImxwToolViewsContainer* container)
 	{
 		ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
-		*(CmxwTableTool**)((byte*)self + 124) = tool;
+		*(CmxwTableTool**)((byte*)self + ToolViewsToolOffset) = tool;
 	}
 
 	internal static unsafe void ResetToolViews(TableToolViews* self)
 	{
-		*(int*)((byte*)self + 128) = 0;
-		*(int*)((byte*)self + 104) = 0;
+		*(int*)((byte*)self + ToolViewsSecondResetOffset) = 0;
+		*(int*)((byte*)self + ToolViewsFirstResetOffset) = 0;
 	}
 
 	internal static unsafe ImxwUpdateHint6* GetUpdateHint(UpdateHint6Ptr* self)

@@ -127,17 +127,17 @@ internal partial class Module1
 		*(int*)_Result = (int)p;
 		return _Result;
 	}
-	internal unsafe static CmxwAnalyzer.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.AnalyzerDelegateMap* dzmap, CmxwAnalyzer* pNativeTarget)
+	internal unsafe static CmxwAnalyzer.delegate_proxy_type GetDelegateProxy(msclr.delegate_map.@internal.AnalyzerDelegateMap* delegateMap, CmxwAnalyzer* pNativeTarget)
 	{
-		IntPtr intPtr = new IntPtr(*(int*)((byte*)dzmap + 4));
+		IntPtr intPtr = new IntPtr(*(int*)((byte*)delegateMap + 4));
 		if (((GCHandle)intPtr).Target == null)
 		{
 			CmxwAnalyzer.delegate_proxy_type proxy = new CmxwAnalyzer.delegate_proxy_type(pNativeTarget);
-			IntPtr intPtr2 = new IntPtr(*(int*)((byte*)dzmap + 4));
+			IntPtr intPtr2 = new IntPtr(*(int*)((byte*)delegateMap + 4));
 			GCHandle handle = (GCHandle)intPtr2;
 			handle.Target = proxy;
 		}
-		return (CmxwAnalyzer.delegate_proxy_type)((GCHandle)new IntPtr(*(int*)((byte*)dzmap + 4))).Target;
+		return (CmxwAnalyzer.delegate_proxy_type)((GCHandle)new IntPtr(*(int*)((byte*)delegateMap + 4))).Target;
 	}
 	[DebuggerStepThrough]
 	internal unsafe static ErrorViewDlgRoot* ErrorViewDlgRootInit(ErrorViewDlgRoot* p)

@@ -239,7 +239,7 @@ partial class Module1
 		PropertiesToolViews* views = CreatePropertiesToolViews(outer, toolViews);
 		owner = (CmxwPropertiesTool*)((byte*)tool - 4);
 		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)owner, container);
-		*(CmxwPropertiesTool**)((byte*)views + 124) = owner;
+		*(CmxwPropertiesTool**)((byte*)views + ToolViewsToolOffset) = owner;
 		return 0;
 	}
 	internal static unsafe void PropertiesToolLoadStream(CmxwPropertiesTool* tool, CmxwInStream* stream)
@@ -312,12 +312,12 @@ partial class Module1
 	internal static unsafe void InitializeToolViews(PropertiesToolViews* views, CmxwPropertiesTool* tool, ImxwToolViewsContainer* container)
 	{
 		ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
-		*(CmxwPropertiesTool**)((byte*)views + 124) = tool;
+		*(CmxwPropertiesTool**)((byte*)views + ToolViewsToolOffset) = tool;
 	}
 	internal static unsafe void ResetToolViews(PropertiesToolViews* views)
 	{
-		*(int*)((byte*)views + 128) = 0;
-		*(int*)((byte*)views + 104) = 0;
+		*(int*)((byte*)views + ToolViewsSecondResetOffset) = 0;
+		*(int*)((byte*)views + ToolViewsFirstResetOffset) = 0;
 	}
 	internal static unsafe ServerSitePtr* ServerSitePtrInit(ServerSitePtr* ptr)
 	{

@@ -202,7 +202,7 @@ internal partial class Module1
     CmxwToolboxToolViews* views = CreateToolboxToolViews(outer, toolViews);
     CmxwToolboxTool* tool = (CmxwToolboxTool*)((nint)self - 4);
     ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
-    *(int*)((nint)views + 124) = (int)tool;
+    *(int*)((nint)views + ToolViewsToolOffset) = (int)tool;
     return 0;
   }
 
@@ -224,13 +224,13 @@ internal partial class Module1
   internal static unsafe void ToolboxToolViewsInit(CmxwToolboxToolViews* self, CmxwToolboxTool* tool, ImxwToolViewsContainer* container)
   {
     ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
-    *(int*)((nint)self + 124) = (int)tool;
+    *(int*)((nint)self + ToolViewsToolOffset) = (int)tool;
   }
 
   internal static unsafe void ToolboxToolViewsConstruct(CmxwToolboxToolViews* self)
   {
-    *(int*)((nint)self + 128) = 0;
-    *(int*)((nint)self + 104) = 0;
+    *(int*)((nint)self + ToolViewsSecondResetOffset) = 0;
+    *(int*)((nint)self + ToolViewsFirstResetOffset) = 0;
   }
 
   internal static unsafe void mrs(bdc* self)

@@ -64,10 +64,10 @@ internal partial class Module1
     internal static unsafe int DesignerToolCreateToolViews(CmxwDesignerTool* self, ImxwToolViewsContainer* container, IUnknown* outer,
         IUnknown** toolViews)
     {
-        var pNativeTarget = DesignerToolViewsCreateInstance(outer, toolViews);
-        var pNativeTarget2 = (CmxwDesignerTool*)((nint)self - 4);
-        ToolViewsBaseInit((CmxwToolViews*)pNativeTarget, (CmxwTool*)pNativeTarget2, container);
-        *(int*)((nint)pNativeTarget + 124) = (int)pNativeTarget2;
+        var views = DesignerToolViewsCreateInstance(outer, toolViews);
+        var tool = (CmxwDesignerTool*)((nint)self - 4);
+        ToolViewsBaseInit((CmxwToolViews*)views, (CmxwTool*)tool, container);
+        *(int*)((nint)views + ToolViewsToolOffset) = (int)tool;
         return 0;
     }
 
@@ -123,13 +123,13 @@ internal partial class Module1
     internal static unsafe void DesignerToolViewsInitialize(DesignerToolViews* self, CmxwDesignerTool* tool, ImxwToolViewsContainer* container)
     {
         ToolViewsBaseInit((CmxwToolViews*)self, (CmxwTool*)tool, container);
-        *(int*)((nint)self + 124) = (int)tool;
+        *(int*)((nint)self + ToolViewsToolOffset) = (int)tool;
     }
 
     internal static unsafe void DesignerToolViewsReset(DesignerToolViews* self)
     {
-        *(int*)((nint)self + 128) = 0;
-        *(int*)((nint)self + 104) = 0;
+        *(int*)((nint)self + ToolViewsSecondResetOffset) = 0;
+        *(int*)((nint)self + ToolViewsFirstResetOffset) = 0;
     }
 
     internal static unsafe EToolPtr* ClearPointer(EToolPtr* self)
